@@ -56,6 +56,7 @@ namespace AVStoMPEG
 		public BitrateCalculatorForm()
 		{
 			InitializeComponent();
+			this.button_BitrateCalculator_Accept.Click += delegate { this.bAccept = true; };
 			// These lines must follow InitializeComponent. Setting the fps index raises
 			// SelectedIndexChanged, which sets dFramesPerSecond to 25 before any calculation.
 			this.comboBox_BitrateCalculator_DiscType.SelectedIndex = 3;

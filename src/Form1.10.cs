@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.IO;
 using System.Windows.Forms;
-using MediaInfoNET;
 using ZedGraph;
 using Microsoft.Win32;
 using System.Security;
@@ -38,74 +37,74 @@ namespace AVStoMPEG
 			DataGridViewRowCollection rows = null;
 			try
 			{
-				rows = this.dataGridView_ScenesList.Rows;
+				rows = dataGridView_ScenesList.Rows;
 				
 				if (dataGridView_ScenesList.RowCount > 0)
 				{
-					int rows_Index_lastRow = this.dataGridView_ScenesList.RowCount - 1;
+					int rows_Index_lastRow = dataGridView_ScenesList.RowCount - 1;
 					
 					
 					// A last row with no "Out" value is an unfinished scene. It is removed and
 					// rebuilt rather than kept, so there is only ever one unfinished row at the
 					// end.
-					if (this.dataGridView_ScenesList.Rows[rows.Count - 1].Cells["Out"].Value == null) //last row is not filled
+					if (dataGridView_ScenesList.Rows[rows.Count - 1].Cells["Out"].Value == null) //last row is not filled
 					{
 						
 						// When the unfinished row is the only one, the rebuilt row starts at
 						// destination frame 0, because there is no earlier scene to follow.
 						if (rows_Index_lastRow == 0)  //last row is not filled... so it is the first row
 						{
-							this.dataGridView_ScenesList.Rows.RemoveAt(rows_Index_lastRow);
-							this.dataGridView_ScenesList.Rows.Add();
-							this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["Index"].Value = System.Convert.ToString(this.dataGridView_ScenesList.RowCount - 1);
-							this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["Apply"].Value = CheckState.Unchecked;
+							dataGridView_ScenesList.Rows.RemoveAt(rows_Index_lastRow);
+							dataGridView_ScenesList.Rows.Add();
+							dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["Index"].Value = System.Convert.ToString(dataGridView_ScenesList.RowCount - 1);
+							dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["Apply"].Value = CheckState.Unchecked;
 
-							this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["In"].Value = "0";
-							this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["DestIn"].Value = "0";
+							dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["In"].Value = "0";
+							dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["DestIn"].Value = "0";
 						}
 
 						if (rows_Index_lastRow > 0)
 						{
-							this.dataGridView_ScenesList.Rows.RemoveAt(rows_Index_lastRow);
-							this.dataGridView_ScenesList.Rows.Add();
-							this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["Index"].Value = System.Convert.ToString(this.dataGridView_ScenesList.RowCount - 1);
-							this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["Apply"].Value = CheckState.Unchecked;
+							dataGridView_ScenesList.Rows.RemoveAt(rows_Index_lastRow);
+							dataGridView_ScenesList.Rows.Add();
+							dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["Index"].Value = System.Convert.ToString(dataGridView_ScenesList.RowCount - 1);
+							dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["Apply"].Value = CheckState.Unchecked;
 
-							this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["In"].Value = "0";
+							dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["In"].Value = "0";
 							// The destination range continues right after the previous scene: a
 							// previous DestOut of 749 gives DestIn 750. Convert.ToInt32 turns a
 							// null DestOut into 0, which gives DestIn 1.
-							this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["DestIn"].Value = System.Convert.ToString(System.Convert.ToInt32(this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 2].Cells["DestOut"].Value) + 1);
+							dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["DestIn"].Value = System.Convert.ToString(System.Convert.ToInt32(dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 2].Cells["DestOut"].Value) + 1);
 						}
 						
 						// The grid stays disabled while the scene is being built. It is enabled
 						// again at the end of this method, and also once the range is filled.
-						this.dataGridView_ScenesList.Enabled = false;
+						dataGridView_ScenesList.Enabled = false;
 					}
 					else //new last row...
 					{
-						this.dataGridView_ScenesList.Rows.Add();
-						this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["Index"].Value = System.Convert.ToString(this.dataGridView_ScenesList.RowCount - 1);
-						this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["Apply"].Value = CheckState.Unchecked;
+						dataGridView_ScenesList.Rows.Add();
+						dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["Index"].Value = System.Convert.ToString(dataGridView_ScenesList.RowCount - 1);
+						dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["Apply"].Value = CheckState.Unchecked;
 
 						// Same rule as for a rebuilt row: DestIn is the previous row's DestOut +
 						// 1.
-						this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["DestIn"].Value = System.Convert.ToString(System.Convert.ToInt32(this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 2].Cells["DestOut"].Value) + 1);
-						this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["In"].Value = "0";
-						this.dataGridView_ScenesList.Enabled = false;
+						dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["DestIn"].Value = System.Convert.ToString(System.Convert.ToInt32(dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 2].Cells["DestOut"].Value) + 1);
+						dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["In"].Value = "0";
+						dataGridView_ScenesList.Enabled = false;
 
 					}
 				}
 				else
 				{
 					// An empty grid gets its first scene at source and destination frame 0.
-					this.dataGridView_ScenesList.Rows.Add();
-					this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["Index"].Value = System.Convert.ToString(this.dataGridView_ScenesList.RowCount - 1);
-					this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["Apply"].Value = CheckState.Unchecked;
+					dataGridView_ScenesList.Rows.Add();
+					dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["Index"].Value = System.Convert.ToString(dataGridView_ScenesList.RowCount - 1);
+					dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["Apply"].Value = CheckState.Unchecked;
 
-					this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["DestIn"].Value = "0";
-					this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["In"].Value = "0";
-					this.dataGridView_ScenesList.Enabled = false;
+					dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["DestIn"].Value = "0";
+					dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["In"].Value = "0";
+					dataGridView_ScenesList.Enabled = false;
 					
 				}
 			}
@@ -169,18 +168,18 @@ namespace AVStoMPEG
 				
 				// The end frames are filled only when In does not pass the typed frame count.
 				// Otherwise DestOut and Out stay empty, and the row is removed further down.
-				if (System.Convert.ToInt32(this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["In"].Value) <= System.Convert.ToInt32(this.textBox_ImageSource_FrameCount.Text))
+				if (System.Convert.ToInt32(dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["In"].Value) <= System.Convert.ToInt32(this.textBox_ImageSource_FrameCount.Text))
 				{
 					// DestOut = frameCount - 1 - In + DestIn, so the scene spans exactly
 					// frameCount - In frames. Example: frameCount 250, In 0, DestIn 500 gives
 					// DestOut 749, which covers frames 500..749.
-					this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["DestOut"].Value = System.Convert.ToString(System.Convert.ToInt32(this.textBox_ImageSource_FrameCount.Text) - 1 - System.Convert.ToInt32(this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["In"].Value) + System.Convert.ToInt32(this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["DestIn"].Value));
+					dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["DestOut"].Value = System.Convert.ToString(System.Convert.ToInt32(this.textBox_ImageSource_FrameCount.Text) - 1 - System.Convert.ToInt32(dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["In"].Value) + System.Convert.ToInt32(dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["DestIn"].Value));
 					// Out is a fixed "1000" and does not come from the typed frame count. It also
 					// sets the frame picked for the thumbnail below.
-					this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["Out"].Value = "1000";
-					this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["OverlapFrames"].Value = "-";
-					this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["Notice"].Value = "Notice...";
-					this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["Assigned"].Value = "no Filter Chain assigned";
+					dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["Out"].Value = "1000";
+					dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["OverlapFrames"].Value = "-";
+					dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["Notice"].Value = "Notice...";
+					dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["Assigned"].Value = "no Filter Chain assigned";
 
 					string outputColorSpace = System.Convert.ToString(source_avsreader.Clip.OriginalColorspace);
 					
@@ -196,39 +195,39 @@ namespace AVStoMPEG
 					// the whole-number control plus the track bar in hundredths: 25 and 97 give
 					// 25.97. The comma is replaced so the text always uses a dot, whatever the
 					// culture's decimal separator is.
-					this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["DestProperties"].Value = "Resolution: " + source_avsreader.Width + "x" + source_avsreader.Height + "\nFramecount: " + (System.Convert.ToInt32(this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["DestOut"].Value) - System.Convert.ToInt32(this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["DestIn"].Value) + 1) + "\nFPS: " + (System.Convert.ToDouble(this.numericUpDown_ImageSource_fps.Value) + System.Convert.ToDouble(this.trackBar_ImageSource_fps.Value) / 100).ToString().Replace(",", ".") + "\nColorspace: " + outputColorSpace + "\nAudio Channels: 0";
+					dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["DestProperties"].Value = "Resolution: " + source_avsreader.Width + "x" + source_avsreader.Height + "\nFramecount: " + (System.Convert.ToInt32(dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["DestOut"].Value) - System.Convert.ToInt32(dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["DestIn"].Value) + 1) + "\nFPS: " + (System.Convert.ToDouble(this.numericUpDown_ImageSource_fps.Value) + System.Convert.ToDouble(this.trackBar_ImageSource_fps.Value) / 100).ToString().Replace(",", ".") + "\nColorspace: " + outputColorSpace + "\nAudio Channels: 0";
 					// The source properties are fixed texts ("1001" frames, "24.0" FPS). Only the
 					// resolution and colorspace come from the clip.
-					this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["SourceProperties"].Value =
+					dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["SourceProperties"].Value =
 							"Resolution: " + source_avsreader.Width + "x" + source_avsreader.Height + "\nFramecount: " + "1001" + "\nFPS: " + "24.0" + "\nColorspace: " + outputColorSpace + "\nAudio Channels: 0";
 					
 					
 
-					this.dataGridView_ScenesList.Enabled = true;
+					dataGridView_ScenesList.Enabled = true;
 
 				}
 				
-				this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["AssignedAvisynthScript"].ToolTipText = "View the assigned Avisynth Filter Chain.";
+				dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["AssignedAvisynthScript"].ToolTipText = "View the assigned Avisynth Filter Chain.";
 
 
 				// Each SourceType line is written with a "-" when the type is empty. The audio
 				// part is then appended to the video part in the same cell.
-				if (this.str_CurrentVideoSourceType.Length != 0)
+				if (str_CurrentVideoSourceType.Length != 0)
 				{
-					this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["SourceType"].Value = "Video Source Type: " + this.str_CurrentVideoSourceType + "\n";
+					dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["SourceType"].Value = "Video Source Type: " + str_CurrentVideoSourceType + "\n";
 				}
 				else
 				{
-					this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["SourceType"].Value = "Video Source Type: -";
+					dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["SourceType"].Value = "Video Source Type: -";
 				}
 				
-				if (this.str_CurrentAudioSourceType.Length != 0)
+				if (str_CurrentAudioSourceType.Length != 0)
 				{
-					this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["SourceType"].Value += "Audio Source Type: " + this.str_CurrentAudioSourceType;
+					dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["SourceType"].Value += "Audio Source Type: " + str_CurrentAudioSourceType;
 				}
 				else
 				{
-					this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["SourceType"].Value += "Audio Source Type: -";
+					dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["SourceType"].Value += "Audio Source Type: -";
 				}
 				
 
@@ -239,22 +238,22 @@ namespace AVStoMPEG
 
 				// Same pattern for the file paths: the video line comes first and the audio line
 				// is appended to it.
-				if (this.str_CurrentVideoSourceFilename.Length != 0)
+				if (str_CurrentVideoSourceFilename.Length != 0)
 				{
-					this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["SourceFilePath"].Value = "Video Source: " + this.str_CurrentVideoSourceFilename + "\n";
+					dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["SourceFilePath"].Value = "Video Source: " + str_CurrentVideoSourceFilename + "\n";
 				}
 				else
 				{
-					this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["SourceFilePath"].Value = "Video Source: -";
+					dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["SourceFilePath"].Value = "Video Source: -";
 				}
 
-				if (this.str_CurrentAudioSourceFilename.Length != 0)
+				if (str_CurrentAudioSourceFilename.Length != 0)
 				{
-					this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["SourceFilePath"].Value += "Audio Source: " + this.str_CurrentAudioSourceFilename;
+					dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["SourceFilePath"].Value += "Audio Source: " + str_CurrentAudioSourceFilename;
 				}
 				else
 				{
-					this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["SourceFilePath"].Value += "Audio Source: -";
+					dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["SourceFilePath"].Value += "Audio Source: -";
 				}
 				
 			
@@ -277,7 +276,7 @@ namespace AVStoMPEG
 			try
 			{
 				this.bFullSourceVideoSetNewScene = true;
-				this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["Image"].Value = AVStoMPEG.Properties.Resources.Kreuz;
+				dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["Image"].Value = AVStoMPEG.Properties.Resources.Kreuz;
 			}
 				catch (Exception ex)
 			{
@@ -294,9 +293,9 @@ namespace AVStoMPEG
 			// With In 0 and Out 1000 that is 333.33, and Convert.ToInt32 rounds it to frame 333.
 			// The frame is read before the reader is closed.
 			Bitmap bmp = new Bitmap(source_avsreader.ReadFrameBitmap(
-					System.Convert.ToInt32(this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["In"].Value)
+					System.Convert.ToInt32(dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["In"].Value)
 					+ System.Convert.ToInt32((
-								(System.Convert.ToDouble(this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["Out"].Value) - System.Convert.ToDouble(this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["In"].Value)) 
+								(System.Convert.ToDouble(dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["Out"].Value) - System.Convert.ToDouble(dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["In"].Value)) 
 							/ 3)
 						)
 					));
@@ -329,12 +328,12 @@ namespace AVStoMPEG
 			{
 				// The cell gets a clone because bmp2 is disposed in the finally block. Storing
 				// bmp2 itself would leave the grid holding a disposed image.
-				this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["Screenshot"].Value = bmp2.Clone();
+				dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["Screenshot"].Value = bmp2.Clone();
 				
 				// The file name is the project name plus the entry of Project_FilenameIndizes
 				// picked by the row's Index cell. An Index outside that list ends up in the catch
 				// blocks below, and the method returns false.
-				bmp2.Save(this.str_LocationAVStoMPEG_Projects + "\\Projects\\" + this.str_AVStoMPEG_CurrentProjectFilename + "\\" + this.str_AVStoMPEG_CurrentProjectFilename + "_" + this.Project_FilenameIndizes[System.Convert.ToInt32(this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["Index"].Value)] + ".bmp");
+				bmp2.Save(str_LocationAVStoMPEG_Projects + "\\Projects\\" + str_AVStoMPEG_CurrentProjectFilename + "\\" + str_AVStoMPEG_CurrentProjectFilename + "_" + Project_FilenameIndizes[System.Convert.ToInt32(dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["Index"].Value)] + ".bmp");
 			}
 			catch (System.ArgumentOutOfRangeException exception)
 			{
@@ -378,24 +377,24 @@ namespace AVStoMPEG
 
 
 
-			if (this.dataGridView_ScenesList.RowCount > 0)
+			if (dataGridView_ScenesList.RowCount > 0)
 			{
 				// If Out is still null, the scene was never completed (see the frame count check
 				// above). The row is removed so no unfinished scene is left in the grid.
-				if (this.dataGridView_ScenesList.Rows[this.dataGridView_ScenesList.RowCount - 1].Cells["Out"].Value == null) //Achtung
+				if (dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["Out"].Value == null) //Achtung
 				{
-					this.dataGridView_ScenesList.Rows.RemoveAt(this.dataGridView_ScenesList.RowCount - 1);
+					dataGridView_ScenesList.Rows.RemoveAt(dataGridView_ScenesList.RowCount - 1);
 				}
 
 
 				// The clear and remove buttons are enabled only while the list shows all scenes,
 				// and only if a row is left after the removal above.
-				if (this.dataGridView_ScenesList.RowCount > 0 && this.comboBox_ScenesList_Filter.SelectedItem.ToString().Contains(this.g_str_ShowAll))
+				if (dataGridView_ScenesList.RowCount > 0 && comboBox_ScenesList_Filter.SelectedItem.ToString().Contains(g_str_ShowAll))
 				{
-					this.button_Scenes_ClearScenesList.Enabled = true;
-					this.button_Scenes_RemoveSelectedScenes.Enabled = true;
+					button_Scenes_ClearScenesList.Enabled = true;
+					button_Scenes_RemoveSelectedScenes.Enabled = true;
 				}
-				if (this.comboBox_ScenesList_Filter.SelectedItem.ToString().Contains(this.g_str_ShowAll))
+				if (comboBox_ScenesList_Filter.SelectedItem.ToString().Contains(g_str_ShowAll))
 				{
 					this.tabPage_Sources.Enabled = true;
 				}
@@ -405,9 +404,9 @@ namespace AVStoMPEG
 				// Image sources are added through their own button, so the generic "Add Scene"
 				// item is switched off. The split button stays on only while the transition item
 				// is still usable.
-				if (this.str_CurrentVideoSourceType != "ImageSource")
+				if (str_CurrentVideoSourceType != "ImageSource")
 				{
-					if (this.comboBox_ScenesList_Filter.SelectedItem.ToString().Contains(this.g_str_ShowAll))
+					if (comboBox_ScenesList_Filter.SelectedItem.ToString().Contains(g_str_ShowAll))
 					{
 						this.toolStripSplitButton_Add_SceneOrTransition.Enabled = true;
 						this.toolStripMenuItem_Add_Scene.Enabled = true;
@@ -427,7 +426,7 @@ namespace AVStoMPEG
 				this.EnableDisableSourceFileButton("All", false);
 				// While the first scene is unfinished or the grid is empty, only cancelling the
 				// new source is offered. Otherwise a further source can be added.
-				if (this.dataGridView_ScenesList.RowCount == 0 || this.dataGridView_ScenesList.Rows[0].Cells["Out"].Value == null)
+				if (dataGridView_ScenesList.RowCount == 0 || dataGridView_ScenesList.Rows[0].Cells["Out"].Value == null)
 				{
 					this.button_Avisynth_CancelNewSource.Enabled = true;
 				}
@@ -443,17 +442,17 @@ namespace AVStoMPEG
 			{
 				// With no rows left, a row is added, selected and cleared again, so the grid ends
 				// empty. bAddSceneWindowClosed is set first.
-				this.bAddSceneWindowClosed = true;
-				this.dataGridView_ScenesList.Rows.Add();
-				this.dataGridView_ScenesList.Rows[0].Cells[0].Selected = true;
-				this.dataGridView_ScenesList.Rows.Clear();
+				bAddSceneWindowClosed = true;
+				dataGridView_ScenesList.Rows.Add();
+				dataGridView_ScenesList.Rows[0].Cells[0].Selected = true;
+				dataGridView_ScenesList.Rows.Clear();
 			}
 
 
 			// The grid is re-enabled on every path that reaches here, including the paths where
 			// the scene was not finished.
-			this.dataGridView_ScenesList.Enabled = true;
-			this.dataGridView_ScenesList.PerformLayout();
+			dataGridView_ScenesList.Enabled = true;
+			dataGridView_ScenesList.PerformLayout();
 
 			return true;
 		}

@@ -4,7 +4,6 @@ using Microsoft.Win32;
 using System.Management;
 using System.Windows.Forms;
 using ZedGraph;
-using CabLib;
 using System.Drawing;
 
 namespace AVStoMPEG

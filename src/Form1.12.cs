@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms; 
 using ZedGraph; 
 using System.Management; 
-using CabLib; 
  
 namespace AVStoMPEG 
 { 

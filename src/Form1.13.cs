@@ -7,48 +7,16 @@ namespace AVStoMPEG
 {
 	public partial class Form1 : System.Windows.Forms.Form
 	{
-        public const string g_str_ShowAll = "Show All";
 
-        public static string[] str_ImageSource;
+        public static string[] str_ImageSource = { "ImageSource", "1.0", "-1" };
 	    
-        public static ComboBox comboBox_ScenesList_Filter;
     
-        public static ArrayList Project_FilenameIndizes;
-        public static string str_AVISource_Filename;
-        public static string str_QTInput_Filename;
-        public static string str_DirectShowSource_Filename;
-        public static string str_FFVideoSource_Filename;
 	    
-		public static string str_LocationAVStoMPEG_Projects;
-		public static string str_AVStoMPEG_CurrentProjectFilename;
 	    
-        public static DataGridView dataGridView_ScenesList;
         public static bool bFullPreview;
         public static bool bAddSceneWindowClosed;
 
-        private System.Windows.Forms.ToolStripButton toolStripButton_PreviewSelectedScene;
-        private System.Windows.Forms.ToolStripButton toolStripButton_PreviewSelectedScene_CompareFilteredWithOriginalScenes;
-        private System.Windows.Forms.GroupBox groupBox_Avisynth_SourceTypes;
-        private System.Windows.Forms.ToolStripButton toolStripButton_PreviewSelectedScene_CompareTwoGlobalFilterChains;
-        private System.Windows.Forms.ToolStripButton toolStripButton_PreviewSelectedScene_CompareTwoProjectFilterChains;
-        private System.Windows.Forms.TabPage tabPage_SoundOut;
-        private System.Windows.Forms.TabPage tabPage_Avisynth;
-        private System.Windows.Forms.TabPage tabPage_CCEHCEncoder;
         private System.Windows.Forms.TabPage tabPage_Project;
-        private System.Windows.Forms.TabPage tabPage_Sources;
-        private System.Windows.Forms.TabPage tabPage_TransitionEffects;
-        private System.Windows.Forms.Button button_Avisynth_CancelNewSource;
-        private System.Windows.Forms.ToolStripButton toolStripButton_ShowBitrateCalculator;
-        private System.Windows.Forms.ToolStripButton toolStripButton_PreviewSelectedScene_GlobalFilterChainPreset;
-        private System.Windows.Forms.ToolStripButton toolStripButton_PreviewSelectedScene_ProjectFilterChainPreset;
-        private System.Windows.Forms.ToolStripSplitButton toolStripSplitButton_StartEncodingWithCCE;
-        private System.Windows.Forms.ToolStripSplitButton toolStripSplitButton_StartEncodingWithHCEncoder;
-        private System.Windows.Forms.ToolStripSplitButton toolStripSplitButton_Add_SceneOrTransition;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_Add_Scene;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_Add_Transition;
-        private System.Windows.Forms.TabPage tabPage_MPEG4;
-        private System.Windows.Forms.ToolStripSplitButton toolStripSplitButton_StartEncodingWithx264;
-        private System.Windows.Forms.ToolStripSplitButton toolStripSplitButton_StartEncodingWithSoundOut;
 
         #region public static string[] Get_Scene_Configuration_FrameIn_FrameOut(DataGridViewRow dgvr_ScenesList_Row)
         /// <summary>

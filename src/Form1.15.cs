@@ -6,7 +6,6 @@ using System.Management;
 using Microsoft.Win32;
 using System.Windows.Forms;
 using ZedGraph;
-using CabLib;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 using System.Security.AccessControl;

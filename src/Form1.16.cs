@@ -27,24 +27,15 @@ namespace AVStoMPEG
     ///////////////////////////////////////////////////////////////////////////////////
     public partial class Form1 : Form
     {
-        public static string str_AVStoMPEG_File_Version;
+        public static string str_AVStoMPEG_File_Version = "1.0";
 
-        public static string str_LocationAVStoMPEG_Projects;
-        public static string str_AVStoMPEG_CurrentProjectFilename;
 
         private Button button_MPEG4_x264_project_settings_load;
         private Button button_MPEG4_x264_project_settings_save;
-        private DataGridView dataGridView_MPEG4_x264_global_settings;
-        private DataGridViewTextBoxColumn Column_MPEG4_x264_global_settings_name;
-        private DataGridViewTextBoxColumn Column_MPEG4_x264_global_settings_description;
         private Button button_MPEG4_x264_global_settings_delete;
         private Button button_MPEG4_x264_global_settings_save;
         private Button button_MPEG4_x264_global_settings_load;
-        private DataGridView dataGridView_MPEG4_x264_project_settings;
-        private DataGridViewTextBoxColumn Column_MPEG4_x264_project_settings_name;
-        private DataGridViewTextBoxColumn Column_MPEG4_x264_project_settings_description;
         private Button button_MPEG4_x264_project_settings_delete;
-        private ContextMenuStrip contextMenuStrip_x264Settings;
         private ToolStripMenuItem toolStripMenuItem_CopySelectedx264Settings;
         private ToolStripMenuItem toolStripMenuItem_MoveSelectedx264Settings;
 
@@ -316,13 +307,13 @@ namespace AVStoMPEG
             // from the row, and no dialog is shown.
             if (dataGridView_MPEG4_x264_global_settings.RowCount == 0)
             {
-                System.Windows.Forms.MessageBox.Show("There are no x264 Project Settings!", "Problem!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                System.Windows.Forms.MessageBox.Show("There are no x264 Global Settings!", "Problem!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                 return;
             }
 
             if (dataGridView_MPEG4_x264_global_settings.SelectedCells.Count == 0)
             {
-                MessageBox.Show("There are no selected x264 Project Settings List cells!", "Problem", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("There are no selected x264 Global Settings List cells!", "Problem", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
 

@@ -9,7 +9,6 @@ using System.Management;
 using AVStoMPEG;
 using ZedGraph;
 using Microsoft.Win32;
-using CABINFOLib;
 
 #endregion
 
@@ -493,7 +492,7 @@ namespace AVStoMPEG
 			// i_PosStart skips the project filename plus one separator character. Example: with
 			// project name "Proj" (4 chars) the index text starts at position 5, just after
 			// "Proj_".
-			int i_PosStart = this.str_AVStoMPEG_CurrentProjectFilename.Length + 1;
+			int i_PosStart = str_AVStoMPEG_CurrentProjectFilename.Length + 1;
 			int i_CharAnzahl = -1;
 
       // Only names ending in "_temp" are accepted. If the name is shorter than 5 characters,
@@ -534,12 +533,10 @@ namespace AVStoMPEG
 
       this.str_SoundOut_Filename = System.IO.Path.Combine(
         System.IO.Path.GetDirectoryName(str_FileNameFullPath),
-        "Output") + "\\" + this.str_AVStoMPEG_CurrentProjectFilename + "_SoundOut_output_SceneIndex_" + str_SceneIndex;
+        "Output") + "\\" + str_AVStoMPEG_CurrentProjectFilename + "_SoundOut_output_SceneIndex_" + str_SceneIndex;
       
-			// The extension comes from str_SoundOutFilename, a field distinct from
-			// str_SoundOut_Filename, so the result takes whatever extension that field carries. If
-			// it has none, nothing is appended.
-			this.str_SoundOut_Filename += System.IO.Path.GetExtension(this.str_SoundOutFilename);
+			// The extension is that of the chosen SoundOut output (and WAV type).
+			this.str_SoundOut_Filename += GetSoundOut_Extension();
 
 			return this.str_SoundOut_Filename;
     }
@@ -867,6 +864,7 @@ namespace AVStoMPEG
 
 		private void notifyIcon_Form1_OnMouseDoubleClick(object sender, MouseEventArgs e)
 		{
+			Show_MainWindow();
 		}
 
 		// Show Main Window

@@ -9,7 +9,6 @@ using System.Management; // get informations from system
 
 using System.Security.Cryptography;
 
-using CabLib;
 
 using System.Data.OleDb;
 
@@ -319,9 +318,9 @@ namespace AVStoMPEG
                 if (radioButton_NicAudio_SourceTypeRAW.Checked)
                 { ini.AddValue(str_NicAudio[0], "AudioSourceType", "RAW"); }
                 if (checkBox_NicAudio_DRC.Checked)
-                { ini.AddValue(str_NicAudio[0], "Channels", "1"); }
+                { ini.AddValue(str_NicAudio[0], "DRC", "1"); }
                 else
-                { ini.AddValue(str_NicAudio[0], "Channels", "0"); }
+                { ini.AddValue(str_NicAudio[0], "DRC", "0"); }
                 // For each of the three list settings below, the prompt runs when nothing is
                 // selected. The index is then re-read. The literal values 48000, 16 and 2 are used
                 // only when the list still has no selection.

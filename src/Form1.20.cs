@@ -20,20 +20,12 @@ namespace AVStoMPEG
 		//
 		#region Initialization to support "Super Classes" used by Script generation
 		//Super Classes (GLOBAL: to support script functions)
-		public static string[][] astr_AllFilters;
 		/// <summary>
 		/// Holds filter names compared against column 0 of each astr_AllFilters row.
 		/// </summary>
 		public static string[] str_ActiveFilterChain;
 		//
 		//Super Form Tree Nodes for PreProcessing stages (Global to one class only, e.g. Form1.treeNode_Deinterlacers = Deinterlacers tree node)
-		public static TreeNode treeNode_ColorSpaceConversions;
-		public static TreeNode treeNode_Deinterlacers;
-		public static TreeNode treeNode_FPSConversions;
-		public static TreeNode treeNode_Denoisers;
-		public static TreeNode treeNode_Sharpeners;
-		public static TreeNode treeNode_Colors;
-		public static TreeNode treeNode_Miscellaneous;
 		//
 		//Super Color classes for script viewer filter chain tree Colors
 		public static Color color_Function = System.Drawing.Color.Blue;

@@ -6,7 +6,6 @@ using System.Diagnostics;
 using System.Security.Permissions;
 using System.Security.Principal;
 using Microsoft.Win32;
-using TimeCode;
 using ZedGraph;
 
 

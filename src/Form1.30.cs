@@ -7,7 +7,6 @@ using System.Management;
 using System.Linq.Expressions;
 using System.Reflection.Emit;
 using System.Windows.Forms;
-using CabLib;
 using ZedGraph;
 
 

@@ -6,9 +6,6 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Management;
 using ZedGraph;
-using Sony_Disc_Format_Program;
-using DvdLib;
-using DvdLib.Ifo;
 
 namespace AVStoMPEG
 {

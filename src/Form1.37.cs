@@ -1,6 +1,3 @@
-using ConstantsLib;
-using FileSystem;
-using Streams;
 using System;
 using System.Drawing;
 using System.IO;

@@ -6,8 +6,6 @@ using System.Timers;
 using System.Windows.Forms;
 using ZedGraph;
 using System.Management.Instrumentation;
-using CanvasPanel;
-using PAN;
 
 namespace AVStoMPEG
 {

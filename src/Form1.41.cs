@@ -7,7 +7,6 @@ using System.IO;
 using System.IO.Ports;
 using System.Management;
 using System.Windows.Forms;
-using CabLib;
 using AVStoMPEG.Properties;
 
 namespace AVStoMPEG
@@ -28,13 +27,7 @@ namespace AVStoMPEG
 
         #region Project Environment
 
-        public static string str_CurrentVideoSourceFilename = null;
-        public static string str_CurrentVideoSourceType = null;
-        public static string str_CurrentAudioSourceFilename = null;
-        public static string str_CurrentAudioSourceType = null;
 
-        public static string str_LocationAVStoMPEG_Projects = null;
-        public static string str_AVStoMPEG_CurrentProjectFilename = null;
 
         #endregion
 
@@ -44,7 +37,6 @@ namespace AVStoMPEG
 
         #region DataGridViews
 
-        public static DataGridView dataGridView_ScenesList;
 
         #endregion
 
@@ -164,7 +156,7 @@ namespace AVStoMPEG
             }
 
             //-------------------------load next Avisynth script and Filter Chain-------------------------------------------------
-            if (SurroundingScenes[16] == "ASSIGNED")
+            if (SurroundingScenes[17] == "ASSIGNED")
             {
                 string str_AvisynthScriptFilename = Form1.str_LocationAVStoMPEG_Projects + "\\Projects\\" + Form1.str_AVStoMPEG_CurrentProjectFilename +
                                        "\\" + Form1.str_AVStoMPEG_CurrentProjectFilename + "_" + Form1.Project_FilenameIndizes[Convert.ToInt32(SurroundingScenes[19])].ToString();
@@ -360,9 +352,6 @@ namespace AVStoMPEG
         /// These colors are applied to nodes as they are created, so they must be set before the
         /// first InitializeFilterChainTree call.
         /// </summary>
-        public static Color color_Function = new Color();
-        public static Color color_Plugin = new Color();
-        public static Color color_Default = new Color();
 
 
         //---------------------------------------------------------------------

@@ -9,14 +9,14 @@ namespace AVStoMPEG
 {
 	public partial class Form1 : Form
 	{
-		public static string str_CurrentVideoSourceFilename;
-		public static string str_CurrentVideoSourceType;
-		public static string str_CurrentAudioSourceFilename;
-		public static string str_CurrentAudioSourceType;
-		public static string str_AVISource_Filename;
-		public static string str_QTInput_Filename;
-		public static string str_DirectShowSource_Filename;
-		public static string str_FFVideoSource_Filename;
+		public static string str_CurrentVideoSourceFilename = "";
+		public static string str_CurrentVideoSourceType = "";
+		public static string str_CurrentAudioSourceFilename = "";
+		public static string str_CurrentAudioSourceType = "";
+		public static string str_AVISource_Filename = "";
+		public static string str_QTInput_Filename = "";
+		public static string str_DirectShowSource_Filename = "";
+		public static string str_FFVideoSource_Filename = "";
 		public static string str_LocationHCEncoder;
 
 		// AVISource objects

@@ -34,7 +34,7 @@ namespace AVStoMPEG
 		private string str_AVCSource_Filename = "";
 		private string str_SoundOut_Filename = "";
 		private List<string> al_MPEG2Source_Filenames = new List<string>();
-		private string str_MPEG2Source_Filename = "";
+		public static string str_MPEG2Source_Filename = "";
 
 		private string str_TDeint_ovrFilename = "";
 		private string str_TDeint_edeintclipFilename = "";
@@ -70,10 +70,11 @@ namespace AVStoMPEG
 			bEncodingAsSingleVideos = false;
 
 			// ListView_ActiveFilterChain
-			this.ListView_ActiveFilterChain.Location = new System.Drawing.Point(10, 288);
-			this.ListView_ActiveFilterChain.Name = "ListView_ActiveFilterChain";
-			this.ListView_ActiveFilterChain.Size = new System.Drawing.Size(246, 178);
-			this.ListView_ActiveFilterChain.TabIndex = 0;
+			ListView_ActiveFilterChain = new ListView();
+			ListView_ActiveFilterChain.Location = new System.Drawing.Point(10, 288);
+			ListView_ActiveFilterChain.Name = "ListView_ActiveFilterChain";
+			ListView_ActiveFilterChain.Size = new System.Drawing.Size(246, 178);
+			ListView_ActiveFilterChain.TabIndex = 0;
 
 			ListView_ActiveFilterChain.MultiSelect = false;
 			ListView_ActiveFilterChain.AllowDrop = false;
@@ -95,17 +96,17 @@ namespace AVStoMPEG
 			this.columnHeader_ActiveFilterChain_Function_or_Plugin.Width = 56;
 
 			// ListView_ActiveFilterChain.Columns.AddRange
-			this.ListView_ActiveFilterChain.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+			ListView_ActiveFilterChain.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
 			this.columnHeader_ActiveFilterChain_Filter,
 			this.columnHeader_ActiveFilterChain_Category,
 			this.columnHeader_ActiveFilterChain_Function_or_Plugin});
 
-			this.ListView_ActiveFilterChain.FullRowSelect = true;
-			this.ListView_ActiveFilterChain.HideSelection = false;
-			this.ListView_ActiveFilterChain.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.ListView_ActiveFilterChain_OnMouseDoubleClick);
+			ListView_ActiveFilterChain.FullRowSelect = true;
+			ListView_ActiveFilterChain.HideSelection = false;
+			ListView_ActiveFilterChain.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.ListView_ActiveFilterChain_OnMouseDoubleClick);
 
 			// ListView_ActiveFilterChain
-			this.groupBox_Avisynth_FilterChain.Controls.Add(this.ListView_ActiveFilterChain);
+			this.groupBox_Avisynth_FilterChain.Controls.Add(ListView_ActiveFilterChain);
 
 			//label_FilterChainTreeView_ActiveFilterChain
 			label_FilterChainTreeView_ActiveFilterChain = new Label();
@@ -119,6 +120,7 @@ namespace AVStoMPEG
 			this.groupBox_Avisynth_FilterChain.Controls.Add(this.label_FilterChainTreeView_ActiveFilterChain);
 			
 			// checkedListBox_Sources
+			this.checkedListBox_Sources = new System.Windows.Forms.CheckedListBox();
 			this.checkedListBox_Sources.FormattingEnabled = true;
 			// The order of these names sets the indexes stored in the str_*Source[2] slots below.
 			// Renaming or removing an entry changes or invalidates those indexes.
@@ -162,19 +164,19 @@ namespace AVStoMPEG
 			color_Plugin = Color.Blue;
 
 			// treeView_FilterChainTree
-			this.treeView_FilterChainTree = new System.Windows.Forms.TreeView();
-			this.treeView_FilterChainTree.Location = new System.Drawing.Point(10, 32);
-			this.treeView_FilterChainTree.Name = "treeView_FilterChainTree";
-			this.treeView_FilterChainTree.Size = new System.Drawing.Size(246, 232);
-			this.treeView_FilterChainTree.ShowLines = true;
-			this.treeView_FilterChainTree.ShowRootLines = true;
-			this.treeView_FilterChainTree.ShowPlusMinus = true;
-			this.treeView_FilterChainTree.LabelEdit = false;
-			this.treeView_FilterChainTree.TabIndex = 4;
+			treeView_FilterChainTree = new System.Windows.Forms.TreeView();
+			treeView_FilterChainTree.Location = new System.Drawing.Point(10, 32);
+			treeView_FilterChainTree.Name = "treeView_FilterChainTree";
+			treeView_FilterChainTree.Size = new System.Drawing.Size(246, 232);
+			treeView_FilterChainTree.ShowLines = true;
+			treeView_FilterChainTree.ShowRootLines = true;
+			treeView_FilterChainTree.ShowPlusMinus = true;
+			treeView_FilterChainTree.LabelEdit = false;
+			treeView_FilterChainTree.TabIndex = 4;
 			
-			this.treeView_FilterChainTree.DoubleClick += new System.EventHandler(this.treeView_FilterChainTree_OnDoubleClick);
+			treeView_FilterChainTree.DoubleClick += new System.EventHandler(this.treeView_FilterChainTree_OnDoubleClick);
 
-			this.groupBox_Avisynth_FilterChain.Controls.Add(this.treeView_FilterChainTree);
+			this.groupBox_Avisynth_FilterChain.Controls.Add(treeView_FilterChainTree);
 			// treeView_FilterChainTree
 
 			// label_FilterChainTreeView_AvailableFilters
@@ -476,24 +478,24 @@ namespace AVStoMPEG
 			dataGridView_ScenesList_Image.Width = 50;
 			dataGridView_ScenesList_Image.SortMode = DataGridViewColumnSortMode.NotSortable;
 
-			this.groupBox_Project_ScenesList.Controls.Add(this.dataGridView_ScenesList);
+			this.groupBox_Project_ScenesList.Controls.Add(dataGridView_ScenesList);
 			
 			button_Scenes_ClearScenesList = new System.Windows.Forms.Button();
 			button_Scenes_RemoveSelectedScenes = new System.Windows.Forms.Button();
 
 			// Filter for dataGridView_ScenesList
-			this.comboBox_ScenesList_Filter = new System.Windows.Forms.ComboBox();
-			this.comboBox_ScenesList_Filter.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.comboBox_ScenesList_Filter.FormattingEnabled = true;
-			this.comboBox_ScenesList_Filter.Location = new System.Drawing.Point(162, 475);
-			this.comboBox_ScenesList_Filter.Name = "comboBox_ScenesList_Filter";
-			this.comboBox_ScenesList_Filter.Size = new System.Drawing.Size(200, 21);
-			this.comboBox_ScenesList_Filter.TabIndex = 30;
+			comboBox_ScenesList_Filter = new System.Windows.Forms.ComboBox();
+			comboBox_ScenesList_Filter.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			comboBox_ScenesList_Filter.FormattingEnabled = true;
+			comboBox_ScenesList_Filter.Location = new System.Drawing.Point(162, 475);
+			comboBox_ScenesList_Filter.Name = "comboBox_ScenesList_Filter";
+			comboBox_ScenesList_Filter.Size = new System.Drawing.Size(200, 21);
+			comboBox_ScenesList_Filter.TabIndex = 30;
 			// The item must be added before it is selected. Setting SelectedItem to a value that
 			// is not in the list leaves the box without a selection.
-			this.comboBox_ScenesList_Filter.Items.Add(g_str_ShowAll);
-			this.comboBox_ScenesList_Filter.SelectedItem = g_str_ShowAll;
-			this.comboBox_ScenesList_Filter.SelectedIndexChanged += new System.EventHandler(this.comboBox_ScenesList_Filter_OnSelectedIndexChanged);
+			comboBox_ScenesList_Filter.Items.Add(g_str_ShowAll);
+			comboBox_ScenesList_Filter.SelectedItem = g_str_ShowAll;
+			comboBox_ScenesList_Filter.SelectedIndexChanged += new System.EventHandler(this.comboBox_ScenesList_Filter_OnSelectedIndexChanged);
 
 			//label_ScenesList_Filter
 			label_ScenesList_Filter.AutoSize = true;
@@ -512,22 +514,22 @@ namespace AVStoMPEG
 			this.groupBox_Project_ScenesList.Text = "Scenes";
 
 			// button_Scenes_RemoveSelectedScenes
-			this.button_Scenes_RemoveSelectedScenes.Location = new System.Drawing.Point(434, 471);
-			this.button_Scenes_RemoveSelectedScenes.Name = "button_Scenes_RemoveSelectedScenes";
-			this.button_Scenes_RemoveSelectedScenes.Size = new System.Drawing.Size(136, 32);
-			this.button_Scenes_RemoveSelectedScenes.TabIndex = 24;
-			this.button_Scenes_RemoveSelectedScenes.Text = "Remove selected Scene";
-			this.button_Scenes_RemoveSelectedScenes.UseVisualStyleBackColor = true;
-			this.button_Scenes_RemoveSelectedScenes.Click += new System.EventHandler(this.button_Scenes_RemoveSelectedScenes_OnClick);
+			button_Scenes_RemoveSelectedScenes.Location = new System.Drawing.Point(434, 471);
+			button_Scenes_RemoveSelectedScenes.Name = "button_Scenes_RemoveSelectedScenes";
+			button_Scenes_RemoveSelectedScenes.Size = new System.Drawing.Size(136, 32);
+			button_Scenes_RemoveSelectedScenes.TabIndex = 24;
+			button_Scenes_RemoveSelectedScenes.Text = "Remove selected Scene";
+			button_Scenes_RemoveSelectedScenes.UseVisualStyleBackColor = true;
+			button_Scenes_RemoveSelectedScenes.Click += new System.EventHandler(this.button_Scenes_RemoveSelectedScenes_OnClick);
 
 			// button_Scenes_ClearScenesList
-			this.button_Scenes_ClearScenesList.Location = new System.Drawing.Point(578, 471);
-			this.button_Scenes_ClearScenesList.Name = "button_Scenes_ClearScenesList";
-			this.button_Scenes_ClearScenesList.Size = new System.Drawing.Size(104, 32);
-			this.button_Scenes_ClearScenesList.TabIndex = 25;
-			this.button_Scenes_ClearScenesList.Text = "Clear Scenes List";
-			this.button_Scenes_ClearScenesList.UseVisualStyleBackColor = true;
-			this.button_Scenes_ClearScenesList.Click += new System.EventHandler(this.button_Scenes_ClearScenesList_OnClick);
+			button_Scenes_ClearScenesList.Location = new System.Drawing.Point(578, 471);
+			button_Scenes_ClearScenesList.Name = "button_Scenes_ClearScenesList";
+			button_Scenes_ClearScenesList.Size = new System.Drawing.Size(104, 32);
+			button_Scenes_ClearScenesList.TabIndex = 25;
+			button_Scenes_ClearScenesList.Text = "Clear Scenes List";
+			button_Scenes_ClearScenesList.UseVisualStyleBackColor = true;
+			button_Scenes_ClearScenesList.Click += new System.EventHandler(this.button_Scenes_ClearScenesList_OnClick);
 
 			groupBox_Avisynth_GlobalFilterChainPresets = new System.Windows.Forms.GroupBox();
 			dataGridView_AvisynthGlobalFilterChainPresets = new System.Windows.Forms.DataGridView();
@@ -666,7 +668,7 @@ namespace AVStoMPEG
 			// dataGridView_AvisynthProjectFilterChainPresets
 			// 
 			dataGridView_AvisynthProjectFilterChainPresets.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-			this.dataGridView_AvisynthProjectFilterChainPresets.Columns.AddRange(new DataGridViewColumn[] { Column_ProjectFilterChainPresetSelectedToCompare, Column_ProjectFilterChainPresetPreviewWindowSide, Column_ProjectFilterChainPresetName, Column_ProjectFilterChainPresetEncoderName, Column_ProjectFilterChainPresetNotice });
+			dataGridView_AvisynthProjectFilterChainPresets.Columns.AddRange(new DataGridViewColumn[] { Column_ProjectFilterChainPresetSelectedToCompare, Column_ProjectFilterChainPresetPreviewWindowSide, Column_ProjectFilterChainPresetName, Column_ProjectFilterChainPresetEncoderName, Column_ProjectFilterChainPresetNotice });
 			dataGridView_AvisynthProjectFilterChainPresets.Location = new System.Drawing.Point(8, 48);
 			dataGridView_AvisynthProjectFilterChainPresets.MultiSelect = false;
 			dataGridView_AvisynthProjectFilterChainPresets.Name = "dataGridView_AvisynthProjectFilterChainPresets";
@@ -786,9 +788,9 @@ namespace AVStoMPEG
 
 			// groupBox_Project_ScenesList
 			this.groupBox_Project_ScenesList.Controls.Add(this.button_Scenes_MoveSelectedScene);
-			this.groupBox_Project_ScenesList.Controls.Add(this.button_Scenes_ClearScenesList);
-			this.groupBox_Project_ScenesList.Controls.Add(this.button_Scenes_RemoveSelectedScenes);
-			this.groupBox_Project_ScenesList.Controls.Add(this.comboBox_ScenesList_Filter);
+			this.groupBox_Project_ScenesList.Controls.Add(button_Scenes_ClearScenesList);
+			this.groupBox_Project_ScenesList.Controls.Add(button_Scenes_RemoveSelectedScenes);
+			this.groupBox_Project_ScenesList.Controls.Add(comboBox_ScenesList_Filter);
 			this.groupBox_Project_ScenesList.Controls.Add(this.label_ScenesList_Filter);
 
 			this.richTextBox_Project_Information_Frames = new RichTextBox();
@@ -878,9 +880,9 @@ namespace AVStoMPEG
 			str_Locationx264 = Environment.GetFolderPath(System.Environment.SpecialFolder.ProgramFiles) + "\\x264\\x264.exe";
 			str_LocationAvisynthPlugIns = Environment.GetFolderPath(System.Environment.SpecialFolder.ProgramFiles) + "\\Avisynth 2.5\\plugins";
 
-			// The options file is written here, with the default tool paths set just above. This
-			// happens before AVStoMPEG.ini is read further down, so that read sees the values
-			// saved here.
+			// The saved options (last project, tool locations) are read over the defaults set just
+			// above and written again, so the read of AVStoMPEG.ini further down sees them.
+			LoadOptionsFromFile();
 			SaveOptionsToFile();
 
 			// When this option is set, the cells of both preset grids wrap their text and the rows

@@ -6,19 +6,13 @@ namespace AVStoMPEG
 {
 	public partial class Form1 : Form
 	{
-		public const string g_str_ShowAll = "Show All";
 
-		public static ComboBox comboBox_ScenesList_Filter;
 
 		public static int iFrameIn;
 		public static int iFrameOut;
 		public static int iCurrentScene;
 
-		public static System.Collections.ArrayList Project_FilenameIndizes;
-		public static string str_LocationAVStoMPEG_Projects;
-		public static string str_AVStoMPEG_CurrentProjectFilename;
 
-		public static DataGridView dataGridView_ScenesList;
 
 		private GroupBox groupBox_Avisynth_SourceTypes;
 		private TabPage tabPage_Avisynth;
@@ -27,11 +21,7 @@ namespace AVStoMPEG
 		private TabPage tabPage_TransitionEffects;
 		private Button button_Avisynth_AddNewSource;
 		private Button button_Avisynth_CancelNewSource;
-		private ToolStripMenuItem toolStripMenuItem_StartCCE_EncodeCheckedScenesAsSingleVideos;
-		private ToolStripMenuItem toolStripMenuItem_StartHCEncoder_EncodeCheckedScenesAsSingleVideos;
 		private TabPage tabPage_MPEG4;
-		private ToolStripMenuItem toolStripMenuItem_Startx264_EncodeCheckedScenesAsSingleVideos;
-		private ToolStripMenuItem toolStripMenuItem_StartSoundOut_EncodeCheckedScenesAsSingleAudios;
 
 		#region Remove Selected SourceFile
 
@@ -268,11 +258,11 @@ namespace AVStoMPEG
 						}
 
 						// folders scene_indizes_(n) and scene_indizes_(n+1) etc., these folders are holding the data for the qtb, aac andf dpx sprites for the dpxsprites player
-						string[] fi_In_Outputs_Subfolders_ForDeleting = Directory.GetDirectories(str_LocationAVStoMPEG_Projects + "\\Projects\\" + str_AVStoMPEG_CurrentProjectFilename + "\\Output\\", "*Scene_" + Convert.ToInt32(dgvr_Now_ScenesList.Cells["Index"].Value) + "*", SearchOption.AllDirectories);
+						string[] fi_In_Outputs_Subfolders_ForDeleting = Directory.GetDirectories(str_LocationAVStoMPEG_Projects + "\\Projects\\" + str_AVStoMPEG_CurrentProjectFilename + "\\Output\\", "Scene_" + Convert.ToInt32(dgvr_Now_ScenesList.Cells["Index"].Value) + "_*", SearchOption.AllDirectories);
 						for (int i = 0; i < fi_In_Outputs_Subfolders_ForDeleting.Length; i++)
 						{
 							// get the name of the folder without the stem "Scene_" +  Convert.ToString(value)
-							string str_TempFilename = fi_In_Outputs_Subfolders_ForDeleting[i].Remove(0, (str_LocationAVStoMPEG_Projects + "\\Projects\\" + str_AVStoMPEG_CurrentProjectFilename + "\\Output\\").Length).Remove(0, "Scene_".Length);
+							string str_TempFilename = Path.GetFileName(fi_In_Outputs_Subfolders_ForDeleting[i]).Remove(0, "Scene_".Length);
 							// This keeps everything from the first underscore after the number
 							// onward. For a folder "Scene_5_qtb" directly in Output, cutting the
 							// path and "Scene_" leaves "5_qtb", and this step leaves "_qtb".
@@ -281,11 +271,11 @@ namespace AVStoMPEG
 							try
 							{
 								string str_TempOldFoldername = fi_In_Outputs_Subfolders_ForDeleting[i];
-								// Folders are renumbered to the index minus two, whereas files use
-								// minus one. With index 5, "Scene_5_qtb" is moved to
-								// "Scene_3_qtb". Each folder is always placed directly under
-								// Output, whatever depth it was found at.
-								Directory.Move(str_TempOldFoldername, str_LocationAVStoMPEG_Projects + "\\Projects\\" + str_AVStoMPEG_CurrentProjectFilename + "\\Output\\Scene_" + Convert.ToString((Convert.ToInt32(dgvr_Now_ScenesList.Cells["Index"].Value)) - 2) + str_TempFilename);
+								// Folders are renumbered to the index minus one, as the files are.
+								// With index 5, "Scene_5_qtb" is moved to "Scene_4_qtb". Each
+								// folder is always placed directly under Output, whatever depth it
+								// was found at.
+								Directory.Move(str_TempOldFoldername, str_LocationAVStoMPEG_Projects + "\\Projects\\" + str_AVStoMPEG_CurrentProjectFilename + "\\Output\\Scene_" + Convert.ToString((Convert.ToInt32(dgvr_Now_ScenesList.Cells["Index"].Value)) - 1) + str_TempFilename);
 							}
 							catch (ArgumentNullException c)
 							{
@@ -382,19 +372,19 @@ namespace AVStoMPEG
 					}
 
 					// folders scene_indizes_(n) and scene_indizes_(n+1) etc., these folders are holding the data for the qtb, aac andf dpx sprites for the dpxsprites player
-					string[] fi_In_Outputs_Subfolders_ForDeleting = Directory.GetDirectories(str_LocationAVStoMPEG_Projects + "\\Projects\\" + str_AVStoMPEG_CurrentProjectFilename + "\\Output\\", "*Scene_" + Convert.ToString(dataGridView_ScenesList.RowCount - 1 + 1) + "*", SearchOption.AllDirectories);
+					string[] fi_In_Outputs_Subfolders_ForDeleting = Directory.GetDirectories(str_LocationAVStoMPEG_Projects + "\\Projects\\" + str_AVStoMPEG_CurrentProjectFilename + "\\Output\\", "Scene_" + Convert.ToString(dataGridView_ScenesList.RowCount - 1 + 1) + "_*", SearchOption.AllDirectories);
 					for (int i = 0; i < fi_In_Outputs_Subfolders_ForDeleting.Length; i++)
 					{
 						// get the name of the folder after "Output\\" without the stem "Scene_" + Convert.ToString(value)
-						string str_TempFilename = fi_In_Outputs_Subfolders_ForDeleting[i].Remove(0, (str_LocationAVStoMPEG_Projects + "\\Projects\\" + str_AVStoMPEG_CurrentProjectFilename + "\\Output\\").Length).Remove(0, "Scene_".Length);
+						string str_TempFilename = Path.GetFileName(fi_In_Outputs_Subfolders_ForDeleting[i]).Remove(0, "Scene_".Length);
 						str_TempFilename = str_TempFilename.Remove(0, str_TempFilename.IndexOf("_"));
 
 						try
 						{
 							string str_TempOldFoldername = fi_In_Outputs_Subfolders_ForDeleting[i];
-							// This uses the same minus-two offset as the loop above. With 4 rows
-							// left, "Scene_4_x" becomes "Scene_2_x".
-							Directory.Move(str_TempOldFoldername, str_LocationAVStoMPEG_Projects + "\\Projects\\" + str_AVStoMPEG_CurrentProjectFilename + "\\Output\\Scene_" + Convert.ToString((dataGridView_ScenesList.RowCount - 1 + 1) - 2) + str_TempFilename);
+							// This uses the same minus-one offset as the loop above. With 4 rows
+							// left, "Scene_4_x" becomes "Scene_3_x".
+							Directory.Move(str_TempOldFoldername, str_LocationAVStoMPEG_Projects + "\\Projects\\" + str_AVStoMPEG_CurrentProjectFilename + "\\Output\\Scene_" + Convert.ToString((dataGridView_ScenesList.RowCount - 1 + 1) - 1) + str_TempFilename);
 						}
 						catch (ArgumentNullException c)
 						{

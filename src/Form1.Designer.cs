@@ -286,7 +286,7 @@ namespace AVStoMPEG
                 returnstring += "output = \"WV\", ";
 
             if (str_SoundOut_BatchFilename.Length == 0)
-                returnstring += "filename = \"" + str_SoundOutFilename + "\", ";
+                returnstring += "filename = \"" + str_SoundOut_Filename + "\", ";
             else
                 returnstring += "filename = \"" + str_SoundOut_BatchFilename + "\", ";
 

@@ -423,7 +423,7 @@ namespace AVStoMPEG
 
             // The cqm file is used only when it is checked, named and existing. Otherwise the list
             // choice applies, or "flat" if nothing is selected.
-            if (checkBox_MPEG4_x264_cqmfile.Checked && !String.IsNullOrEmpty(label_MPEG4_x264_cqmfile_filename.Text) && File.Exists(label_MPEG4_x264_cqmfile_filename.Text))
+            if (checkBox_MPEG4_x264_cqmfile.Checked && !String.IsNullOrEmpty(label_MPEG4_x264_cqmfile_filename.Text) && File.Exists(label_MPEG4_x264_cqmfile_filename.Text.Remove(0, 10)))
             {
                 str_x264Arguments += " --cqmfile \"" + label_MPEG4_x264_cqmfile_filename.Text.Remove(0, 10) + "\"";
             }
@@ -534,6 +534,7 @@ namespace AVStoMPEG
                 // EnableRaisingEvents must be true, or Exited never fires and the batch chain in
                 // x264_Exited never continues.
                 procx264.EnableRaisingEvents = true;
+                procx264.SynchronizingObject = this;
                 procx264.Exited += new EventHandler(x264_Exited);
                 procx264.StartInfo.FileName = str_Locationx264;
                 // Output and input paths are quoted so spaces in project names do not split the
@@ -695,8 +696,8 @@ namespace AVStoMPEG
 
         private void x264_Exited(object sender, System.EventArgs e)
         {
-            // Exited is raised on a thread-pool thread, because no SynchronizingObject is set on
-            // the process.
+            // Exited is raised on the window's thread, because the process's SynchronizingObject is
+            // the form.
             if (!bEncodingAsSingleVideos)
             {
                 // In preset mode one process is the whole job, so the queue and the counter are

@@ -3,11 +3,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Management;
 using System.Windows.Forms;
-using NeroDigital;
-using Ownskit.Utils;
-using TheAvaCodec;
-using ZedGraph;
-using AvaCodec.Doom9;
 namespace AVStoMPEG
 {
 	public partial class Form1 : Form
@@ -103,7 +98,6 @@ namespace AVStoMPEG
         private NumericUpDown numericUpDown_MPEG4_x264_vbv_bufsize;
         private NumericUpDown numericUpDown_MPEG4_x264_vbv_maxrate;
         private NumericUpDown numericUpDown_MPEG4_x264_nr;
-        private CheckBox checkBox_MPEG4_x264_thread_input;
 
 		/// <summary>
 		/// Writes every x264 control on the form into the "x264" category of the given preset, one

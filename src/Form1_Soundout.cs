@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ZedGraph;
 using System.Management;
 
 namespace AVStoMPEG

@@ -43,9 +43,9 @@ namespace AVStoMPEG
             tooltipLocationsForm.SetToolTip(this.checkBox_Locations_DGIndex, "Check this, if you plan to use DGIndex (and MPEG-2 source videos).");
             tooltipLocationsForm.SetToolTip(this.checkBox_Locations_HCEncoder, "Check this, if you plan to use HC-Encoder.");
 
-            // Opens the per-user key for this version of the program with write access. Every read
+            // Opens (on the first open: creates) the per-user key for this version of the program with write access. Every read
             // and write in this form goes to this same key.
-            regkey_AVStoMPEG = Registry.CurrentUser.OpenSubKey("SOFTWARE\\AVStoMPEG_" + Form1.str_AVStoMPEG_RegistryPath_Version, true);
+            regkey_AVStoMPEG = Registry.CurrentUser.CreateSubKey("SOFTWARE\\AVStoMPEG_" + Form1.str_AVStoMPEG_RegistryPath_Version);
             string[] valuenames = regkey_AVStoMPEG.GetValueNames();
             if (regkey_AVStoMPEG.ValueCount > 0)
             {

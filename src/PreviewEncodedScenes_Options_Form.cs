@@ -58,6 +58,12 @@ namespace AVStoMPEG
         /// </summary>
         private bool b_IndexFile_Creation_Error = false;
 
+        /// <summary>
+        /// The indexer started last. The preview waits for it, because a comparison opens right
+        /// after the second indexer is started and its index must be complete by then.
+        /// </summary>
+        private Process process_LastStartedIndexer;
+
 
         /// <summary>
         /// CompareEncoders picks the two-clip flow in the Exited handlers: "MPEG2", "AVC",
@@ -682,7 +688,8 @@ namespace AVStoMPEG
             str_DGIndex_video = str_Filename;
 
             // Specify the D2V output name.
-            str_DGIndex_OutputFile = "-OF=[" + Path.GetDirectoryName(str_Filename) + "\\" + Path.GetFileNameWithoutExtension(str_Filename) + "_Preview" + "]";
+            // Path.Combine keeps the separator of the system in the command line.
+            str_DGIndex_OutputFile = "-OF=[" + Path.Combine(Path.GetDirectoryName(str_Filename), Path.GetFileNameWithoutExtension(str_Filename) + "_Preview") + "]";
             // -OF gets the path without an extension, and the path kept here is that same base
             // plus .d2v. For D:\v\a.m2v, the switch is -OF=[D:\v\a_Preview] and this field becomes
             // D:\v\a_Preview.d2v.
@@ -726,6 +733,7 @@ namespace AVStoMPEG
                 // Start returns once the process is launched and does not wait for indexing. The
                 // rest of the work happens in the Exited handler.
                 b_Success = DGIndex.Start();
+                process_LastStartedIndexer = DGIndex;
             }
             catch (Win32Exception e)
             {
@@ -934,6 +942,7 @@ namespace AVStoMPEG
             try
             {
                 b_Success = DGAVCIndex.Start();
+                process_LastStartedIndexer = DGAVCIndex;
             }
             catch (Win32Exception e)
             {
@@ -1271,13 +1280,18 @@ namespace AVStoMPEG
                 CloseOpenForms(false, false, true, true);
             }
 
+            if (process_LastStartedIndexer != null)
+            {
+                process_LastStartedIndexer.WaitForExit();
+            }
+
             // Scene removal and clearing are disabled from here on; this method does not enable
             // them again.
             Form1.button_Scenes_RemoveSelectedScenes.Enabled = false;
             Form1.button_Scenes_ClearScenesList.Enabled = false;
 
             
-            PreviewVideoScene_Form PreviewVideoScene = new PreviewVideoScene_Form();
+            PreviewVideo_Form PreviewVideoScene = new PreviewVideo_Form();
             switch (str_PreviewFunction)
             {
                 case PreviewFunction_CompareTwoPresets:
@@ -1380,8 +1394,8 @@ namespace AVStoMPEG
                 }
             }
 
-            // Preview windows are counted by Name, so the designer Name of PreviewVideoScene_Form
-            // must stay "PreviewVideoScene_Form". CloseOpenForms relies on the same string.
+            // Preview windows are counted by Name, which ConstructGUI sets to
+            // "PreviewVideoScene_Form". CloseOpenForms relies on the same string.
             int nativePreviewVideoScene_FormsCount = 0;
             FormCollection myForms = Application.OpenForms;
             int imageWidths = 0;

@@ -220,13 +220,13 @@ namespace AVStoMPEG
 
 				// RenderFile throws if the script cannot be rendered. This sits outside the try
 				// block, so that exception leaves ConstructGUI.
-				m_objFilterGraph0.RenderFile(Form1.str_LocationAvisynthScripts + filename);
+				m_objFilterGraph0.RenderFile(str_Script_FullPath ?? Form1.str_LocationAvisynthScripts + filename);
 
 			// Original Video
 			m_objFilterGraph_Original = new FilgraphManagerClass();
 			m_objBasicAudio_Original  = m_objFilterGraph_Original as IBasicAudio;
 
-			m_objFilterGraph_Original.RenderFile(Form1.str_LocationAvisynthScripts + "\\avisynthscript_original.avs");
+			m_objFilterGraph_Original.RenderFile(str_OriginalScript_FullPath ?? Form1.str_LocationAvisynthScripts + "\\avisynthscript_original.avs");
 
 			try
 			{
@@ -388,6 +388,68 @@ namespace AVStoMPEG
 			}
 
 			UpdateStatusBar();
+		}
+
+		/// <summary>
+		/// Full paths of the destination script (left side) and of the script shown beside it
+		/// (right side). When set, ConstructGUI and Save Frame use them instead of the files in
+		/// Form1.str_LocationAvisynthScripts.
+		/// </summary>
+		private string str_Script_FullPath;
+		private string str_OriginalScript_FullPath;
+
+		/// <summary>
+		/// Opens the player on scripts given by their full paths: the left one alone (right path
+		/// "NoPathNeeded", sender "PreviewSelectedScene"), or both side by side (a sender ending in
+		/// "_CompareScenes"). Frame rate, frame count and size are read from the scripts. Returns
+		/// false, after the message, when a script cannot be opened.
+		/// </summary>
+		public bool ConstructGUI(string str_LeftSideAvisynthScript_FullPath, string str_RightSideAvisynthScript_FullPath, string sender)
+		{
+			if (str_RightSideAvisynthScript_FullPath == "NoPathNeeded" || str_RightSideAvisynthScript_FullPath.Length == 0)
+			{
+				// The graph beside is built from the same script; outside compare mode it is not shown.
+				str_RightSideAvisynthScript_FullPath = str_LeftSideAvisynthScript_FullPath;
+			}
+
+			this.Name = "PreviewVideoScene_Form";
+			this.ControlBox = true;
+			str_Script_FullPath = str_LeftSideAvisynthScript_FullPath;
+			str_OriginalScript_FullPath = str_RightSideAvisynthScript_FullPath;
+
+			try
+			{
+				double fps, fpsOriginal;
+				int frames, framesOriginal, width, height, widthOriginal, heightOriginal;
+				ReadScriptProperties(str_LeftSideAvisynthScript_FullPath, out fps, out frames, out width, out height);
+				ReadScriptProperties(str_RightSideAvisynthScript_FullPath, out fpsOriginal, out framesOriginal, out widthOriginal, out heightOriginal);
+
+				ConstructGUI(System.IO.Path.GetFileName(str_LeftSideAvisynthScript_FullPath), fps, 1.0 / fps, frames, width, height,
+					fpsOriginal, 1.0 / fpsOriginal, framesOriginal, widthOriginal, heightOriginal,
+					sender.EndsWith("_CompareScenes") ? "PreviewCheckedScene_CompareScenes" : sender);
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				CleanUp();
+				return false;
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// Frame rate, frame count and picture size of a script, read from a filter graph built on it.
+		/// </summary>
+		private static void ReadScriptProperties(string str_ScriptFullPath, out double fps, out int frames, out int width, out int height)
+		{
+			FilgraphManager filterGraph = new FilgraphManagerClass();
+			filterGraph.RenderFile(str_ScriptFullPath);
+			IBasicVideo basicVideo = filterGraph as IBasicVideo;
+			IMediaPosition mediaPosition = filterGraph as IMediaPosition;
+			fps = 1.0 / basicVideo.AvgTimePerFrame;
+			frames = (int)Math.Round(mediaPosition.Duration * fps);
+			width = basicVideo.SourceWidth;
+			height = basicVideo.SourceHeight;
 		}
 
 		public PreviewVideo_Form()
@@ -953,9 +1015,13 @@ namespace AVStoMPEG
 		{
 			if (m_CurrentStatus == MediaStatus.Running)
 			{
-				// The trackbar follows the original graph's clock, offset by iFrameIn.
+				// The trackbar follows the clock of the graph that runs (the original graph in
+				// compare mode, else the destination graph), offset by iFrameIn.
 				// TrackBar.Value throws if the result falls outside Minimum..Maximum.
-				trackBar_PreviewVideo_Position.Value = (int) (m_objMediaPosition_Original.CurrentPosition * VIDEO_FPS_ORIGINAL) + Form1.iFrameIn;
+				if(sSender=="PreviewAndSceneSelection_CompareScenes" || sSender=="PreviewCheckedScene_CompareScenes")
+					trackBar_PreviewVideo_Position.Value = (int) (m_objMediaPosition_Original.CurrentPosition * VIDEO_FPS_ORIGINAL) + Form1.iFrameIn;
+				else
+					trackBar_PreviewVideo_Position.Value = (int) (m_objMediaPosition0.CurrentPosition * VIDEO_FPS) + Form1.iFrameIn;
 				UpdateStatusBar();
 			}
 		}
@@ -1587,8 +1653,11 @@ namespace AVStoMPEG
 			// gives frame 100.
 			iCurrentSourceFrame = System.Convert.ToInt32(m_objMediaPosition0.CurrentPosition / VIDEO_FRAMETIME);
 
+			// The bitmap is written beside the script.
+			string str_ScriptLocation = str_Script_FullPath != null ? System.IO.Path.GetDirectoryName(str_Script_FullPath) : Form1.str_LocationAvisynthScripts;
+
 			// AviFile.NET
-			AviFile.AviManager aviManSource = new AviFile.AviManager(Form1.str_LocationAvisynthScripts+Form1.str_CurrentAvisynthScriptFilename,true);
+			AviFile.AviManager aviManSource = new AviFile.AviManager(str_Script_FullPath ?? Form1.str_LocationAvisynthScripts+Form1.str_CurrentAvisynthScriptFilename,true);
 			AviFile.VideoStream aviStreamVideoSource = aviManSource.GetVideoStream();
  			aviStreamVideoSource.GetFrameOpen();
 
@@ -1599,26 +1668,26 @@ namespace AVStoMPEG
 			{
 				// Each non-empty source name writes its own file, so more than one name gives more
 				// than one bitmap.
-				aviStreamVideoSource.ExportBitmap(iCurrentSourceFrame, Form1.str_LocationAvisynthScripts +"\\"+System.IO.Path.GetFileName(Form1.str_DirectShowSource_Filename)+"_Frame_"+ System.Convert.ToString(iCurrentSourceFrame)+".bmp");
+				aviStreamVideoSource.ExportBitmap(iCurrentSourceFrame, str_ScriptLocation +"\\"+System.IO.Path.GetFileName(Form1.str_DirectShowSource_Filename)+"_Frame_"+ System.Convert.ToString(iCurrentSourceFrame)+".bmp");
 				MessageBox.Show(
 					"Bitmap saved as:\n"+
-					Form1.str_LocationAvisynthScripts +"\\"+System.IO.Path.GetFileName(Form1.str_DirectShowSource_Filename)+"_Frame_"+ System.Convert.ToString(iCurrentSourceFrame)+".bmp", "Information",
+					str_ScriptLocation +"\\"+System.IO.Path.GetFileName(Form1.str_DirectShowSource_Filename)+"_Frame_"+ System.Convert.ToString(iCurrentSourceFrame)+".bmp", "Information",
 					MessageBoxButtons.OK, MessageBoxIcon.Information);
 			}
 			if(Form1.str_AVISource_Filename.Length>0)
 			{
-				aviStreamVideoSource.ExportBitmap(iCurrentSourceFrame, Form1.str_LocationAvisynthScripts +"\\"+System.IO.Path.GetFileName(Form1.str_AVISource_Filename)+"_Frame_"+ System.Convert.ToString(iCurrentSourceFrame)+".bmp");
+				aviStreamVideoSource.ExportBitmap(iCurrentSourceFrame, str_ScriptLocation +"\\"+System.IO.Path.GetFileName(Form1.str_AVISource_Filename)+"_Frame_"+ System.Convert.ToString(iCurrentSourceFrame)+".bmp");
 				MessageBox.Show(
 					"Bitmap saved as:\n"+
-					Form1.str_LocationAvisynthScripts +"\\"+System.IO.Path.GetFileName(Form1.str_AVISource_Filename)+"_Frame_"+ System.Convert.ToString(iCurrentSourceFrame)+".bmp", "Information",
+					str_ScriptLocation +"\\"+System.IO.Path.GetFileName(Form1.str_AVISource_Filename)+"_Frame_"+ System.Convert.ToString(iCurrentSourceFrame)+".bmp", "Information",
 					MessageBoxButtons.OK, MessageBoxIcon.Information);
 			}
 			if(Form1.str_MPEG2Source_Filename.Length>0)
 			{
-				aviStreamVideoSource.ExportBitmap(iCurrentSourceFrame, Form1.str_LocationAvisynthScripts +"\\"+System.IO.Path.GetFileName(Form1.str_MPEG2Source_Filename)+"_Frame_"+ System.Convert.ToString(iCurrentSourceFrame)+".bmp");
+				aviStreamVideoSource.ExportBitmap(iCurrentSourceFrame, str_ScriptLocation +"\\"+System.IO.Path.GetFileName(Form1.str_MPEG2Source_Filename)+"_Frame_"+ System.Convert.ToString(iCurrentSourceFrame)+".bmp");
 				MessageBox.Show(
 					"Bitmap saved as:\n"+
-					Form1.str_LocationAvisynthScripts +"\\"+System.IO.Path.GetFileName(Form1.str_MPEG2Source_Filename)+"_Frame_"+ System.Convert.ToString(iCurrentSourceFrame)+".bmp", "Information",
+					str_ScriptLocation +"\\"+System.IO.Path.GetFileName(Form1.str_MPEG2Source_Filename)+"_Frame_"+ System.Convert.ToString(iCurrentSourceFrame)+".bmp", "Information",
 					MessageBoxButtons.OK, MessageBoxIcon.Information);
 			}
 
@@ -1629,7 +1698,7 @@ namespace AVStoMPEG
 			{
 				// When no source name is set, the file is named only by frame number, and no
 				// message box is shown.
-				aviStreamVideoSource.ExportBitmap(iCurrentSourceFrame, Form1.str_LocationAvisynthScripts +"\\Frame_"+ System.Convert.ToString(iCurrentSourceFrame)+".bmp");
+				aviStreamVideoSource.ExportBitmap(iCurrentSourceFrame, str_ScriptLocation +"\\Frame_"+ System.Convert.ToString(iCurrentSourceFrame)+".bmp");
 			}
 
 			// The frame reader is closed before the file it belongs to.
