@@ -12,6 +12,12 @@ if [ ${#missing[@]} -gt 0 ]; then
 fi
 dotnet build tests/Tests.csproj -nologo -v q
 packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
-runner=$(ls "$packages"/xunit.runner.console/2.9.3/tools/net48*/xunit.console.exe | head -1)
-export MONO_IOMAP=all
-xvfb-run -a mono "$runner" tests/bin/Debug/net48/Tests.dll -parallel none -noshadow "$@"
+runner=$(dirname "$(ls "$packages"/xunit.runner.console/2.9.3/tools/net48*/xunit.console.exe | head -1)")
+out=tests/bin/Debug/net48
+# the runner runs from the tests' folder, so that the program finds its files beside "its" exe
+cp "$runner"/* "$out"/
+# a fresh home (documents folder, Mono's registry) for each run; the stand-ins' shutdown.exe on PATH
+home=$(mktemp -d)
+export MONO_IOMAP=all HOME="$home" PATH="$PWD/stubs/bin:$PATH"
+cd "$out"
+xvfb-run -a -s "-screen 0 1600x1100x24" mono xunit.console.exe Tests.dll -parallel none -noshadow "$@"

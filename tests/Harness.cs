@@ -24,6 +24,80 @@ namespace AVStoMPEG.Tests
             }
         }
 
+        /// <summary>The projects root the program uses: AVStoMPEG_Projects in the (test run's) documents folder.</summary>
+        public static string ProjectsRoot
+        {
+            get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "AVStoMPEG_Projects"); }
+        }
+
+        public static string ProjectDir(string project) { return Path.Combine(ProjectsRoot, "Projects", project); }
+
+        /// <summary>Writes the options file beside the exe, as the program writes it, with the tool
+        /// locations pointed at the stand-ins.</summary>
+        public static void WriteOptions(string lastProject)
+        {
+            IniStructure ini = new IniStructure();
+            ini.AddCategory("AVStoMPEG");
+            ini.AddValue("AVStoMPEG", "File_Version", "1.0");
+            ini.AddCategory("Paths");
+            ini.AddValue("Paths", "LastProject", lastProject);
+            string[,] tools = { { "x264", "x264.exe" }, { "DGIndex", "DGIndex.exe" }, { "DGAVCIndex", "DGAVCIndex.exe" }, { "CCE", "cctsp.exe" },
+                { "HCEncoder", "HCenc_023.exe" }, { "MP4Box", "MP4Box.exe" }, { "MediaPlayer", "MediaPlayer.exe" } };
+            for (int i = 0; i < tools.GetLength(0); i++) ini.AddValue("Paths", tools[i, 0], Path.Combine(StandIns, tools[i, 1]));
+            ini.AddCategory("Options");
+            foreach (string use in new[] { "UseCCE", "UseDGIndex", "UseDGAVCIndex", "UseMP4Box", "UseHCEncoder", "Usex264", "UseMediaPlayer" })
+                ini.AddValue("Options", use, "true");
+            ini.AddValue("Options", "ShowOpenProjectDialogOnStart", "true");
+            IniStructure.WriteIni(ini, Path.Combine(Application.StartupPath, "AVStoMPEG.ini"), "options");
+        }
+
+        /// <summary>Starts the program as Program.Main does, with no projects on disk: the start asks for
+        /// a new project's name, which the watcher answers with name; the main window is shown.</summary>
+        public static Form1 StartWithNewProject(string name, ModalWatcher watcher)
+        {
+            if (Directory.Exists(Path.Combine(ProjectsRoot, "Projects"))) Directory.Delete(Path.Combine(ProjectsRoot, "Projects"), true);
+            WriteOptions("");
+            watcher.OnShown = f =>
+            {
+                if (f is NewFilterChainPreset_Form && ((NewFilterChainPreset_Form)f).textBox_NewFilterChainPresetName.Text.Length == 0)
+                {
+                    ((NewFilterChainPreset_Form)f).textBox_NewFilterChainPresetName.Text = name;
+                    ModalWatcher.Press(f, "OK");
+                }
+            };
+            return Show(new Form1(), watcher);
+        }
+
+        /// <summary>Starts the program with the options naming project as the last one.</summary>
+        public static Form1 StartWithProject(string project, ModalWatcher watcher)
+        {
+            WriteOptions(project);
+            return Show(new Form1(), watcher);
+        }
+
+        static Form1 Show(Form1 form, ModalWatcher watcher)
+        {
+            watcher.OnShown = null;
+            form.Show();
+            Pump(300);
+            return form;
+        }
+
+        /// <summary>Lets the window's messages run for ms milliseconds.</summary>
+        public static void Pump(int ms)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            do { Application.DoEvents(); System.Threading.Thread.Sleep(10); } while (DateTime.Now < end);
+        }
+
+        /// <summary>Pumps messages until done() or the timeout; returns done().</summary>
+        public static bool WaitFor(Func<bool> done, int seconds = 60)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!done() && DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            return done();
+        }
+
         public static T Get<T>(object o, string name)
         {
             Type t = o as Type ?? o.GetType();
