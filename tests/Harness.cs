@@ -14,14 +14,25 @@ namespace AVStoMPEG.Tests
     {
         const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.FlattenHierarchy;
 
-        public static string StandIns
+        public static string StandIns { get { return RepoDir(Path.Combine("stubs", "bin")); } }
+
+        static string RepoDir(string sub)
         {
-            get
-            {
-                string dir = AppDomain.CurrentDomain.BaseDirectory;
-                while (dir != null && !Directory.Exists(Path.Combine(dir, "stubs", "bin"))) dir = Path.GetDirectoryName(dir);
-                return Path.Combine(dir, "stubs", "bin");
-            }
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (dir != null && !Directory.Exists(Path.Combine(dir, sub))) dir = Path.GetDirectoryName(dir);
+            return Path.Combine(dir, sub);
+        }
+
+        /// <summary>A copy of a file of tests/data (clip.avi, clip.m2v, clip.264, clip.mp4, tone.wav,
+        /// still.png, notmedia.txt) in a new temporary folder, so that what the program writes beside
+        /// it stays out of the repository.</summary>
+        public static string Data(string name)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "data_" + Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            string copy = Path.Combine(dir, name);
+            File.Copy(Path.Combine(RepoDir(Path.Combine("tests", "data")), name), copy);
+            return copy;
         }
 
         /// <summary>The projects root the program uses: AVStoMPEG_Projects in the (test run's) documents folder.</summary>
