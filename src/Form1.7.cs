@@ -1084,6 +1084,7 @@ namespace AVStoMPEG
 					{
 						this.groupBox_Encoder_CCE.Enabled = false;
 						this.toolStripSplitButton_StartEncodingWithCCE.Enabled = false;
+						this.toolStripMenuItem_EncodeCurrentSceneWithSelectedFilterChainPresetAsSingleVideoWithCCE.Enabled = false;
 					}
 
 				}
@@ -1209,6 +1210,7 @@ namespace AVStoMPEG
 				{
 					this.groupBox_Encoder_CCE.Enabled = false;
 					this.toolStripSplitButton_StartEncodingWithCCE.Enabled = false;
+					this.toolStripMenuItem_EncodeCurrentSceneWithSelectedFilterChainPresetAsSingleVideoWithCCE.Enabled = false;
 				}
 			}
 			catch (ArgumentNullException argumentNullException)

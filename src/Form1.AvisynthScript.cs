@@ -682,6 +682,36 @@ namespace AVStoMPEG
             return str_Default;
         }
 
+        // The options of a clip's source, as its parameters dialog (AVISourceForm ...) keeps them.
+        private static string ClipSourceOptions(string str_SourceType)
+        {
+            switch (str_SourceType)
+            {
+                case "AVISource":
+                    return ", audio = " + Bool(AVISourceForm.b_audio) + ", pixel_type = " + AVISourceForm.str_PixelType;
+                case "AVCSource":
+                    return ", deblock = " + Bool(AVCSourceForm.b_deblock);
+                case "QTSource":
+                    return ", quality = " + (QTSourceForm.b_quality ? "100" : "0") + ", audio = " + Bool(QTSourceForm.b_audio) + ", raw = " + QTSourceForm.str_raw
+                        + ", info = " + (QTSourceForm.b_info ? "1" : "0") + ", dither = " + (QTSourceForm.b_dither ? "1" : "0");
+                case "FFVideoSource":
+                    return ", track = " + FFVideoSourceForm.str_track + ", cache = " + Bool(FFVideoSourceForm.b_cache) + ", seekmode = " + FFVideoSourceForm.str_seekmode
+                        + (FFVideoSourceForm.str_fpsnum.Length > 0 ? ", fpsnum = " + FFVideoSourceForm.str_fpsnum : "") + (FFVideoSourceForm.str_fpsden.Length > 0 ? ", fpsden = " + FFVideoSourceForm.str_fpsden : "");
+                case "DirectShowSource":
+                    return (DirectShowSourceForm.b_usefps ? ", fps = " + DirectShowSourceForm.str_fps : "") + ", seek = " + Bool(DirectShowSourceForm.b_seek) + ", audio = " + Bool(DirectShowSourceForm.b_audio)
+                        + ", video = " + Bool(DirectShowSourceForm.b_video) + ", convertfps = " + Bool(DirectShowSourceForm.b_convertfps) + ", seekzero = " + Bool(DirectShowSourceForm.b_seekzero)
+                        + ", pixel_type = " + DirectShowSourceForm.str_PixelType;
+                case "MPEG2Source":
+                    return ", idct = " + MPEG2SourceForm.str_iDCT + ", cpu = " + MPEG2SourceForm.str_cpu + (MPEG2SourceForm.str_iPP.Length > 0 ? ", " + MPEG2SourceForm.str_iPP : "")
+                        + ", moderate_h = " + MPEG2SourceForm.str_moderate_h + ", moderate_v = " + MPEG2SourceForm.str_moderate_v
+                        + ", cpu2 = \"" + MPEG2SourceForm.str_luma_horiz_deblocking + MPEG2SourceForm.str_luma_vert_deblocking + MPEG2SourceForm.str_chroma_horiz_deblocking
+                        + MPEG2SourceForm.str_chroma_vert_deblocking + MPEG2SourceForm.str_luma_deringing + MPEG2SourceForm.str_chroma_deringing + "\""
+                        + ", upConv = " + MPEG2SourceForm.str_upConv + (MPEG2SourceForm.str_iCC.Length > 0 ? ", " + MPEG2SourceForm.str_iCC : "")
+                        + ", i420 = " + Bool(MPEG2SourceForm.b_i420) + ", info = " + MPEG2SourceForm.str_info + ", showQ = " + Bool(MPEG2SourceForm.b_showQ) + ", fastMC = " + Bool(MPEG2SourceForm.b_fastMC);
+            }
+            return "";
+        }
+
         private static string MatrixName(string v)
         {
             switch (v)
@@ -821,7 +851,7 @@ namespace AVStoMPEG
                 else
                 {
                     string str_Parameter = (str_Name.EndsWith("clip") && str_Name.Length > 5) ? str_Name.Substring(0, str_Name.Length - 4) : str_Name;
-                    l_Before.Add(str_Filter + "_" + str_Parameter + " = " + (str_SourceType == "QTSource" ? "QTInput" : str_SourceType) + "(\"" + str_File + "\")");
+                    l_Before.Add(str_Filter + "_" + str_Parameter + " = " + (str_SourceType == "QTSource" ? "QTInput" : str_SourceType) + "(\"" + str_File + "\"" + ClipSourceOptions(str_SourceType) + ")");
                     lp.Add(new KeyValuePair<string, string>(str_Parameter, str_Filter + "_" + str_Parameter));
                 }
             }
@@ -955,12 +985,20 @@ namespace AVStoMPEG
                     l_Main.Add("MDeGrain3(super, bv1, fv1, bv2, fv2, bv3, fv3" + (lp.Count > 0 ? ", " : "") + JoinParameters(lp) + ")");
                     break;
                 default:
-                    l_Main.Add(str_Filter + "(" + JoinParameters(lp) + ")");
+                    l_Main.Add(FunctionName(str_Filter) + "(" + JoinParameters(lp) + ")");
                     break;
             }
             l.AddRange(l_Before);
             l.AddRange(l_Main);
             l.AddRange(l_After);
+        }
+
+        // The function a filter's line calls, as its recognition pattern ("^Name\(...") spells it.
+        private static string FunctionName(string str_Filter)
+        {
+            string[] astr_Filter = FindFilterRow(str_Filter);
+            Match m = (astr_Filter == null) ? Match.Empty : Regex.Match(astr_Filter[1], @"^\^(\w+)\\\(");
+            return m.Success ? m.Groups[1].Value : str_Filter;
         }
 
         // One subtitle of the SubtitleEx list: its text and the values of its columns.

@@ -213,12 +213,14 @@ namespace AVStoMPEG
                                      row.Cells["Column_ProjectFilterChainPresetName"].Value.ToString() + "\\" + str_AVStoMPEG_CurrentProjectFilename + "_";
 
                 DataGridViewComboBoxCell cell = (DataGridViewComboBoxCell)row.Cells["Column_ProjectFilterChainPresetEncoderName"];
+                object o_Chosen = cell.Value;
                 cell.Items.Clear();
                 if (File.Exists(str_Encoded + "CCE_output.mpv")) cell.Items.Add("CCE");
                 if (File.Exists(str_Encoded + "HCEncoder_output.m2v")) cell.Items.Add("HC-Encoder");
                 if (File.Exists(str_Encoded + "x264_output.264")) cell.Items.Add("x264");
                 if (cell.Items.Count == 0) cell.Items.Add("-");
-                cell.Value = cell.Items[0];
+                // the encoder chosen stays chosen while the scene has its file
+                cell.Value = (o_Chosen != null && cell.Items.Contains(o_Chosen)) ? o_Chosen : cell.Items[0];
             }
         }
 
@@ -244,6 +246,9 @@ namespace AVStoMPEG
             DataGridViewRow row = dataGridView_ScenesList.SelectedCells[0].OwningRow;
             DataGridViewRow row_Preset = dataGridView_AvisynthProjectFilterChainPresets.SelectedCells[0].OwningRow;
             string str_SceneIndex = row.Cells["Index"].Value.ToString();
+            // the Encoder column lists the encoded files of the current scene (it may still show
+            // another scene's, or none after the project was opened)
+            CheckIfEncodedProjectFilterChainPresetsAreAvailable(str_SceneIndex);
             string str_PresetName = row_Preset.Cells["Column_ProjectFilterChainPresetName"].Value.ToString();
             string str_Encoder = row_Preset.Cells["Column_ProjectFilterChainPresetEncoderName"].Value == null ? "-" : row_Preset.Cells["Column_ProjectFilterChainPresetEncoderName"].Value.ToString();
 

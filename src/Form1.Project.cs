@@ -80,6 +80,7 @@ namespace AVStoMPEG
 				// the form itself refuses an empty name
 				if (form_NewProject.ShowDialog() != DialogResult.Yes)
 				{
+					form_NewProject.Dispose();
 					return;
 				}
 				str_NewProjectName = form_NewProject.textBox_NewFilterChainPresetName.Text.Trim();
@@ -111,6 +112,8 @@ namespace AVStoMPEG
 
 			str_AVStoMPEG_CurrentProjectFilename = str_NewProjectName;
 			str_ProjectNotice = form_NewProject.richTextBox_NewFilterChainPresetDescription.Text;
+			// a modal form left to the finalizer is taken from its owner on the finalizer thread
+			form_NewProject.Dispose();
 
 			ProjectInfoUpdate("NewProject");
 			ActivateProjectControls("NewProject", true);
@@ -212,7 +215,9 @@ namespace AVStoMPEG
 					string str_Bitmap = i_Index < astr_FilenameIndizes.Length ? ProjectDirectory() + "\\" + str_ProjectName + "_" + astr_FilenameIndizes[i_Index] + ".bmp" : "";
 					if (File.Exists(str_Bitmap))
 					{
-						using (Bitmap bmp = new Bitmap(str_Bitmap))
+						// read through a stream: the bitmap decoder takes no path with backslashes under Mono
+						using (FileStream fs_Bitmap = File.OpenRead(str_Bitmap))
+						using (Bitmap bmp = new Bitmap(fs_Bitmap))
 						{
 							row.Cells[dataGridView_ScenesList.Columns["Screenshot"].Index].Value = new Bitmap(bmp);
 						}
@@ -471,6 +476,7 @@ namespace AVStoMPEG
 				str_ProjectNotice = form_Notice.richTextBox_NewFilterChainPresetDescription.Text;
 				SaveProjectFile(ProjectFilename());
 			}
+			form_Notice.Dispose();
 		}
 
 		private void toolStripButton_ShowProjectDirectory_OnClick(object sender, EventArgs e)

@@ -142,6 +142,7 @@ namespace AVStoMPEG
 		{
 			LocationsForm form_Locations = new LocationsForm();
 			form_Locations.ShowDialog();
+			form_Locations.Dispose();
 
 			RegistryKey regkey_AVStoMPEG = Registry.CurrentUser.OpenSubKey("SOFTWARE\\AVStoMPEG_" + str_AVStoMPEG_RegistryPath_Version);
 			if (regkey_AVStoMPEG != null)

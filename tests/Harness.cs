@@ -159,11 +159,14 @@ namespace AVStoMPEG.Tests
         public Func<Form, DialogResult> Answer = f => DialogResult.Cancel;
         public Action<Form> OnShown;
         readonly HashSet<Form> known = new HashSet<Form>();
+        // a watcher made while another lives (for a window opened inside an answer) takes over until disposed
+        static readonly List<ModalWatcher> live = new List<ModalWatcher>();
         readonly Timer timer = new Timer();
 
         public ModalWatcher()
         {
             foreach (Form f in Application.OpenForms) known.Add(f);
+            live.Add(this);
             timer.Interval = 50;
             timer.Tick += Tick;
             timer.Start();
@@ -171,6 +174,7 @@ namespace AVStoMPEG.Tests
 
         void Tick(object sender, EventArgs e)
         {
+            if (live[live.Count - 1] != this) return;
             List<Form> open = new List<Form>();
             foreach (Form f in Application.OpenForms) open.Add(f);
             foreach (Form f in open)
@@ -179,8 +183,16 @@ namespace AVStoMPEG.Tests
                 known.Add(f);
                 FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 Messages.Add(text != null ? f.Text + ": " + text.GetValue(f) : f.Text);
-                if (OnShown != null) OnShown(f);
-                if (f.Visible && !f.IsDisposed) { f.DialogResult = Answer(f); f.Close(); }
+                // answered after this tick returns: Mono's timer does not tick again inside its own
+                // handler, so a window that the answer opens would otherwise never be closed
+                Action<Form> shown = OnShown;
+                Func<Form, DialogResult> answer = Answer;
+                Form window = f;
+                f.BeginInvoke((MethodInvoker)delegate
+                {
+                    if (shown != null) shown(window);
+                    if (window.Visible && !window.IsDisposed) { window.DialogResult = answer(window); window.Close(); }
+                });
             }
         }
 
@@ -198,6 +210,6 @@ namespace AVStoMPEG.Tests
 
         public bool Saw(string part) { return Messages.Exists(m => m.IndexOf(part, StringComparison.OrdinalIgnoreCase) >= 0); }
 
-        public void Dispose() { timer.Stop(); timer.Dispose(); }
+        public void Dispose() { live.Remove(this); timer.Stop(); timer.Dispose(); }
     }
 }

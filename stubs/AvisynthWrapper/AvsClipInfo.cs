@@ -48,6 +48,8 @@ public class AvsClipInfo
         AvsClipInfo clip = result as AvsClipInfo;
         if (clip == null)
             throw new AvsException("The script's return value was not a video clip.");
+        // a SoundOut(...) call in the script writes its file when the script is opened
+        SoundOutStandIn.WriteSoundOutFile(script, clip);
         return clip;
     }
 

@@ -99,10 +99,13 @@ namespace StandIns
 		[DllImport("libmediainfo.so.0")] private static extern IntPtr MediaInfoA_Open(IntPtr handle, string fileName);
 		[DllImport("libmediainfo.so.0")] private static extern void MediaInfoA_Close(IntPtr handle);
 		[DllImport("libmediainfo.so.0")] private static extern IntPtr MediaInfoA_Get(IntPtr handle, IntPtr streamKind, IntPtr streamNumber, string parameter, IntPtr infoKind, IntPtr searchKind);
+		[DllImport("libmediainfo.so.0")] private static extern IntPtr MediaInfoA_Option(IntPtr handle, string option, string value);
 
 		private readonly IntPtr handle = MediaInfoA_New();
 
-		public bool Open(string str_Filename) { return MediaInfoA_Open(handle, str_Filename) != IntPtr.Zero; }
+		// An indexer reads the whole stream: without this MediaInfo gives no frame count of a long
+		// elementary stream.
+		public bool Open(string str_Filename) { MediaInfoA_Option(handle, "ParseSpeed", "1"); return MediaInfoA_Open(handle, str_Filename) != IntPtr.Zero; }
 		public void Close() { MediaInfoA_Close(handle); }
 
 		// Stream kind 0 general, 1 video, 2 audio; the value as text.
