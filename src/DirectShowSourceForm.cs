@@ -460,15 +460,11 @@ namespace AVStoMPEG
 		/// </summary>
 		void button_DirectShowSourceForm_OK_OnClick (object sender, EventArgs e)
 		{
-			// The slider value is read as hundredths, divided in double and formatted with the
-			// current culture, so the separator follows the user's locale. Slider 97 gives "0.97",
-			// slider 100 gives "1", slider 0 gives "0".
-			str_fps0 = System.Convert.ToString (System.Convert.ToDouble (this.trackBar_DirectShowSourceForm_fps.Value) / 100);
-			// Every leading '0' is removed, leaving the fraction with its separator. "0.97"
-			// becomes ".97", "0.5" becomes ".5", "1" stays "1", and "0" becomes an empty string.
-			str_fps0 = str_fps0.TrimStart ('0');
-			// This is the whole-number part as the up-down holds it, for example "25". Like
-			// str_fps0 it uses the current culture, unlike str_fps.
+			// The slider's hundredths as the callers set the slider again from them: slider 97
+			// gives "97", 50 gives "50", 0 an empty string.
+			str_fps0 = (this.trackBar_DirectShowSourceForm_fps.Value == 0) ? "" : this.trackBar_DirectShowSourceForm_fps.Value.ToString (CultureInfo.InvariantCulture);
+			// This is the whole-number part as the up-down holds it, for example "25". It uses
+			// the current culture, unlike str_fps.
 			str_fps1 = this.numericUpDown_DirectShowSourceForm_fps.Value.ToString ();
 			// This is the frame rate in the form the script needs: whole frames from the up-down
 			// plus hundredths from the slider. The sum is done in decimal, so 97 / 100m is exactly

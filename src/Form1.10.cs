@@ -333,7 +333,7 @@ namespace AVStoMPEG
 				// The file name is the project name plus the entry of Project_FilenameIndizes
 				// picked by the row's Index cell. An Index outside that list ends up in the catch
 				// blocks below, and the method returns false.
-				bmp2.Save(str_LocationAVStoMPEG_Projects + "\\Projects\\" + str_AVStoMPEG_CurrentProjectFilename + "\\" + str_AVStoMPEG_CurrentProjectFilename + "_" + Project_FilenameIndizes[System.Convert.ToInt32(dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["Index"].Value)] + ".bmp");
+				bmp2.Save((str_LocationAVStoMPEG_Projects + "\\Projects\\" + str_AVStoMPEG_CurrentProjectFilename + "\\" + str_AVStoMPEG_CurrentProjectFilename + "_" + Project_FilenameIndizes[System.Convert.ToInt32(dataGridView_ScenesList.Rows[dataGridView_ScenesList.RowCount - 1].Cells["Index"].Value)] + ".bmp").Replace('\\', Path.DirectorySeparatorChar)); // the file name as libgdiplus needs it
 			}
 			catch (System.ArgumentOutOfRangeException exception)
 			{

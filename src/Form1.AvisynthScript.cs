@@ -939,6 +939,18 @@ namespace AVStoMPEG
                     if (checkBox_Convolution3D_EnablePresets.Checked && listBox_Convolution3D_Presets.SelectedIndex > -1) l_Main.Add("Convolution3D(preset = \"" + listBox_Convolution3D_Presets.SelectedItem + "\")");
                     else l_Main.Add("Convolution3D(" + JoinParameters(lp) + ")");
                     break;
+                case "Cnr2":
+                    // one character per plane Y, U, V: "o" while its box is checked (as by default, "oxx"), else "x"
+                    lp.RemoveAll(delegate(KeyValuePair<string, string> kv) { return kv.Key == "modeY" || kv.Key == "modeU" || kv.Key == "modeV"; });
+                    lp.Insert(0, new KeyValuePair<string, string>("mode", "\"" + (checkBox_Cnr2_modeY.Checked ? "o" : "x") + (checkBox_Cnr2_modeU.Checked ? "o" : "x") + (checkBox_Cnr2_modeV.Checked ? "o" : "x") + "\""));
+                    l_Main.Add("Cnr2(" + JoinParameters(lp) + ")");
+                    break;
+                case "DeSpot":
+                    // the two mode buttons choose median
+                    lp.RemoveAll(delegate(KeyValuePair<string, string> kv) { return kv.Key == "mode"; });
+                    lp.Add(new KeyValuePair<string, string>("median", Bool(radioButton_DeSpot_SimpleMedianMode.Checked)));
+                    l_Main.Add("DeSpot(" + JoinParameters(lp) + ")");
+                    break;
                 case "LimitedSharpen":
                     if (!checkBox_LimitedSharpen_OutputResolutionOnOff.Checked) lp.RemoveAll(delegate(KeyValuePair<string, string> kv) { return kv.Key == "dest_x" || kv.Key == "dest_y"; });
                     l_Main.Add("LimitedSharpen(" + JoinParameters(lp) + ")");

@@ -580,6 +580,8 @@ namespace AVStoMPEG
             if (toolStripMenuItem_Add_Transition.Enabled) toolStripSplitButton_Add_SceneOrTransition.Enabled = true;
 
             iCurrentScene = row.Index;
+            // the project presets' Encoder column lists the encoded files of the selected scene
+            CheckIfEncodedProjectFilterChainPresetsAreAvailable(Convert.ToString(row.Cells["Index"].Value));
             string str_Filename = ScenesList_ProjectFilename(Project_FilenameIndizes[row.Index].ToString());
             if (ScenesList_IsTransition(row))
             {

@@ -680,8 +680,13 @@ namespace AVStoMPEG
 					ImageWriter_Generate_Filename(i_Row);
 				}
 
-				if (!Add_ImageScene("Add_ImageScene")) { return; }
+				if (!Add_ImageScene("Add_ImageScene")) { break; }
 			}
+
+			// as after the scenes of the full source preview
+			ScenesList_Filter_Initialize();
+			EnableDisableGUIControls();
+			SaveProjectFile(str_LocationAVStoMPEG_Projects + "\\Projects\\" + str_AVStoMPEG_CurrentProjectFilename + "\\" + str_AVStoMPEG_CurrentProjectFilename);
 		}
 
 		private void button_bassAudioSource_Filename_OnClick(object sender, EventArgs e)
