@@ -175,6 +175,8 @@ namespace AVStoMPEG.Tests
         void Tick(object sender, EventArgs e)
         {
             if (live[live.Count - 1] != this) return;
+            // a file dialog shows the same window each time: once hidden it is taken as new
+            known.RemoveWhere(f => !f.Visible);
             List<Form> open = new List<Form>();
             foreach (Form f in Application.OpenForms) open.Add(f);
             foreach (Form f in open)
