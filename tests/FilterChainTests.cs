@@ -353,7 +353,7 @@ namespace AVStoMPEG.Tests
                     Chain.Answering(watcher, f => fraction = ((DirectShowSourceForm)f).trackBar_DirectShowSourceForm_fps.Value,
                         () => Chain.UserClick(form, "button_Reform_backgroundclip_parameters"));
                     Assert.Equal(50, fraction);
-                    Assert.Equal(new[] { "AVISource", "AVISource", "MPEG2Source", "DirectShowSource", "DirectShowSource" }, watcher.Messages.Select(m => m.Split(':')[0]).ToArray());
+                    Assert.Equal(new[] { "AVISource", "AVISource", "Open Audio Video Interleave File", "MPEG2Source", "DirectShowSource", "DirectShowSource" }, watcher.Messages.Select(m => m.Split(':')[0]).ToArray());
                 }
                 finally { form.Close(); }
             }
