@@ -46,30 +46,12 @@ namespace AVStoMPEG
 			}
 			else if (rb_FFVideoSource.Checked)
 			{
-				this.openFileDialog_All.Filter = "All Supported FFmpeg File Types (*.avi;*.flv;*.mkv;*.mp4;*.mpg;*.vob;*.wmv)|*.avi;*.flv;*.mkv;*.mp4;*.mpg;*.vob;*.wmv|"
-					+ "Audio Video Interleave Files (*.avi)|*.avi|"
-					+ "Macromedia Flash FLV Video File Format Files (*.flv)|*.flv|"
-					+ "Matroska Multimedia Container Files (*.mkv)|*.mkv|"
-					+ "MPEG-4 File Format Files (*mp4)|*.mp4|"
-					+ "MPEG-1 Video File Format Files (*.mpg)|*.mpg|"
-					+ "DVD Video Object Files (*.vob)|*.vob|"
-					+ "Windows Media Video Files (*.wmv)|*.wmv";
+				this.openFileDialog_All.Filter = str_Filter_FFmpeg;
 				this.openFileDialog_All.Title = "Open FFmpeg File";
 			}
 			else if (rb_DirectShowSource.Checked)
 			{
-				this.openFileDialog_All.Filter = "All Supported DirectShow File Types (*.3gp;*.avi;*.m2v;*.mkv;*.mov;*.mp4;*.mpg;*.mpv;*.vob;*.wmv)|*.3gp;*.avi;*.m2v;*.mkv;*.mov;*.mp4;*.mpg;*.mpv;*.vob;*.wmv|"
-					+ "Multimedia Files For Wireless Networks Files (*.3gp)|*.3gp|"
-					+ "Audio Video Interleave Files (*.avi)|*.avi|"
-					+ "MPEG-2 Packetized Elementary Stream Files (*.m2v)|*.m2v|"
-					+ "Matroska Multimedia Container Files (*.mkv)|*.mkv|"
-					+ "Apple QuickTime Digital Movie Files (*.mov)|*.mov|"
-					+ "MPEG-4 File Format Files (*.mp4)|*.mp4|"
-					+ "MPEG-1 Video File Format Files (*.mpg)|*.mpg|"
-					+ "MPEG Video Stream Files (*.mpv)|*.mpv|"
-					+ "DVD Video Object Files (*.vob)|*.vob|"
-					+ "Windows Media Video Files (*.wmv)|*.wmv|"
-					+ "All Files (*.*)|*.*";
+				this.openFileDialog_All.Filter = str_Filter_DirectShow;
 				this.openFileDialog_All.Title = "Open DirectShow File";
 			}
 			else if (rb_MPEG2Source.Checked)

@@ -443,14 +443,7 @@ namespace AVStoMPEG
 
             PreviewEncodedScenes_Options_Form form = NewPreviewEncodedScenesForm(row_Scene, "", "",
                 PreviewFunctionOfEncoder(FilterChainPresetCellText(row_Preset, "Column_ProjectFilterChainPresetEncoderName")));
-            if (IsAVCFile(str_File))
-            {
-                form.StartDGAVCIndex_ForEncodedFilePreview(str_File);
-            }
-            else
-            {
-                form.StartDGIndex_ForEncodedFilePreview(str_File);
-            }
+            StartIndexForEncodedFilePreview(form, str_File);
         }
 
         // The scene encoded with the two checked project presets, each with its own encoder, left
@@ -477,14 +470,7 @@ namespace AVStoMPEG
             if (str_LeftEncoder == "x264" && str_RightEncoder == "CCE") str_PreviewFunction = "x264_vs_CCE";
 
             PreviewEncodedScenes_Options_Form form = NewPreviewEncodedScenesForm(row_Scene, str_CompareEncoders, str_RightFile, str_PreviewFunction);
-            if (IsAVCFile(str_LeftFile))
-            {
-                form.StartDGAVCIndex_ForEncodedFilePreview(str_LeftFile);
-            }
-            else
-            {
-                form.StartDGIndex_ForEncodedFilePreview(str_LeftFile);
-            }
+            StartIndexForEncodedFilePreview(form, str_LeftFile);
         }
 
         // The scene encoded with the selected project preset beside the same scene not encoded:
@@ -505,6 +491,12 @@ namespace AVStoMPEG
             }
 
             PreviewEncodedScenes_Options_Form form = NewPreviewEncodedScenesForm(row_Scene, "", str_Script, "Encoded_vs_NotEncoded");
+            StartIndexForEncodedFilePreview(form, str_File);
+        }
+
+        // The preview starts with the index of the encoded file: DGAVCIndex for AVC, else DGIndex.
+        private static void StartIndexForEncodedFilePreview(PreviewEncodedScenes_Options_Form form, string str_File)
+        {
             if (IsAVCFile(str_File))
             {
                 form.StartDGAVCIndex_ForEncodedFilePreview(str_File);

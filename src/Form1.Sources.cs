@@ -561,6 +561,19 @@ namespace AVStoMPEG
 			+ "DVD Video Object Files (*.vob)|*.vob|"
 			+ "Windows Media Video Files (*.wmv)|*.wmv";
 
+		private const string str_Filter_DirectShow = "All Supported DirectShow File Types (*.3gp;*.avi;*.m2v;*.mkv;*.mov;*.mp4;*.mpg;*.mpv;*.vob;*.wmv)|*.3gp;*.avi;*.m2v;*.mkv;*.mov;*.mp4;*.mpg;*.mpv;*.vob;*.wmv|"
+			+ "Multimedia Files For Wireless Networks Files (*.3gp)|*.3gp|"
+			+ "Audio Video Interleave Files (*.avi)|*.avi|"
+			+ "MPEG-2 Packetized Elementary Stream Files (*.m2v)|*.m2v|"
+			+ "Matroska Multimedia Container Files (*.mkv)|*.mkv|"
+			+ "Apple QuickTime Digital Movie Files (*.mov)|*.mov|"
+			+ "MPEG-4 File Format Files (*.mp4)|*.mp4|"
+			+ "MPEG-1 Video File Format Files (*.mpg)|*.mpg|"
+			+ "MPEG Video Stream Files (*.mpv)|*.mpv|"
+			+ "DVD Video Object Files (*.vob)|*.vob|"
+			+ "Windows Media Video Files (*.wmv)|*.wmv|"
+			+ "All Files (*.*)|*.*";
+
 		/// <summary>
 		/// Shows the file dialog; a cancelled dialog returns null and changes nothing.
 		/// </summary>
@@ -597,18 +610,7 @@ namespace AVStoMPEG
 
 		private void Button_DirectShowSource_Filename_OnClick(object sender, EventArgs e)
 		{
-			Sources_PickVideoFile("DirectShowSource", "All Supported DirectShow File Types (*.3gp;*.avi;*.m2v;*.mkv;*.mov;*.mp4;*.mpg;*.mpv;*.vob;*.wmv)|*.3gp;*.avi;*.m2v;*.mkv;*.mov;*.mp4;*.mpg;*.mpv;*.vob;*.wmv|"
-				+ "Multimedia Files For Wireless Networks Files (*.3gp)|*.3gp|"
-				+ "Audio Video Interleave Files (*.avi)|*.avi|"
-				+ "MPEG-2 Packetized Elementary Stream Files (*.m2v)|*.m2v|"
-				+ "Matroska Multimedia Container Files (*.mkv)|*.mkv|"
-				+ "Apple QuickTime Digital Movie Files (*.mov)|*.mov|"
-				+ "MPEG-4 File Format Files (*.mp4)|*.mp4|"
-				+ "MPEG-1 Video File Format Files (*.mpg)|*.mpg|"
-				+ "MPEG Video Stream Files (*.mpv)|*.mpv|"
-				+ "DVD Video Object Files (*.vob)|*.vob|"
-				+ "Windows Media Video Files (*.wmv)|*.wmv|"
-				+ "All Files (*.*)|*.*", "Open DirectShow File");
+			Sources_PickVideoFile("DirectShowSource", str_Filter_DirectShow, "Open DirectShow File");
 		}
 
 		private void button_FFVideoSource_Filename_OnClick(object sender, EventArgs e)
