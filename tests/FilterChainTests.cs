@@ -23,13 +23,10 @@ namespace AVStoMPEG.Tests
             Form1 form = Harness.StartWithNewProject(project, watcher);
             Guard(watcher);
             Clip = Harness.Data("clip.avi");
-            Harness.Click(form, "button_Avisynth_AddNewSource");
-            CheckedListBox sources = Harness.Get<CheckedListBox>(form, "checkedListBox_Sources");
-            sources.SetItemChecked(sources.Items.IndexOf("AVISource"), true);
-            PickFile(form, watcher, "button_AVISource_Filename", Clip);
+            SourceSteps.NewSource(form, watcher, "AVISource", "button_AVISource_Filename", Clip);
             Assert.Equal(Clip, Harness.Get<string>(typeof(Form1), "str_CurrentVideoSourceFilename"));
 
-            UserClick(form, "toolStripMenuItem_Add_Scene");
+            Harness.UserClick(form, "toolStripMenuItem_Add_Scene");
             Harness.Pump(200);
             PreviewVideo_Form preview = Application.OpenForms.OfType<PreviewVideo_Form>().First();
             TrackBar position = Harness.Get<TrackBar>(preview, "trackBar_PreviewVideo_Position");
@@ -75,29 +72,6 @@ namespace AVStoMPEG.Tests
             guard.Start();
         }
 
-        /// <summary>Clicks a button that opens the file dialog and picks file in it.</summary>
-        public static void PickFile(Form1 form, ModalWatcher watcher, string button, string file)
-        {
-            OpenFileDialog dialog = Harness.Get<OpenFileDialog>(form, "openFileDialog_All");
-            dialog.FileName = file;
-            // Mono shows the same dialog window each time, which the watcher knows from the first
-            // time: a window of the dialog's title still open after two ticks is answered here
-            Dictionary<Form, int> ticks = new Dictionary<Form, int>();
-            using (System.Windows.Forms.Timer again = new System.Windows.Forms.Timer { Interval = 50 })
-            {
-                again.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal && f.Text == dialog.Title).ToArray())
-                    {
-                        ticks[f] = ticks.ContainsKey(f) ? ticks[f] + 1 : 1;
-                        if (ticks[f] == 3) ModalWatcher.Press(f, "Open");
-                    }
-                };
-                again.Start();
-                Answering(watcher, f => ModalWatcher.Press(f, "Open"), () => UserClick(form, button));
-            }
-        }
-
         /// <summary>Runs act while each modal window opened is handled by shown; a window that
         /// got its result from a button keeps it.</summary>
         public static void Answering(ModalWatcher watcher, Action<Form> shown, Action act)
@@ -109,14 +83,6 @@ namespace AVStoMPEG.Tests
             watcher.Answer = f => f.DialogResult == DialogResult.None ? oldAnswer(f) : f.DialogResult;
             try { act(); }
             finally { watcher.OnShown = old; watcher.Answer = oldAnswer; }
-        }
-
-        /// <summary>Clicks a control the user can reach: it has to be enabled.</summary>
-        public static void UserClick(object form, string control)
-        {
-            object o = Harness.Get<object>(form, control);
-            Assert.True(o is Control ? ((Control)o).Enabled : ((ToolStripItem)o).Enabled, control + " is not enabled");
-            Harness.Raise(o, "OnClick");
         }
 
         public static DataGridView Grid(Form1 form) { return Harness.Get<DataGridView>(form, "dataGridView_ScenesList"); }
@@ -157,7 +123,7 @@ namespace AVStoMPEG.Tests
             foreach (DataGridViewRow r in Grid(form).Rows) r.Cells["Apply"].Value = rows.Contains(r.Index) ? "Apply" : "NotApply";
         }
 
-        public static void Assign(Form1 form) { UserClick(form, "toolStripMenuItem_AssignCurrentFilterChainToCheckedScenes"); }
+        public static void Assign(Form1 form) { Harness.UserClick(form, "toolStripMenuItem_AssignCurrentFilterChainToCheckedScenes"); }
 
         /// <summary>The user clicks a scene row.</summary>
         public static void SelectScene(Form1 form, int row) { Grid(form).CurrentCell = Grid(form).Rows[row].Cells["In"]; Harness.Pump(50); }
@@ -208,22 +174,22 @@ namespace AVStoMPEG.Tests
 
                     TreeView tree = Chain.Tree(form);
                     tree.SelectedNode = tree.Nodes.Find("Crop", true).First(n => n.Level > 1);
-                    Chain.UserClick(form, "button_AddFilterToFilterChain");
+                    Harness.UserClick(form, "button_AddFilterToFilterChain");
                     // MDeGrain3 brings MAnalyse and MSuper along, in front of it
                     Chain.AddFromTree(form, "MDeGrain3");
                     Assert.Equal(new[] { "Tweak", "Crop", "MSuper", "MAnalyse", "MDeGrain3" }, Chain.Names());
                     Assert.True(Harness.Get<TabPage>(form, "tabPage_Avisynth_Denoisers_MVTools_MSuper").Enabled);
 
                     Chain.SelectInChain("Crop");
-                    Chain.UserClick(form, "button_FilterUp");
+                    Harness.UserClick(form, "button_FilterUp");
                     Assert.Equal(new[] { "Crop", "Tweak", "MSuper", "MAnalyse", "MDeGrain3" }, Chain.Names());
-                    Chain.UserClick(form, "button_FilterDown");
-                    Chain.UserClick(form, "button_FilterDown");
+                    Harness.UserClick(form, "button_FilterDown");
+                    Harness.UserClick(form, "button_FilterDown");
                     Assert.Equal(new[] { "Tweak", "MSuper", "Crop", "MAnalyse", "MDeGrain3" }, Chain.Names());
 
                     // removing MSuper takes the MVTools filters that need it along, back into the tree
                     Chain.SelectInChain("MSuper");
-                    Chain.UserClick(form, "button_RemoveFilterFromFilterChain");
+                    Harness.UserClick(form, "button_RemoveFilterFromFilterChain");
                     Assert.Equal(new[] { "Tweak", "Crop" }, Chain.Names());
                     Assert.True(Chain.InTree(form, "MSuper") && Chain.InTree(form, "MAnalyse") && Chain.InTree(form, "MDeGrain3"));
                     Assert.False(Harness.Get<TabPage>(form, "tabPage_Avisynth_Denoisers_MVTools_MDeGrain3").Enabled);
@@ -274,7 +240,7 @@ namespace AVStoMPEG.Tests
                     Chain.AddFromTree(form, "TDeint");
                     Harness.Get<CheckBox>(form, "checkBox_TDeint_useovr").Checked = true;
                     string ovr = Harness.Data("notmedia.txt");
-                    Chain.PickFile(form, watcher, "button_TDeint_ovr", ovr);
+                    Harness.PickFile(form, watcher, "button_TDeint_ovr", ovr);
                     Assert.Equal(ovr, Harness.Get<string>(form, "str_TDeint_ovrFilename"));
                     Assert.Equal("Filename: " + ovr, Chain.Text(form, "label_TDeint_ovr_Filename"));
 
@@ -282,7 +248,7 @@ namespace AVStoMPEG.Tests
                     Chain.AddFromTree(form, "Grid");
                     ColorDialog colours = Harness.Get<ColorDialog>(form, "colorDialog_Grid_color");
                     Chain.Answering(watcher, f => { colours.Color = Color.FromArgb(0x12, 0x34, 0x56); ModalWatcher.Press(f, "OK"); },
-                        () => Chain.UserClick(form, "button_Grid_color"));
+                        () => Harness.UserClick(form, "button_Grid_color"));
                     Assert.Equal("$123456", Chain.Text(form, "label_Grid_color"));
                     Assert.Equal(Color.FromArgb(0x12, 0x34, 0x56).ToArgb(), Harness.Get<PictureBox>(form, "pictureBox_Grid_color").BackColor.ToArgb());
                 }
@@ -307,16 +273,16 @@ namespace AVStoMPEG.Tests
                         avi.radioButton_AVISourceForm_Pixel_Type_RGB32.Checked = true;
                         avi.checkBox_AVISourceForm_audio.Checked = true;
                         avi.button_AVISourceForm_OK.PerformClick();
-                    }, () => Chain.UserClick(form, "button_TDeint_edeint_parameters"));
+                    }, () => Harness.UserClick(form, "button_TDeint_edeint_parameters"));
                     Assert.Equal("\"RGB32\"", AVISourceForm.str_PixelType);
                     Assert.True(AVISourceForm.b_audio);
                     // opened again, the dialog shows the choice
                     bool shown = false;
                     Chain.Answering(watcher, f => shown = ((AVISourceForm)f).radioButton_AVISourceForm_Pixel_Type_RGB32.Checked,
-                        () => Chain.UserClick(form, "button_TDeint_edeint_parameters"));
+                        () => Harness.UserClick(form, "button_TDeint_edeint_parameters"));
                     Assert.True(shown);
                     // the clip, read with these options before TDeint
-                    Chain.PickFile(form, watcher, "button_TDeint_edeintclip", Chain.Clip);
+                    Harness.PickFile(form, watcher, "button_TDeint_edeintclip", Chain.Clip);
                     Assert.Equal("Width: 160", Chain.Text(form, "label_TDeint_edeintclip_Width"));
                     Chain.CheckScenes(form, 0);
                     Chain.Assign(form);
@@ -334,7 +300,7 @@ namespace AVStoMPEG.Tests
                         m.checkBox_MPEG2SourceForm_luma_deringing.Checked = true;
                         m.numericUpDown_MPEG2SourceForm_moderate_h.Value = 25;
                         m.button_MPEG2SourceForm_OK.PerformClick();
-                    }, () => Chain.UserClick(form, "button_Reform_backgroundclip_parameters"));
+                    }, () => Harness.UserClick(form, "button_Reform_backgroundclip_parameters"));
                     Assert.Equal("x", MPEG2SourceForm.str_luma_deringing);
                     Assert.Equal("25", MPEG2SourceForm.str_moderate_h);
 
@@ -347,11 +313,11 @@ namespace AVStoMPEG.Tests
                         d.numericUpDown_DirectShowSourceForm_fps.Value = 29;
                         d.trackBar_DirectShowSourceForm_fps.Value = 50;
                         ModalWatcher.Press(d, "OK");
-                    }, () => Chain.UserClick(form, "button_Reform_backgroundclip_parameters"));
+                    }, () => Harness.UserClick(form, "button_Reform_backgroundclip_parameters"));
                     Assert.Equal("29.5", DirectShowSourceForm.str_fps);
                     int fraction = -1;
                     Chain.Answering(watcher, f => fraction = ((DirectShowSourceForm)f).trackBar_DirectShowSourceForm_fps.Value,
-                        () => Chain.UserClick(form, "button_Reform_backgroundclip_parameters"));
+                        () => Harness.UserClick(form, "button_Reform_backgroundclip_parameters"));
                     Assert.Equal(50, fraction);
                     Assert.Equal(new[] { "AVISource", "AVISource", "Open Audio Video Interleave File", "MPEG2Source", "DirectShowSource", "DirectShowSource" }, watcher.Messages.Select(m => m.Split(':')[0]).ToArray());
                 }
@@ -371,18 +337,18 @@ namespace AVStoMPEG.Tests
                     DataGridView list = Harness.Get<DataGridView>(form, "dataGridView_SubtitleEx");
                     RichTextBox text = Harness.Get<RichTextBox>(form, "richTextBox_SubtitleEx_text");
                     text.Text = "Hello";
-                    Chain.UserClick(form, "button_SubtitleEx_AddSubtitle");
+                    Harness.UserClick(form, "button_SubtitleEx_AddSubtitle");
                     text.Text = "Good\nbye";
-                    Chain.UserClick(form, "button_SubtitleEx_AddSubtitle");
+                    Harness.UserClick(form, "button_SubtitleEx_AddSubtitle");
                     Assert.Equal(2, list.RowCount);
                     Assert.Equal("Good|bye|", list.Rows[1].Cells["Column_SubtitleEx_Text"].Value);
 
                     list.CurrentCell = list.Rows[0].Cells["Column_SubtitleEx_Text"];
                     text.Text = "Welcome";
-                    Chain.UserClick(form, "button_SubtitleEx_UpdateSelectedRowSubtitle");
+                    Harness.UserClick(form, "button_SubtitleEx_UpdateSelectedRowSubtitle");
                     Assert.Equal("Welcome|", list.Rows[0].Cells["Column_SubtitleEx_Text"].Value);
                     list.CurrentCell = list.Rows[1].Cells["Column_SubtitleEx_Text"];
-                    Chain.UserClick(form, "button_SubtitleEx_DeleteSubtitle");
+                    Harness.UserClick(form, "button_SubtitleEx_DeleteSubtitle");
                     Assert.Equal(1, list.RowCount);
 
                     Chain.CheckScenes(form, 0);
@@ -449,7 +415,7 @@ namespace AVStoMPEG.Tests
                     Chain.Assign(form);
                     // the second scene gets another chain: Crop gone, another hue
                     Chain.SelectInChain("Crop");
-                    Chain.UserClick(form, "button_RemoveFilterFromFilterChain");
+                    Harness.UserClick(form, "button_RemoveFilterFromFilterChain");
                     Chain.Type(form, "numericUpDown_Tweak_Hue", -20);
                     Chain.CheckScenes(form, 2);
                     Chain.Assign(form);
@@ -513,7 +479,7 @@ namespace AVStoMPEG.Tests
                     Chain.CheckScenes(form, 2);
                     Chain.Assign(form);
                     Chain.SelectScene(form, 2);
-                    Chain.UserClick(form, "toolStripMenuItem_ScenesList_ViewAvisynthScript");
+                    Harness.UserClick(form, "toolStripMenuItem_ScenesList_ViewAvisynthScript");
                     Harness.Pump(200);
                     AvisynthScriptViewer viewer = Application.OpenForms.OfType<AvisynthScriptViewer>().Single();
                     try

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit;
 
 namespace AVStoMPEG.Tests
 {
@@ -147,6 +148,23 @@ namespace AVStoMPEG.Tests
         }
 
         public static void Click(object o, string control) { Raise(Get<object>(o, control), "OnClick"); }
+
+        /// <summary>Clicks a control the user can reach: it has to be enabled.</summary>
+        public static void UserClick(object form, string control)
+        {
+            object o = Get<object>(form, control);
+            Assert.True(o is Control ? ((Control)o).Enabled : ((ToolStripItem)o).Enabled, control + " is not enabled");
+            Raise(o, "OnClick");
+        }
+
+        /// <summary>Clicks the button that opens the program's open-file dialog and picks the file
+        /// in it (none: cancels it).</summary>
+        public static void PickFile(object form, ModalWatcher watcher, string button, params string[] files)
+        {
+            Get<OpenFileDialog>(form, "openFileDialog_All").FileName = files.Length == 0 ? "" : files[0];
+            if (files.Length == 0) UserClick(form, button);
+            else watcher.PressIn("Open", () => UserClick(form, button));
+        }
     }
 
     /// <summary>
@@ -175,14 +193,15 @@ namespace AVStoMPEG.Tests
         void Tick(object sender, EventArgs e)
         {
             if (live[live.Count - 1] != this) return;
-            // a file dialog shows the same window each time: once hidden it is taken as new
-            known.RemoveWhere(f => !f.Visible);
             List<Form> open = new List<Form>();
             foreach (Form f in Application.OpenForms) open.Add(f);
             foreach (Form f in open)
             {
                 if (known.Contains(f) || !f.Visible || !f.Modal) continue;
                 known.Add(f);
+                // a file dialog shows the same window each time: once hidden it is taken as new
+                f.VisibleChanged -= Hidden;
+                f.VisibleChanged += Hidden;
                 FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 Messages.Add(text != null ? f.Text + ": " + text.GetValue(f) : f.Text);
                 // answered after this tick returns: Mono's timer does not tick again inside its own
@@ -198,6 +217,11 @@ namespace AVStoMPEG.Tests
             }
         }
 
+        void Hidden(object sender, EventArgs e)
+        {
+            if (!((Form)sender).Visible) known.Remove((Form)sender);
+        }
+
         /// <summary>Presses the button of that text (without '&amp;') in the window, e.g. "Open" in a file dialog.</summary>
         public static bool Press(Control window, string text)
         {
@@ -208,6 +232,19 @@ namespace AVStoMPEG.Tests
                 if (Press(c, text)) return true;
             }
             return false;
+        }
+
+        /// <summary>Runs act while the button of that text is pressed in each window it opens (a file
+        /// dialog whose FileName was set), once Mono's file view has made its thumbnails on a thread
+        /// that waits for the window; the window keeps the result the button gives.</summary>
+        public void PressIn(string button, Action act)
+        {
+            Action<Form> shown = OnShown;
+            Func<Form, DialogResult> answer = Answer;
+            OnShown = f => { Harness.Pump(300); Press(f, button); };
+            Answer = f => f.DialogResult == DialogResult.None ? answer(f) : f.DialogResult;
+            try { act(); }
+            finally { OnShown = shown; Answer = answer; }
         }
 
         public bool Saw(string part) { return Messages.Exists(m => m.IndexOf(part, StringComparison.OrdinalIgnoreCase) >= 0); }

@@ -109,8 +109,7 @@ namespace AVStoMPEG.Tests
                     // an ini file of the user's is added to the list (copied beside the encoder)
                     string mine = Path.Combine(Path.GetDirectoryName(Harness.Data("clip.avi")), Path.GetFileName(added));
                     File.WriteAllText(mine, "*BITRATE 1500\r\n*PROFILE fast\r\n");
-                    Harness.Get<OpenFileDialog>(form, "openFileDialog_All").FileName = mine;
-                    EncodingProject.PressInDialog(watcher, "Open", () => Harness.Click(form, "button_HCEncoder_AddINIFile"));
+                    Harness.PickFile(form, watcher, "button_HCEncoder_AddINIFile", mine);
                     ListBox list = Harness.Get<ListBox>(form, "listBox_HCEncoder_INIFiles");
                     Assert.Equal(Path.GetFileName(added), list.SelectedItem);
                     Assert.Equal(File.ReadAllText(mine), File.ReadAllText(added));

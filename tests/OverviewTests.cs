@@ -29,10 +29,9 @@ namespace AVStoMPEG.Tests
         {
             Form1 form = Harness.StartWithNewProject(project, watcher);
             Harness.Get<NumericUpDown>(form, "numericUpDown_TransAll_OverlapFrames").Value = 2;
-            Harness.Click(form, "button_Avisynth_AddNewSource");
             string clip = Harness.Data("clip.avi");
-            PickSource(form, watcher, "AVISource", clip);
-            if (sound) PickSource(form, watcher, "WAVSource", Tone(Path.Combine(Path.GetDirectoryName(clip), "tone2s.wav")));
+            SourceSteps.NewSource(form, watcher, "AVISource", "button_AVISource_Filename", clip);
+            if (sound) SourceSteps.NewSource(form, watcher, "WAVSource", "button_WAVSource_Filename", Tone(Path.Combine(Path.GetDirectoryName(clip), "tone2s.wav")));
 
             Harness.Click(form, "toolStripMenuItem_Add_Scene");
             Harness.Pump(200);
@@ -66,30 +65,6 @@ namespace AVStoMPEG.Tests
                 for (int i = 0; i < 16000; i++) w.Write((short)(8000 * Math.Sin(2 * Math.PI * 440 * i / 8000)));
             }
             return file;
-        }
-
-        /// <summary>Chooses a source file as the user does, in the program's open-file dialog.
-        /// The dialog window is used again for each choice, so it is answered here and not by the
-        /// watcher (which answers a window once).</summary>
-        static void PickSource(Form1 form, ModalWatcher watcher, string type, string file)
-        {
-            CheckedListBox sources = Harness.Get<CheckedListBox>(form, "checkedListBox_Sources");
-            sources.SetItemChecked(sources.Items.IndexOf(type), true);
-            Harness.Get<OpenFileDialog>(form, "openFileDialog_All").FileName = file;
-            watcher.OnShown = f => ModalWatcher.Press(f, "Open");
-            watcher.Answer = f => f.DialogResult == DialogResult.OK ? DialogResult.OK : DialogResult.Cancel;
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal && f.GetType().Name == "DialogForm").ToList())
-                        ModalWatcher.Press(f, "Open");
-                };
-                timer.Start();
-                Harness.Click(form, "button_" + type + "_Filename");
-            }
-            watcher.OnShown = null;
-            watcher.Answer = f => DialogResult.Cancel;
         }
 
         /// <summary>Puts Sharpen into the filter chain and saves it as the new project preset 'preset'.</summary>

@@ -91,7 +91,7 @@ namespace AVStoMPEG.Tests
         static void Spoil(Form1 form)
         {
             Chain.SelectInChain("Crop");
-            Chain.UserClick(form, "button_RemoveFilterFromFilterChain");
+            Harness.UserClick(form, "button_RemoveFilterFromFilterChain");
             Chain.Type(form, "numericUpDown_Tweak_Hue", 0);
             Chain.Drag(form, "trackBar_Tweak_Hue", 0);
         }
@@ -115,7 +115,7 @@ namespace AVStoMPEG.Tests
                     string file = Path.Combine(PresetSteps.GlobalDir, "Soft.ini");
                     if (File.Exists(file)) File.Delete(file);
                     BuildTwo(form);
-                    PresetSteps.Naming(watcher, "Soft", "gentle\ncolours", () => Chain.UserClick(form, "button_AvisynthSaveNewGlobalPreset"));
+                    PresetSteps.Naming(watcher, "Soft", "gentle\ncolours", () => Harness.UserClick(form, "button_AvisynthSaveNewGlobalPreset"));
                     Assert.Contains("Soft", PresetSteps.Names(grid, GlobalName));
                     Assert.True(File.Exists(file));
                     IniStructure ini = PresetSteps.Ini(file);
@@ -124,12 +124,12 @@ namespace AVStoMPEG.Tests
 
                     Spoil(form);
                     PresetSteps.Select(grid, GlobalName, "Soft");
-                    Chain.UserClick(form, "button_AvisynthLoadGlobalPreset");
+                    Harness.UserClick(form, "button_AvisynthLoadGlobalPreset");
                     AssertTwo(form);
 
                     // Save writes the current chain into the selected preset
                     Chain.Type(form, "numericUpDown_Crop_left", 16);
-                    Chain.UserClick(form, "button_AvisynthSaveGlobalPreset");
+                    Harness.UserClick(form, "button_AvisynthSaveGlobalPreset");
                     Assert.Equal("16", PresetSteps.Ini(file).GetValue("Crop", "numericUpDown_left"));
                     Assert.Equal("gentle\ncolours", Form1.LoadFilterChainPreset_Description(PresetSteps.Ini(file)));
 
@@ -139,7 +139,7 @@ namespace AVStoMPEG.Tests
                     Assert.Equal(new[] { "Tweak", "Crop" }, Chain.Names());
                     Assert.Equal(16, PresetSteps.Value(form, "numericUpDown_Crop_left"));
 
-                    Chain.UserClick(form, "button_AvisynthDeleteGlobalPreset");
+                    Harness.UserClick(form, "button_AvisynthDeleteGlobalPreset");
                     Assert.DoesNotContain("Soft", PresetSteps.Names(grid, GlobalName));
                     Assert.False(File.Exists(file));
                     Assert.Empty(watcher.Messages.Where(m => !m.StartsWith("Save new Global")));
@@ -159,21 +159,21 @@ namespace AVStoMPEG.Tests
                     DataGridView grid = PresetSteps.Grid(form, "dataGridView_AvisynthProjectFilterChainPresets");
                     string file = Path.Combine(PresetSteps.ProjectDir("ProjectPresets"), "Mine.ini");
                     BuildTwo(form);
-                    PresetSteps.Naming(watcher, "Mine", "for this project", () => Chain.UserClick(form, "button_AvisynthSaveNewProjectPreset"));
+                    PresetSteps.Naming(watcher, "Mine", "for this project", () => Harness.UserClick(form, "button_AvisynthSaveNewProjectPreset"));
                     Assert.Equal(new[] { "Mine" }, PresetSteps.Names(grid, ProjectName));
                     Assert.Equal("for this project", grid.Rows[0].Cells[ProjectNotice].Value);
                     Assert.True(File.Exists(file));
 
                     Spoil(form);
                     PresetSteps.Select(grid, ProjectName, "Mine");
-                    Chain.UserClick(form, "button_AvisynthLoadProjectPreset");
+                    Harness.UserClick(form, "button_AvisynthLoadProjectPreset");
                     AssertTwo(form);
 
                     Chain.Type(form, "numericUpDown_Crop_left", 4);
-                    Chain.UserClick(form, "button_AvisynthSaveProjectPreset");
+                    Harness.UserClick(form, "button_AvisynthSaveProjectPreset");
                     Assert.Equal("4", PresetSteps.Ini(file).GetValue("Crop", "numericUpDown_left"));
 
-                    Chain.UserClick(form, "button_AvisynthDeleteProjectPreset");
+                    Harness.UserClick(form, "button_AvisynthDeleteProjectPreset");
                     Assert.Equal(0, grid.RowCount);
                     Assert.False(File.Exists(file));
                     Assert.False(Harness.Get<Button>(form, "button_AvisynthDeleteProjectPreset").Enabled);
@@ -195,7 +195,7 @@ namespace AVStoMPEG.Tests
                     string dir = PresetSteps.ProjectDir("PresetMenu");
                     foreach (string f in new[] { "Shared.ini", "Renamed.ini" }) if (File.Exists(Path.Combine(PresetSteps.GlobalDir, f))) File.Delete(Path.Combine(PresetSteps.GlobalDir, f));
                     BuildTwo(form);
-                    PresetSteps.Naming(watcher, "Shared", "first", () => Chain.UserClick(form, "button_AvisynthSaveNewGlobalPreset"));
+                    PresetSteps.Naming(watcher, "Shared", "first", () => Harness.UserClick(form, "button_AvisynthSaveNewGlobalPreset"));
 
                     PresetSteps.Select(global, GlobalName, "Shared");
                     PresetSteps.ContextClick(form, "contextMenuStrip_FilterChainPresets", global, "toolStripMenuItem_CopySelectedFilterChainPreset");
@@ -243,24 +243,24 @@ namespace AVStoMPEG.Tests
                     string file = Path.Combine(PresetSteps.GlobalDir, "x264", "Fast.ini");
                     if (File.Exists(file)) File.Delete(file);
                     Chain.Type(form, "numericUpDown_MPEG4_x264_bframes", 3);
-                    PresetSteps.Naming(watcher, "Fast", "few frames", () => Chain.UserClick(form, "button_MPEG4_x264_global_settings_new"));
+                    PresetSteps.Naming(watcher, "Fast", "few frames", () => Harness.UserClick(form, "button_MPEG4_x264_global_settings_new"));
                     Assert.Contains("Fast", PresetSteps.Names(grid, name));
                     Assert.Equal("3", PresetSteps.Ini(file).GetValue("x264", "bframes"));
 
                     Chain.Type(form, "numericUpDown_MPEG4_x264_bframes", 1);
                     PresetSteps.Select(grid, name, "Fast");
-                    Chain.UserClick(form, "button_MPEG4_x264_global_settings_load");
+                    Harness.UserClick(form, "button_MPEG4_x264_global_settings_load");
                     Assert.Equal(3, PresetSteps.Value(form, "numericUpDown_MPEG4_x264_bframes"));
 
                     Chain.Type(form, "numericUpDown_MPEG4_x264_bframes", 2);
-                    Chain.UserClick(form, "button_MPEG4_x264_global_settings_save");
+                    Harness.UserClick(form, "button_MPEG4_x264_global_settings_save");
                     Assert.Equal("2", PresetSteps.Ini(file).GetValue("x264", "bframes"));
                     Assert.Equal("few frames", Form1.LoadFilterChainPreset_Description(PresetSteps.Ini(file)));
                     Chain.Type(form, "numericUpDown_MPEG4_x264_bframes", 0);
                     Harness.Raise(grid, "OnDoubleClick");
                     Assert.Equal(2, PresetSteps.Value(form, "numericUpDown_MPEG4_x264_bframes"));
 
-                    Chain.UserClick(form, "button_MPEG4_x264_global_settings_delete");
+                    Harness.UserClick(form, "button_MPEG4_x264_global_settings_delete");
                     Assert.DoesNotContain("Fast", PresetSteps.Names(grid, name));
                     Assert.False(File.Exists(file));
                     Assert.Equal(new[] { "Save x264 Global Settings" }, watcher.Messages.ToArray());
@@ -284,16 +284,16 @@ namespace AVStoMPEG.Tests
                     string dir = Path.Combine(PresetSteps.ProjectDir("X264Project"), "x264"), gdir = Path.Combine(PresetSteps.GlobalDir, "x264");
                     foreach (string f in new[] { "Slow.ini", "Slower.ini" }) if (File.Exists(Path.Combine(gdir, f))) File.Delete(Path.Combine(gdir, f));
                     Chain.Type(form, "numericUpDown_MPEG4_x264_ref", 5);
-                    PresetSteps.Naming(watcher, "Slow", "many refs", () => Chain.UserClick(form, "button_MPEG4_x264_project_settings_new"));
+                    PresetSteps.Naming(watcher, "Slow", "many refs", () => Harness.UserClick(form, "button_MPEG4_x264_project_settings_new"));
                     Assert.Equal(new[] { "Slow" }, PresetSteps.Names(project, pname));
                     Assert.Equal("5", PresetSteps.Ini(Path.Combine(dir, "Slow.ini")).GetValue("x264", "ref"));
 
                     Chain.Type(form, "numericUpDown_MPEG4_x264_ref", 1);
                     PresetSteps.Select(project, pname, "Slow");
-                    Chain.UserClick(form, "button_MPEG4_x264_project_settings_load");
+                    Harness.UserClick(form, "button_MPEG4_x264_project_settings_load");
                     Assert.Equal(5, PresetSteps.Value(form, "numericUpDown_MPEG4_x264_ref"));
                     Chain.Type(form, "numericUpDown_MPEG4_x264_ref", 6);
-                    Chain.UserClick(form, "button_MPEG4_x264_project_settings_save");
+                    Harness.UserClick(form, "button_MPEG4_x264_project_settings_save");
                     Assert.Equal("6", PresetSteps.Ini(Path.Combine(dir, "Slow.ini")).GetValue("x264", "ref"));
 
                     PresetSteps.ContextClick(form, "contextMenuStrip_x264Settings", project, "toolStripMenuItem_CopySelectedx264Settings");
@@ -313,9 +313,9 @@ namespace AVStoMPEG.Tests
                     Assert.False(File.Exists(Path.Combine(dir, "Slower.ini")));
 
                     PresetSteps.Select(global, gname, "Slower");
-                    Chain.UserClick(form, "button_MPEG4_x264_global_settings_delete");
+                    Harness.UserClick(form, "button_MPEG4_x264_global_settings_delete");
                     PresetSteps.Select(global, gname, "Slow");
-                    Chain.UserClick(form, "button_MPEG4_x264_global_settings_delete");
+                    Harness.UserClick(form, "button_MPEG4_x264_global_settings_delete");
                     Assert.Equal(new[] { "Save x264 Project Settings", "Edit x264 Project Setting Name and Description" }, watcher.Messages.ToArray());
                 }
                 finally { form.Close(); }
@@ -331,8 +331,8 @@ namespace AVStoMPEG.Tests
                 try
                 {
                     BuildTwo(form);
-                    PresetSteps.Naming(watcher, "Kept", "stays", () => Chain.UserClick(form, "button_AvisynthSaveNewProjectPreset"));
-                    PresetSteps.Naming(watcher, "KeptX", "stays too", () => Chain.UserClick(form, "button_MPEG4_x264_project_settings_new"));
+                    PresetSteps.Naming(watcher, "Kept", "stays", () => Harness.UserClick(form, "button_AvisynthSaveNewProjectPreset"));
+                    PresetSteps.Naming(watcher, "KeptX", "stays too", () => Harness.UserClick(form, "button_MPEG4_x264_project_settings_new"));
                 }
                 finally { form.Close(); }
 
@@ -346,7 +346,7 @@ namespace AVStoMPEG.Tests
                     Assert.True(Harness.Get<Button>(form, "button_AvisynthLoadProjectPreset").Enabled);
 
                     PresetSteps.Select(project, ProjectName, "Kept");
-                    Chain.UserClick(form, "button_AvisynthLoadProjectPreset");
+                    Harness.UserClick(form, "button_AvisynthLoadProjectPreset");
                     AssertTwo(form);
                 }
                 finally { form.Close(); }
@@ -363,23 +363,23 @@ namespace AVStoMPEG.Tests
                 {
                     DataGridView grid = PresetSteps.Grid(form, "dataGridView_AvisynthProjectFilterChainPresets");
                     BuildTwo(form);
-                    PresetSteps.Naming(watcher, "", "no name", () => Chain.UserClick(form, "button_AvisynthSaveNewProjectPreset"));
+                    PresetSteps.Naming(watcher, "", "no name", () => Harness.UserClick(form, "button_AvisynthSaveNewProjectPreset"));
                     Assert.True(watcher.Saw("There is no Name!"));
                     Assert.Equal(0, grid.RowCount);
                     Assert.Empty(Directory.Exists(PresetSteps.ProjectDir("PresetMistakes")) ? Directory.GetFiles(PresetSteps.ProjectDir("PresetMistakes"), "*.ini") : new string[0]);
 
-                    PresetSteps.Naming(watcher, "One", "", () => Chain.UserClick(form, "button_AvisynthSaveNewProjectPreset"));
+                    PresetSteps.Naming(watcher, "One", "", () => Harness.UserClick(form, "button_AvisynthSaveNewProjectPreset"));
                     grid.ClearSelection();
                     watcher.Messages.Clear();
-                    Chain.UserClick(form, "button_AvisynthDeleteProjectPreset");
+                    Harness.UserClick(form, "button_AvisynthDeleteProjectPreset");
                     Assert.Equal(new[] { "Problem: There are no selected Project Filter Chain Presets List cells!" }, watcher.Messages.ToArray());
                     Assert.Equal(1, grid.RowCount);
 
                     DataGridView x264 = PresetSteps.Grid(form, "dataGridView_MPEG4_x264_project_settings");
-                    PresetSteps.Naming(watcher, "X", "", () => Chain.UserClick(form, "button_MPEG4_x264_project_settings_new"));
+                    PresetSteps.Naming(watcher, "X", "", () => Harness.UserClick(form, "button_MPEG4_x264_project_settings_new"));
                     x264.ClearSelection();
                     watcher.Messages.Clear();
-                    Chain.UserClick(form, "button_MPEG4_x264_project_settings_delete");
+                    Harness.UserClick(form, "button_MPEG4_x264_project_settings_delete");
                     Assert.Equal(new[] { "Problem: There are no selected x264 Project Settings List cells!" }, watcher.Messages.ToArray());
                     Assert.Equal(1, x264.RowCount);
                 }

@@ -23,17 +23,8 @@ namespace AVStoMPEG.Tests
         public static void AddImageScenes(Form1 form, ModalWatcher watcher, int count)
         {
             Harness.Get<OpenFileDialog>(form, "openFileDialog_All").FileName = Harness.Data("still.png");
-            watcher.OnShown = f => Later(f, null, "Open");
-            Harness.Click(form, "button_ImageSource_Filename");
-            watcher.OnShown = null;
+            watcher.PressIn("Open", () => Harness.Click(form, "button_ImageSource_Filename"));
             for (int i = 0; i < count; i++) Harness.Click(form, "button_ImageSource_AddScene");
-            Reshown(watcher);
-        }
-
-        /// <summary>A file dialog shows the same window each time: the watcher is to take it again.</summary>
-        public static void Reshown(ModalWatcher watcher)
-        {
-            Harness.Get<System.Collections.Generic.HashSet<Form>>(watcher, "known").RemoveWhere(f => !f.Visible);
         }
 
         /// <summary>Types a path into the name box of a shown file dialog.</summary>
@@ -207,7 +198,6 @@ namespace AVStoMPEG.Tests
                     Assert.True(watcher.Saw("is not a Project file!"));
                     Assert.Equal("B", ProjectSteps.Current);
 
-                    ProjectSteps.Reshown(watcher);
                     watcher.OnShown = f => ProjectSteps.Later(f, () => ProjectSteps.TypeFileName(dialog, ProjectSteps.ProjectFile("A")), "Open");
                     ProjectSteps.Toolbar(form, "toolStripButton_LoadProject");
                     Assert.Equal("A", ProjectSteps.Current);

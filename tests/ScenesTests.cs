@@ -46,7 +46,7 @@ namespace AVStoMPEG.Tests
         /// <summary>Add Scene, marks in the preview of the whole source, the preview closed.</summary>
         public static void AddScenes(Form1 form, params int[] marks)
         {
-            SourceSteps.UserClick(form, "toolStripMenuItem_Add_Scene");
+            Harness.UserClick(form, "toolStripMenuItem_Add_Scene");
             PreviewVideo_Form preview = FullPreview();
             Assert.NotNull(preview);
             Mark(preview, marks);
@@ -113,7 +113,7 @@ namespace AVStoMPEG.Tests
                 try
                 {
                     string clip = SourceSteps.Field(form, "str_AVISource_Filename");
-                    SourceSteps.UserClick(form, "toolStripMenuItem_Add_Scene");
+                    Harness.UserClick(form, "toolStripMenuItem_Add_Scene");
                     PreviewVideo_Form preview = SceneSteps.FullPreview();
                     Assert.NotNull(preview);
                     // the project is locked while the scenes are marked
@@ -189,7 +189,7 @@ namespace AVStoMPEG.Tests
                     SourceSteps.NewSource(form, watcher, "ImageSource", "button_ImageSource_Filename", still);
                     Harness.Get<TextBox>(form, "textBox_ImageSource_FrameCount").Text = "30";
                     watcher.Messages.Clear();
-                    SourceSteps.UserClick(form, "button_ImageSource_AddScene");
+                    Harness.UserClick(form, "button_ImageSource_AddScene");
                     Assert.Empty(watcher.Messages);
 
                     Assert.Equal(1, SceneSteps.Grid.RowCount);
@@ -224,7 +224,7 @@ namespace AVStoMPEG.Tests
                     SceneSteps.Select(1);
                     Assert.False(addTransition.Enabled, "addTransition"); // nothing follows the last scene
                     SceneSteps.Select(0);
-                    SourceSteps.UserClick(form, "toolStripMenuItem_Add_Transition");
+                    Harness.UserClick(form, "toolStripMenuItem_Add_Transition");
 
                     Assert.Equal(3, SceneSteps.Grid.RowCount);
                     Assert.Equal(new[] { "-", "25", "-" }, SceneSteps.Column("OverlapFrames"));
@@ -263,7 +263,7 @@ namespace AVStoMPEG.Tests
 
                     watcher.Answer = f => DialogResult.Yes; // and delete the encoded files
                     SceneSteps.Select(1);
-                    SourceSteps.UserClick(form, "button_Scenes_RemoveSelectedScenes");
+                    Harness.UserClick(form, "button_Scenes_RemoveSelectedScenes");
 
                     Assert.Equal(new[] { "0", "10", "0", "20" }, SceneSteps.Column("In"));
                     Assert.Equal(new[] { "0", "2", "3", "4" }, SceneSteps.Indizes);
@@ -297,7 +297,7 @@ namespace AVStoMPEG.Tests
 
                     watcher.Answer = f => DialogResult.Yes;
                     SceneSteps.Select(2);
-                    SourceSteps.UserClick(form, "button_Scenes_RemoveSelectedScenes");
+                    Harness.UserClick(form, "button_Scenes_RemoveSelectedScenes");
 
                     Assert.Equal(new[] { "0", "20" }, SceneSteps.Column("In"));
                     Assert.Equal(new[] { "0", "3" }, SceneSteps.Indizes);
@@ -321,7 +321,7 @@ namespace AVStoMPEG.Tests
                 {
                     SceneSteps.AddScenes(form, 0, 39, 10, 49);
                     watcher.Answer = f => DialogResult.No;
-                    SourceSteps.UserClick(form, "button_Scenes_ClearScenesList");
+                    Harness.UserClick(form, "button_Scenes_ClearScenesList");
 
                     Assert.Equal(0, SceneSteps.Grid.RowCount);
                     Assert.Empty(SceneSteps.Indizes);
@@ -355,7 +355,7 @@ namespace AVStoMPEG.Tests
                     };
                     watcher.Answer = f => DialogResult.OK;
                     SceneSteps.Select(0);
-                    SourceSteps.UserClick(form, "button_Scenes_MoveSelectedScene");
+                    Harness.UserClick(form, "button_Scenes_MoveSelectedScene");
                     watcher.OnShown = null;
 
                     Assert.Equal(new[] { "20", "40", "0" }, SceneSteps.Column("In"));
@@ -394,21 +394,21 @@ namespace AVStoMPEG.Tests
                     // the first scene hands 25 frames to the transition: 0..14
                     SceneSteps.Select(0);
                     open();
-                    SourceSteps.UserClick(form, "toolStripMenuItem_ScenesList_CheckUncheckSelectedScene");
+                    Harness.UserClick(form, "toolStripMenuItem_ScenesList_CheckUncheckSelectedScene");
                     Assert.Equal("Checked Scene(s): 1 | Frames of checked Scene(s): 15", open());
                     Assert.True(encodeChecked.Enabled, "encodeChecked");
 
-                    SourceSteps.UserClick(form, "toolStripMenuItem_ScenesList_CheckUncheckAllScenes");
+                    Harness.UserClick(form, "toolStripMenuItem_ScenesList_CheckUncheckAllScenes");
                     Assert.Equal(new[] { "Apply", "Apply", "Apply" }, SceneSteps.Column("Apply"));
                     Assert.Equal("Checked Scene(s): 3 | Frames of checked Scene(s): 55", open());
 
-                    SourceSteps.UserClick(form, "toolStripMenuItem_ScenesList_CheckUncheckAllTransitions");
+                    Harness.UserClick(form, "toolStripMenuItem_ScenesList_CheckUncheckAllTransitions");
                     Assert.Equal(new[] { "Apply", "NotApply", "Apply" }, SceneSteps.Column("Apply"));
                     Assert.Equal("Checked Scene(s): 2 | Frames of checked Scene(s): 30", open());
 
-                    SourceSteps.UserClick(form, "toolStripMenuItem_ScenesList_CheckUncheckAllScenes");
+                    Harness.UserClick(form, "toolStripMenuItem_ScenesList_CheckUncheckAllScenes");
                     open();
-                    SourceSteps.UserClick(form, "toolStripMenuItem_ScenesList_CheckUncheckAllScenes");
+                    Harness.UserClick(form, "toolStripMenuItem_ScenesList_CheckUncheckAllScenes");
                     Assert.Equal(new[] { "NotApply", "NotApply", "NotApply" }, SceneSteps.Column("Apply"));
                     Assert.False(encodeChecked.Enabled, "encodeChecked");
                     Assert.Empty(watcher.Messages.Where(m => m.Contains("Error")));
@@ -533,9 +533,9 @@ namespace AVStoMPEG.Tests
                 try
                 {
                     SceneSteps.AddScenes(form, 0, 19);
-                    SourceSteps.UserClick(form, "button_Avisynth_AddNewSource");
+                    Harness.UserClick(form, "button_Avisynth_AddNewSource");
                     watcher.Messages.Clear();
-                    SourceSteps.UserClick(form, "toolStripMenuItem_Add_Scene");
+                    Harness.UserClick(form, "toolStripMenuItem_Add_Scene");
                     Assert.Equal(new[] { "Information: Please select a Video Source!\nUse AVISource, AVCSource, FFVideoSource, DirectShowSource, MPEG2Source, QTInput or ImageSource." },
                         watcher.Messages.ToArray());
                     Assert.Null(SceneSteps.FullPreview());

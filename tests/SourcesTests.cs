@@ -9,15 +9,6 @@ namespace AVStoMPEG.Tests
     /// <summary>What a user does on the Sources tab, shared by the Sources and Scenes tests.</summary>
     static class SourceSteps
     {
-        /// <summary>Clicks a control the user can reach: it has to be enabled (its tab page too).</summary>
-        public static void UserClick(Form1 form, string control)
-        {
-            object o = Harness.Get<object>(form, control);
-            bool b_Enabled = o is Control ? ((Control)o).Enabled : ((ToolStripItem)o).Enabled;
-            Assert.True(b_Enabled, control + " is not enabled");
-            Harness.Raise(o, "OnClick");
-        }
-
         public static void CheckType(Form1 form, string str_Type, bool b_Check = true)
         {
             CheckedListBox clb = Harness.Get<CheckedListBox>(form, "checkedListBox_Sources");
@@ -25,31 +16,12 @@ namespace AVStoMPEG.Tests
             clb.SetItemChecked(clb.Items.IndexOf(str_Type), b_Check);
         }
 
-        /// <summary>Clicks the file button and picks the file in the file dialog (none: cancels it).</summary>
-        public static void Pick(Form1 form, ModalWatcher watcher, string str_Button, params string[] astr_Files)
-        {
-            OpenFileDialog dialog = Harness.Get<OpenFileDialog>(form, "openFileDialog_All");
-            dialog.FileName = astr_Files.Length == 0 ? "" : astr_Files[0];
-            // Mono shows the same dialog window each time: the watcher has to take it as new
-            System.Reflection.FieldInfo window = typeof(CommonDialog).GetField("form", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-            if (window != null) Harness.Get<System.Collections.Generic.HashSet<Form>>(watcher, "known").Remove((Form)window.GetValue(dialog));
-            Action<Form> old = watcher.OnShown;
-            Func<Form, DialogResult> oldAnswer = watcher.Answer;
-            // Mono's file view makes thumbnails of images on a thread that waits for the window:
-            // they are let finish before the dialog is closed
-            watcher.OnShown = f => { if (astr_Files.Length > 0) { Harness.Pump(300); ModalWatcher.Press(f, "Open"); } };
-            // the Open button has given the dialog its result
-            watcher.Answer = f => f.DialogResult == DialogResult.None ? oldAnswer(f) : f.DialogResult;
-            try { UserClick(form, str_Button); }
-            finally { watcher.OnShown = old; watcher.Answer = oldAnswer; }
-        }
-
         /// <summary>Add new source (when offered), check the type, pick the file.</summary>
         public static void NewSource(Form1 form, ModalWatcher watcher, string str_Type, string str_Button, string str_File)
         {
-            if (Harness.Get<Button>(form, "button_Avisynth_AddNewSource").Enabled) UserClick(form, "button_Avisynth_AddNewSource");
+            if (Harness.Get<Button>(form, "button_Avisynth_AddNewSource").Enabled) Harness.UserClick(form, "button_Avisynth_AddNewSource");
             CheckType(form, str_Type);
-            Pick(form, watcher, str_Button, str_File);
+            Harness.PickFile(form, watcher, str_Button, str_File);
         }
 
         public static string Text(Form1 form, string name) { return Harness.Get<Control>(form, name).Text; }
@@ -73,12 +45,12 @@ namespace AVStoMPEG.Tests
                 {
                     string clip = Harness.Data("clip.avi");
                     TabPage page = Harness.Get<TabPage>(form, "tabPage_Avisynth_Sources_AVISource");
-                    SourceSteps.UserClick(form, "button_Avisynth_AddNewSource");
+                    Harness.UserClick(form, "button_Avisynth_AddNewSource");
                     Assert.False(page.Enabled, "page");
                     SourceSteps.CheckType(form, "AVISource");
                     Assert.True(page.Enabled, "page");
                     Assert.Same(page, Harness.Get<TabControl>(form, "tabControl_Avisynth_Sources").SelectedTab);
-                    SourceSteps.Pick(form, watcher, "button_AVISource_Filename", clip);
+                    Harness.PickFile(form, watcher, "button_AVISource_Filename", clip);
                     Assert.Equal("Filename: " + clip, SourceSteps.Text(form, "label_AVISource_Filename"));
 
                     SourceSteps.CheckType(form, "AVISource", false);
@@ -104,7 +76,7 @@ namespace AVStoMPEG.Tests
                     GroupBox types = Harness.Get<GroupBox>(form, "groupBox_Avisynth_SourceTypes");
                     Button add = Harness.Get<Button>(form, "button_Avisynth_AddNewSource");
                     Button cancel = Harness.Get<Button>(form, "button_Avisynth_CancelNewSource");
-                    SourceSteps.UserClick(form, "button_Avisynth_AddNewSource");
+                    Harness.UserClick(form, "button_Avisynth_AddNewSource");
                     Assert.True(types.Enabled, "types");
                     Assert.False(add.Enabled, "add");
                     Assert.True(cancel.Enabled, "cancel");
@@ -112,7 +84,7 @@ namespace AVStoMPEG.Tests
                     SourceSteps.NewSource(form, watcher, "WAVSource", "button_WAVSource_Filename", Harness.Data("tone.wav"));
                     Assert.True(Harness.Get<ToolStripMenuItem>(form, "toolStripMenuItem_Add_Scene").Enabled, "toolStripMenuItem_Add_Scene");
 
-                    SourceSteps.UserClick(form, "button_Avisynth_CancelNewSource");
+                    Harness.UserClick(form, "button_Avisynth_CancelNewSource");
                     Assert.False(types.Enabled, "types");
                     Assert.True(add.Enabled, "add");
                     Assert.False(cancel.Enabled, "cancel");
@@ -214,7 +186,7 @@ namespace AVStoMPEG.Tests
                         string type = types[i, 0], wave = Harness.Data("tone.wav");
                         watcher.Messages.Clear();
                         SourceSteps.CheckType(form, type);
-                        SourceSteps.Pick(form, watcher, types[i, 1], wave);
+                        Harness.PickFile(form, watcher, types[i, 1], wave);
                         Assert.Single(watcher.Messages);
 
                         Assert.Equal("Filename: " + wave, SourceSteps.Text(form, "label_" + type + "_Filename"));
@@ -252,11 +224,11 @@ namespace AVStoMPEG.Tests
 
                     // a stream is no scene source until it is indexed
                     watcher.Messages.Clear();
-                    SourceSteps.UserClick(form, "toolStripMenuItem_Add_Scene");
+                    Harness.UserClick(form, "toolStripMenuItem_Add_Scene");
                     Assert.Equal(new[] { "Information: Please create a dga file first!" }, watcher.Messages.ToArray());
 
                     Harness.Get<RadioButton>(form, "radioButton_AVCSource_DGAVCIndex_ForceFilm").Checked = true;
-                    SourceSteps.UserClick(form, "button_AVCSource_StartDGAVCIndex");
+                    Harness.UserClick(form, "button_AVCSource_StartDGAVCIndex");
                     Assert.True(File.Exists(index));
                     Assert.Contains("SIZ 160 x 120", File.ReadAllText(index));
                     Assert.Equal("Filename: " + index, SourceSteps.Text(form, "label_AVCSource_Filename"));
@@ -267,7 +239,7 @@ namespace AVStoMPEG.Tests
                     Assert.False(Harness.Get<Button>(form, "button_AVCSource_StartDGAVCIndex").Enabled, "button_AVCSource_StartDGAVCIndex");
 
                     // the index picked as the source of a new source
-                    SourceSteps.UserClick(form, "button_Avisynth_CancelNewSource");
+                    Harness.UserClick(form, "button_Avisynth_CancelNewSource");
                     SourceSteps.NewSource(form, watcher, "AVCSource", "button_AVCSource_Filename", index);
                     Assert.Equal("Filename: " + index, SourceSteps.Text(form, "label_AVCSource_Filename"));
                     Assert.Equal("Height: 120", SourceSteps.Text(form, "label_AVCSource_Height"));
@@ -294,14 +266,14 @@ namespace AVStoMPEG.Tests
                     Assert.Equal(new object[] { stream }, SourceSteps.Items(form, "listBox_Avisynth_ActiveVideoSource"));
 
                     watcher.Messages.Clear();
-                    SourceSteps.UserClick(form, "toolStripMenuItem_Add_Scene");
+                    Harness.UserClick(form, "toolStripMenuItem_Add_Scene");
                     Assert.Equal(new[] { "Information: Please create a d2v file first!" }, watcher.Messages.ToArray());
 
                     // the options go to DGIndex's command line (the stand-in keeps them in the index)
                     Harness.Get<RadioButton>(form, "radioButton_MPEG2Source_DGIndex_ForceFilm").Checked = true;
                     Harness.Get<RadioButton>(form, "radioButton_MPEG2Source_DGIndex_TVScale").Checked = true;
                     Harness.Get<RadioButton>(form, "radioButton_MPEG2Source_DGIndex_SSE2MMX").Checked = true;
-                    SourceSteps.UserClick(form, "button_MPEG2Source_StartDGIndex");
+                    Harness.UserClick(form, "button_MPEG2Source_StartDGIndex");
                     Assert.True(File.Exists(index));
                     string d2v = File.ReadAllText(index);
                     Assert.Contains("Field_Operation=1", d2v);
@@ -314,7 +286,7 @@ namespace AVStoMPEG.Tests
                     Assert.Equal(new object[] { index }, SourceSteps.Items(form, "listBox_Avisynth_ActiveVideoSource"));
                     Assert.Equal("Current Source: MPEG2Source: " + index, SourceSteps.Status(form));
 
-                    SourceSteps.UserClick(form, "button_Avisynth_CancelNewSource");
+                    Harness.UserClick(form, "button_Avisynth_CancelNewSource");
                     SourceSteps.NewSource(form, watcher, "MPEG2Source", "button_MPEG2Source_Filename", index);
                     Assert.Equal("Filename: " + index, SourceSteps.Text(form, "label_MPEG2Source_Filename"));
                     Assert.Equal("Frames: 50", SourceSteps.Text(form, "label_MPEG2Source_Duration"));
@@ -334,16 +306,16 @@ namespace AVStoMPEG.Tests
                 try
                 {
                     string text = Harness.Data("notmedia.txt");
-                    SourceSteps.UserClick(form, "button_Avisynth_AddNewSource");
+                    Harness.UserClick(form, "button_Avisynth_AddNewSource");
                     SourceSteps.CheckType(form, "AVISource");
                     watcher.Messages.Clear();
-                    SourceSteps.Pick(form, watcher, "button_AVISource_Filename");
+                    Harness.PickFile(form, watcher, "button_AVISource_Filename");
                     Assert.Equal(new[] { "Open Audio Video Interleave File" }, watcher.Messages.ToArray());
                     Assert.Equal("Filename: -", SourceSteps.Text(form, "label_AVISource_Filename"));
                     Assert.Equal("Current Source: -", SourceSteps.Status(form));
 
                     watcher.Messages.Clear();
-                    SourceSteps.Pick(form, watcher, "button_AVISource_Filename", text);
+                    Harness.PickFile(form, watcher, "button_AVISource_Filename", text);
                     Assert.True(watcher.Saw("Information: Please select a Video Source!"));
                     Assert.Equal("", SourceSteps.Field(form, "str_AVISource_Filename"));
                     Assert.Empty(SourceSteps.Items(form, "listBox_Avisynth_ActiveVideoSource"));

@@ -39,17 +39,7 @@ namespace AVStoMPEG.Tests
         /// <summary>Add new source, AVISource checked, clip.avi picked in the file dialog.</summary>
         public static void OpenSource(Form1 form, ModalWatcher watcher)
         {
-            Harness.Click(form, "button_Avisynth_AddNewSource");
-            CheckedListBox sources = Harness.Get<CheckedListBox>(form, "checkedListBox_Sources");
-            sources.SetItemChecked(sources.Items.IndexOf("AVISource"), true);
-            Harness.Get<OpenFileDialog>(form, "openFileDialog_All").FileName = Harness.Data("clip.avi");
-            Func<Form, DialogResult> answer = watcher.Answer;
-            watcher.OnShown = d => ModalWatcher.Press(d, "Open");
-            // the Open button has given the dialog its result
-            watcher.Answer = d => d.DialogResult == DialogResult.None ? answer(d) : d.DialogResult;
-            Harness.Click(form, "button_AVISource_Filename");
-            watcher.OnShown = null;
-            watcher.Answer = answer;
+            SourceSteps.NewSource(form, watcher, "AVISource", "button_AVISource_Filename", Harness.Data("clip.avi"));
         }
 
         /// <summary>Closes the preview windows left open and the main window.</summary>

@@ -23,9 +23,8 @@ namespace AVStoMPEG.Tests
         public static Form1 Start(string name, ModalWatcher watcher, bool withSound = false)
         {
             Form1 form = Harness.StartWithNewProject(name, watcher);
-            Harness.Click(form, "button_Avisynth_AddNewSource");
-            PickSource(form, watcher, "AVISource", "button_AVISource_Filename", Harness.Data("clip.avi"));
-            if (withSound) PickSource(form, watcher, "FFAudioSource", "button_FFAudioSource_Filename", Harness.Data("clip.mp4"));
+            SourceSteps.NewSource(form, watcher, "AVISource", "button_AVISource_Filename", Harness.Data("clip.avi"));
+            if (withSound) SourceSteps.NewSource(form, watcher, "FFAudioSource", "button_FFAudioSource_Filename", Harness.Data("clip.mp4"));
 
             // the transitions that the In clicks put between the scenes overlap them by 2 frames
             Harness.Get<NumericUpDown>(form, "numericUpDown_TransAll_OverlapFrames").Value = 2;
@@ -56,25 +55,6 @@ namespace AVStoMPEG.Tests
             Select(form, 2);
             Assert.Equal(new[] { "Apply", "NotApply", "Apply", "NotApply", "Apply" }, Grid(form).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Apply"].Value.ToString()));
             return form;
-        }
-
-        static void PickSource(Form1 form, ModalWatcher watcher, string type, string button, string file)
-        {
-            CheckedListBox sources = Harness.Get<CheckedListBox>(form, "checkedListBox_Sources");
-            sources.SetItemChecked(sources.Items.IndexOf(type), true);
-            Harness.Get<OpenFileDialog>(form, "openFileDialog_All").FileName = file;
-            PressInDialog(watcher, "Open", () => Harness.Click(form, button));
-        }
-
-        /// <summary>Runs act while the watcher presses the button of that text in each modal window
-        /// (a file dialog whose FileName was set), keeping the result the button gives.</summary>
-        public static void PressInDialog(ModalWatcher watcher, string text, Action act)
-        {
-            // Mono's file view makes thumbnails on a thread that waits for the window: let it finish
-            watcher.OnShown = f => { Harness.Pump(300); ModalWatcher.Press(f, text); };
-            watcher.Answer = f => f.DialogResult;
-            try { act(); }
-            finally { watcher.OnShown = null; watcher.Answer = f => DialogResult.Cancel; }
         }
 
         public static DataGridView Grid(Form1 form) { return Harness.Get<DataGridView>(form, "dataGridView_ScenesList"); }
@@ -218,7 +198,7 @@ namespace AVStoMPEG.Tests
                         using (ModalWatcher inner = new ModalWatcher())
                         {
                             Harness.Get<SaveFileDialog>(status, "saveFileDialog_All").FileName = points;
-                            EncodingProject.PressInDialog(inner, "Save", () => Harness.Click(status, "button_x264_EncodingStatus_SaveDataPointsToTextFile"));
+                            inner.PressIn("Save", () => Harness.Click(status, "button_x264_EncodingStatus_SaveDataPointsToTextFile"));
                         }
                     }
                     close.PerformClick();
@@ -310,8 +290,7 @@ namespace AVStoMPEG.Tests
                     string cqm = Path.Combine(Path.GetDirectoryName(Harness.Data("notmedia.txt")), "matrix.cfg");
                     File.WriteAllText(cqm, "INTRA4X4_LUMA =\n");
                     Harness.Get<CheckBox>(form, "checkBox_MPEG4_x264_cqmfile").Checked = true;
-                    Harness.Get<OpenFileDialog>(form, "openFileDialog_All").FileName = cqm;
-                    EncodingProject.PressInDialog(watcher, "Open", () => Harness.Click(form, "button_MPEG4_x264_cqmfile"));
+                    Harness.PickFile(form, watcher, "button_MPEG4_x264_cqmfile", cqm);
                     Assert.Equal("Filename: " + cqm, Harness.Get<Label>(form, "label_MPEG4_x264_cqmfile_filename").Text);
 
                     EncodingProject.SaveNewProjectPreset(form, watcher, "Rules");
