@@ -68,7 +68,6 @@ namespace AVStoMPEG
             splitContainer_AvisynthScriptViewer = new SplitContainer();
             splitContainer_AvisynthScriptViewer.Name = "splitContainer_AvisynthScriptViewer";
             splitContainer_AvisynthScriptViewer.Dock = DockStyle.Fill;
-            splitContainer_AvisynthScriptViewer.SplitterDistance = 240;
             splitContainer_AvisynthScriptViewer.Panel1.Controls.Add(treeView_AvisynthScriptViewer_FilterChainTree);
             splitContainer_AvisynthScriptViewer.Panel2.Controls.Add(richTextBox_AvisynthScript);
 
@@ -80,6 +79,8 @@ namespace AVStoMPEG
 
             this.Controls.Add(splitContainer_AvisynthScriptViewer);
             this.Controls.Add(statusStrip_AvisynthScriptViewer);
+            // set once the container is docked and sized: the tree 240 px, the script the rest
+            splitContainer_AvisynthScriptViewer.SplitterDistance = 240;
 
             string[] astr_Lines = File.ReadAllLines(str_File, Encoding.Default);
             richTextBox_AvisynthScript.Lines = astr_Lines;

@@ -74,10 +74,10 @@ namespace AVStoMPEG
             return null;
         }
 
-        // Multi-line text in one .ini value: "\" becomes "\\", a line break "\n".
+        // Multi-line text in one .ini value: "\" becomes "\\", a line break ("\r\n", "\n" or a lone "\r") "\n".
         private static string IniEscape(string s)
         {
-            return s.Replace("\\", "\\\\").Replace("\r\n", "\n").Replace("\n", "\\n");
+            return s.Replace("\\", "\\\\").Replace("\r\n", "\n").Replace("\r", "\n").Replace("\n", "\\n");
         }
 
         private static string IniUnescape(string s)

@@ -514,6 +514,9 @@ namespace AVStoMPEG
                 str_DGAVCIndex_FieldOperation = " -f 2";
             }
 
+            // deblock of AVCSource, in the form the script writer uses
+            str_AVCSource_Parameters = checkBox_AVCSource_Options_deblock.Checked ? "deblock = true" : "deblock = false";
+
             
             // -YR [param]: If param = 1, sample values are mapped to [0, 255].
             // If param = 2 (default), they are mapped to [16, 235].

@@ -351,11 +351,16 @@ namespace AVStoMPEG.Tests
                     Harness.UserClick(form, "button_SubtitleEx_DeleteSubtitle");
                     Assert.Equal(1, list.RowCount);
 
+                    // the text box's two lines, with line breaks as Mono's box gives them
+                    text.Text = "Second\rline\r";
                     Chain.CheckScenes(form, 0);
                     Chain.Assign(form);
                     string[] script = Chain.Script(0);
                     Assert.Single(script, l => l.StartsWith("SubtitleEx("));
                     Assert.StartsWith("SubtitleEx(\"Welcome|\"", script.Last(l => l.StartsWith("SubtitleEx(")));
+                    Chain.SelectScene(form, 2);
+                    Chain.SelectScene(form, 0);
+                    Assert.Equal(new[] { "Second", "line" }, text.Lines.Where(l => l.Length > 0));
                     Assert.Empty(watcher.Messages);
                 }
                 finally { form.Close(); }

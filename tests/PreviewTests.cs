@@ -353,6 +353,10 @@ namespace AVStoMPEG.Tests
                     string stream = PreviewSteps.Encode(form, 2, preset, "x264");
                     PreviewSteps.SelectPreset(form, true, preset);
                     ScenesProject.Select(2);
+                    // AVCSource's deblock unticked in the preview options and saved
+                    watcher.OnShown = f => { Harness.Get<CheckBox>(f, "checkBox_AVCSource_Options_deblock").Checked = false; ModalWatcher.Press(f, "Save"); };
+                    Harness.Click(form, "toolStripMenuItem_PreviewSelectedScene_EncodedFiles_PreviewOptions");
+                    watcher.OnShown = null;
                     Harness.Click(form, "toolStripMenuItem_PreviewSelectedScene_EncodedFiles_PreviewSceneEncodedBySelectedEncoder");
                     string[] player = PreviewSteps.AwaitPlayer(watcher);
                     Assert.NotNull(player);
@@ -361,6 +365,7 @@ namespace AVStoMPEG.Tests
                     Assert.Equal("160x120", player[2]);
                     string script = Path.ChangeExtension(stream, null) + "_Preview_Preview.avs";
                     Assert.Contains("AVCSource(", File.ReadAllText(script));
+                    Assert.Contains(", deblock = false)", File.ReadAllText(script));
                     Assert.Contains("CODED 30", File.ReadAllText(Path.ChangeExtension(stream, null) + "_Preview.dga"));
                 }
                 finally { ScenesProject.Close(form); }
