@@ -19,5 +19,7 @@ cp "$runner"/* "$out"/
 # a fresh home (documents folder, Mono's registry) for each run; the stand-ins' shutdown.exe on PATH
 home=$(mktemp -d)
 export MONO_IOMAP=all HOME="$home" PATH="$PWD/stubs/bin:$PATH"
+# the CCE stand-in's install in that home, as on the program's first start
+mono stubs/bin/cctsp.exe -install
 cd "$out"
 xvfb-run -a -s "-screen 0 1600x1100x24" mono xunit.console.exe Tests.dll -parallel none -noshadow "$@"

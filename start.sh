@@ -26,6 +26,8 @@ UseDGIndex=true
 UseHCEncoder=true
 INI
 fi
+# the CCE stand-in's install (its registry keys for this user), made once in each home
+MONO_IOMAP=all mono "$tools/cctsp.exe" -install
 # the shutdown.exe stand-in is found through PATH
 export PATH="$tools:$PATH" MONO_IOMAP=all
 if [ -n "${DISPLAY:-}" ]; then exec mono "$out/App.exe" "$@"; fi

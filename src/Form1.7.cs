@@ -1063,8 +1063,9 @@ namespace AVStoMPEG
 				try
 				{
 					// The registry is scanned for any HKCU\SOFTWARE subkey whose name contains
-					// "Custom Technology". This is a substring match, so a key with a longer name
-					// also counts. bCCEInstalled is only ever set to true here.
+					// "Custom Technology", in any case (Mono keeps key names in lower case). This is
+					// a substring match, so a key with a longer name also counts. bCCEInstalled is
+					// only ever set to true here.
 					RegistryKey regkey_Temp = Registry.CurrentUser;
 					regkey_Temp = Registry.CurrentUser;
 					regkey_Temp = regkey_Temp.OpenSubKey("SOFTWARE");
@@ -1072,7 +1073,7 @@ namespace AVStoMPEG
 					foreach (string str_RegistryKeys_temp in astr_RegistryKeys)
 					{
 						// is in registry!
-						if (str_RegistryKeys_temp.Contains("Custom Technology") == true)
+						if (str_RegistryKeys_temp.IndexOf("Custom Technology", StringComparison.OrdinalIgnoreCase) >= 0)
 						{
 							bCCEInstalled = true;
 						}

@@ -117,6 +117,78 @@ namespace AVStoMPEG
             iniStructure.AddValue("CCE", "ECLFile", label_CCE_ECLFile_Filename.Text);
         }
 
+        //#################################################################################################
+        //
+        //  Load_CCE_Options
+        //
+        //  The mirror of Save_CCE_Options: the category "CCE" back into the CCE options of the tab,
+        //  the template selected by its name where the list holds it.
+        //
+        private void Load_CCE_Options(ref IniStructure iniStructure)
+        {
+            if (!iniStructure.CategoryExists("CCE"))
+            {
+                return;
+            }
+
+            if (listBox_CCE_Templates.Items.Contains(iniStructure.GetValue("CCE", "Template")))
+                listBox_CCE_Templates.SelectedItem = iniStructure.GetValue("CCE", "Template");
+
+            checkBox_CCE_autostart.Checked = iniStructure.GetValue("CCE", "autostart") == "true";
+            checkBox_CCE_autostartandautoclose.Checked = iniStructure.GetValue("CCE", "autostartandautoclose") == "true";
+            checkBox_CCE_ShutdownAfterEncoding.Checked = iniStructure.GetValue("CCE", "ShutdownAfterEncoding") == "true";
+
+            numericUpDown_CCE_avgBitrate.Value = Convert.ToInt32(iniStructure.GetValue("CCE", "avgBitrate"));
+            numericUpDown_CCE_minBitrate.Value = Convert.ToInt32(iniStructure.GetValue("CCE", "minBitrate"));
+            numericUpDown_CCE_maxBitrate.Value = Convert.ToInt32(iniStructure.GetValue("CCE", "maxBitrate"));
+            numericUpDown_CCE_OPVQFactor.Value = Convert.ToInt32(iniStructure.GetValue("CCE", "OPVQFactor"));
+            numericUpDown_CCE_VBRBias.Value = Convert.ToInt32(iniStructure.GetValue("CCE", "VBRBias"));
+            numericUpDown_CCE_QuantizerCharacteristics.Value = Convert.ToInt32(iniStructure.GetValue("CCE", "QuantizerCharacteristics"));
+            numericUpDown_CCE_Passes.Value = Convert.ToInt32(iniStructure.GetValue("CCE", "Passes"));
+
+            switch (iniStructure.GetValue("CCE", "VideoMode"))
+            {
+                case "OPV":
+                    radioButton_CCE_VideoMode_OPV.Checked = true;
+                    break;
+                case "CBR":
+                    radioButton_CCE_VideoMode_CBR.Checked = true;
+                    break;
+                case "VBR":
+                    radioButton_CCE_VideoMode_VBR.Checked = true;
+                    break;
+                case "MPCBR":
+                    radioButton_CCE_VideoMode_MPCBR.Checked = true;
+                    break;
+                case "VBR1ST":
+                    radioButton_CCE_VideoMode_VBR1ST.Checked = true;
+                    break;
+            }
+
+            numericUpDown_CCE_OffsetLine.Value = Convert.ToInt32(iniStructure.GetValue("CCE", "OffsetLine"));
+            checkBox_CCE_ProgressiveSource.Checked = iniStructure.GetValue("CCE", "ProgressiveSource") == "true";
+            checkBox_CCE_ZigZag.Checked = iniStructure.GetValue("CCE", "ZigZag") == "true";
+            checkBox_CCE_seqendcode.Checked = iniStructure.GetValue("CCE", "SequenceEndCode") == "true";
+            checkBox_CCE_AudioOutput.Checked = iniStructure.GetValue("CCE", "AudioOutput") == "true";
+            checkBox_CCE_topfirst.Checked = iniStructure.GetValue("CCE", "TopFirst") == "true";
+
+            switch (iniStructure.GetValue("CCE", "AspectRatio"))
+            {
+                case "4to3":
+                    radioButton_CCE_AR4to3.Checked = true;
+                    break;
+                case "16to9":
+                    radioButton_CCE_AR16to9.Checked = true;
+                    break;
+                case "221to1":
+                    radioButton_CCE_AR221to1.Checked = true;
+                    break;
+            }
+
+            checkBox_CCE_EnableECLFiles.Checked = iniStructure.GetValue("CCE", "EnableECLFiles") == "true";
+            label_CCE_ECLFile_Filename.Text = iniStructure.GetValue("CCE", "ECLFile");
+        }
+
         // CCE/HC-Encoder - CCE - GUI Options: autostart and autostart-with-autoclose exclude each other
         private void checkBox_CCE_autostart_OnCheckedChanged(object sender, EventArgs e)
         {
@@ -304,6 +376,17 @@ namespace AVStoMPEG
             string str_Stem;
             try
             {
+                // A preset job takes the CCE options saved with the preset, as HC-Encoder does.
+                if (sender == "EncodingBatchJob_ProjectFilterChainPreset")
+                {
+                    IniStructure ini_Preset = ReadSelectedProjectPreset();
+                    if (ini_Preset == null)
+                    {
+                        return;
+                    }
+                    Load_CCE_Options(ref ini_Preset);
+                }
+
                 str_Stem = EncoderOutputStem(sender, "CCE", str_SceneIndex);
                 File.Copy(str_AvisynthScriptPathOfSceneToEncode, str_Stem + ".avs", true);
 
@@ -396,11 +479,9 @@ namespace AVStoMPEG
                 // A preset job takes the HC-Encoder options saved with the preset, as x264 does.
                 if (sender == "EncodingBatchJob_ProjectFilterChainPreset")
                 {
-                    string str_PresetIni = str_LocationAVStoMPEG_Projects + "\\Projects\\" + str_AVStoMPEG_CurrentProjectFilename + "\\Presets\\" + dataGridView_AvisynthProjectFilterChainPresets.SelectedCells[0].OwningRow.Cells["Column_ProjectFilterChainPresetName"].Value.ToString() + ".ini";
-                    IniStructure ini_Preset = IniStructure.ReadIni(str_PresetIni);
+                    IniStructure ini_Preset = ReadSelectedProjectPreset();
                     if (ini_Preset == null)
                     {
-                        MessageBox.Show("Couldn't read ini file '" + str_PresetIni + "'!", "Problem", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         return;
                     }
                     Load_HCEncoder_Options(ref ini_Preset);
@@ -470,6 +551,18 @@ namespace AVStoMPEG
             }
 
             StartMPEG2EncoderProcess(sender, str_LocationHCEncoder, "-ini \"" + str_Stem + ".ini\"", new EventHandler(HCEncoder_Exited), "HC-Encoder");
+        }
+
+        // The ini of the selected project preset, or null after the message that it couldn't be read.
+        private IniStructure ReadSelectedProjectPreset()
+        {
+            string str_PresetIni = str_LocationAVStoMPEG_Projects + "\\Projects\\" + str_AVStoMPEG_CurrentProjectFilename + "\\Presets\\" + dataGridView_AvisynthProjectFilterChainPresets.SelectedCells[0].OwningRow.Cells["Column_ProjectFilterChainPresetName"].Value.ToString() + ".ini";
+            IniStructure ini_Preset = IniStructure.ReadIni(str_PresetIni);
+            if (ini_Preset == null)
+            {
+                MessageBox.Show("Couldn't read ini file '" + str_PresetIni + "'!", "Problem", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+            return ini_Preset;
         }
 
         private static void SetIniValue(IniStructure ini, string str_Category, string str_Key, string str_Value)

@@ -144,6 +144,7 @@ namespace AVStoMPEG
             }
             LoadFilterChainFromIni(ini);
             Load_SoundOut_Options(sender, ref ini);
+            Load_CCE_Options(ref ini);
             Load_HCEncoder_Options(ref ini);
             Load_x264_Options(ref ini);
         }

@@ -91,10 +91,11 @@ namespace AVStoMPEG.Tests
                     Assert.Equal(hc, Harness.Get<NumericUpDown>(form, "numericUpDown_HCEncoder_Bitrate").Value);
                     Assert.Equal(x264, Harness.Get<NumericUpDown>(form, "numericUpDown_MPEG4_x264_bitrate").Value);
 
-                    // opened from the MPEG-2 tab (CCE not installed here): the HC encoder's bitrate
+                    // opened from the MPEG-2 tab with CCE installed: CCE's average bitrate
                     watcher.OnShown = f => { Fill(f, 45000); ModalWatcher.Press(f, "Accept"); };
                     Harness.Click(form, "toolStripButton_ShowBitrateCalculator");
-                    Assert.Equal(3275, Harness.Get<NumericUpDown>(form, "numericUpDown_HCEncoder_Bitrate").Value);
+                    Assert.Equal(3275, Harness.Get<NumericUpDown>(form, "numericUpDown_CCE_avgBitrate").Value);
+                    Assert.Equal(hc, Harness.Get<NumericUpDown>(form, "numericUpDown_HCEncoder_Bitrate").Value);
                     Assert.Equal(x264, Harness.Get<NumericUpDown>(form, "numericUpDown_MPEG4_x264_bitrate").Value);
                 }
                 finally { form.Close(); }

@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Microsoft.Win32;
 using Xunit;
 
 namespace AVStoMPEG.Tests
@@ -313,49 +312,112 @@ namespace AVStoMPEG.Tests
         }
 
         [Fact]
-        public void WithoutCceInstalledItsControlsStayOffAndItsOptionsAreStillSaved()
+        public void CceFoundInstalledListsItsTemplatesAndEncodesTheCheckedScenes()
         {
             using (ModalWatcher watcher = new ModalWatcher())
             {
-                // the fresh home's registry has no CCE: nothing here creates one
-                using (RegistryKey software = Registry.CurrentUser.OpenSubKey("SOFTWARE"))
-                    Assert.True(software == null || !software.GetSubKeyNames().Any(k => k.Contains("Custom Technology")));
-
-                Form1 form = EncodingProject.Start("NoCCE", watcher);
+                Form1 form = EncodingProject.Start("CCE", watcher);
                 try
                 {
-                    Assert.False(Harness.Get<bool>(form, "bCCEInstalled"));
-                    Assert.False(Harness.Get<GroupBox>(form, "groupBox_Encoder_CCE").Enabled);
-                    Assert.False(Harness.Get<ToolStripSplitButton>(form, "toolStripSplitButton_StartEncodingWithCCE").Enabled);
-                    Assert.Empty(Harness.Get<ListBox>(form, "listBox_CCE_Templates").Items);
-                    Assert.DoesNotContain(watcher.Messages, m => m.Contains("Cinema Craft Encoder"));
+                    // the stand-in's install (run-tests.sh): the last template subkey is not listed
+                    Assert.True(Harness.Get<GroupBox>(form, "groupBox_Encoder_CCE").Enabled);
+                    ListBox templates = Harness.Get<ListBox>(form, "listBox_CCE_Templates");
+                    Assert.Equal(new[] { "PAL DVD", "NTSC DVD" }, templates.Items.Cast<string>());
+                    Assert.Equal("PAL DVD", templates.SelectedItem);
 
-                    // the presets' context menu offers no CCE encoding either
-                    EncodingProject.SaveNewProjectPreset(form, watcher, "P");
-                    ContextMenuStrip menu = Harness.Get<ContextMenuStrip>(form, "contextMenuStrip_FilterChainPresets");
-                    Harness.Raise(menu, "OnOpening", new System.ComponentModel.CancelEventArgs());
-                    Assert.False(Harness.Get<ToolStripMenuItem>(form, "toolStripMenuItem_EncodeCurrentSceneWithSelectedFilterChainPresetAsSingleVideoWithCCE").Enabled);
-                    Assert.False(Directory.Exists(EncodingProject.Output("NoCCE")) && Directory.GetFiles(EncodingProject.Output("NoCCE"), "*", SearchOption.AllDirectories).Any(f => f.EndsWith(".ecl") || f.EndsWith(".mpv")));
+                    EncodingProject.Select(form, 2);
+                    Harness.Click(form, "toolStripMenuItem_ScenesList_CheckUncheckSelectedScene");
+                    Harness.Get<NumericUpDown>(form, "numericUpDown_CCE_avgBitrate").Value = 2500;
+                    Harness.Get<CheckBox>(form, "checkBox_CCE_seqendcode").Checked = true;
+                    Harness.Get<CheckBox>(form, "checkBox_CCE_EnableECLFiles").Checked = false;
+                    Assert.True(Harness.Get<ToolStripSplitButton>(form, "toolStripSplitButton_StartEncodingWithCCE").Enabled);
+                    Harness.UserClick(form, "toolStripMenuItem_StartCCE_EncodeCheckedScenesAsSingleVideos");
+                    Assert.True(Harness.WaitFor(() => EncodingProject.BatchDone(form), 30));
 
-                    // the options of the (disabled) CCE group go with the preset all the same
-                    IniStructure ini = IniStructure.ReadIni(Path.Combine(Harness.ProjectDir("NoCCE"), "Presets", "P.ini"));
-                    Assert.Equal("", ini.GetValue("CCE", "Template"));
-                    Assert.Equal(Harness.Get<NumericUpDown>(form, "numericUpDown_CCE_avgBitrate").Value.ToString(), ini.GetValue("CCE", "avgBitrate"));
-                    Assert.Equal(Harness.Get<RadioButton>(form, "radioButton_CCE_VideoMode_VBR").Checked ? "VBR" : ini.GetValue("CCE", "VideoMode"), ini.GetValue("CCE", "VideoMode"));
-                    Assert.NotNull(ini.GetValue("CCE", "VideoMode"));
-                    Assert.Equal(Harness.Get<Label>(form, "label_CCE_ECLFile_Filename").Text, ini.GetValue("CCE", "ECLFile"));
+                    foreach (int i in new[] { 0, 2 })
+                    {
+                        string stem = Path.Combine(EncodingProject.Output("CCE"), "CCE_CCE_output_SceneIndex_" + EncodingProject.SceneRows[i]);
+                        AssertMpeg2Size(stem + ".mpv", EncodingProject.SceneFrames[i], 2500, true);
+                        IniStructure ecl = IniStructure.ReadIni(stem + ".ecl");
+                        Assert.Equal("PAL DVD", ecl.GetValue("item", "template"));
+                        Assert.Equal(stem + ".avs", ecl.GetValue("item", "video_file").Replace('\\', '/'));
+                    }
+                    Assert.Equal(2, Directory.GetFiles(EncodingProject.Output("CCE"), "*.mpv").Length);
+                    NoProblems(watcher);
                 }
                 finally { form.Close(); }
             }
         }
 
         [Fact]
-        public void HarmlessMistakesNoCheckedSceneAndNoHCEncoderGetTheMessages()
+        public void CceEncodesTheCurrentSceneWithTheOptionsOfTheProjectPreset()
+        {
+            using (ModalWatcher watcher = new ModalWatcher())
+            {
+                Form1 form = EncodingProject.Start("CCEPre", watcher);
+                try
+                {
+                    NumericUpDown bitrate = Harness.Get<NumericUpDown>(form, "numericUpDown_CCE_avgBitrate");
+                    bitrate.Value = 3000;
+                    Harness.Get<CheckBox>(form, "checkBox_CCE_seqendcode").Checked = false;
+                    Harness.Get<CheckBox>(form, "checkBox_CCE_EnableECLFiles").Checked = false;
+                    EncodingProject.SaveNewProjectPreset(form, watcher, "Soft");
+                    bitrate.Value = 2500;
+                    EncodingProject.Select(form, 4);
+                    Harness.Raise(Harness.Get<ContextMenuStrip>(form, "contextMenuStrip_FilterChainPresets"), "OnOpening", new System.ComponentModel.CancelEventArgs());
+                    Harness.UserClick(form, "toolStripMenuItem_EncodeCurrentSceneWithSelectedFilterChainPresetAsSingleVideoWithCCE");
+                    DataGridViewCell encoder = EncodingProject.Presets(form).Rows[0].Cells["Column_ProjectFilterChainPresetEncoderName"];
+                    Assert.True(Harness.WaitFor(() => "CCE".Equals(encoder.Value) && form.Visible, 20));
+
+                    string stem = Path.Combine(EncodingProject.Output("CCEPre"), "Scene_4_Soft", "CCEPre_CCE_output");
+                    AssertMpeg2Size(stem + ".mpv", 15, 3000, false);
+                    Assert.Equal("3000", IniStructure.ReadIni(stem + ".ecl").GetValue("item", "bitrate"));
+                    NoProblems(watcher);
+                }
+                finally { form.Close(); }
+            }
+        }
+
+        [Fact]
+        public void CceOptionsGoThroughTheProjectPresetAndBack()
+        {
+            using (ModalWatcher watcher = new ModalWatcher())
+            {
+                Form1 form = EncodingProject.Start("CCEOpts", watcher);
+                try
+                {
+                    foreach (bool last in new[] { true, false })
+                    {
+                        Harness.Get<ListBox>(form, "listBox_CCE_Templates").SelectedIndex = last ? 1 : 0;
+                        Harness.Get<NumericUpDown>(form, "numericUpDown_CCE_avgBitrate").Value = last ? 4000 : 6000;
+                        Harness.Get<RadioButton>(form, last ? "radioButton_CCE_VideoMode_VBR" : "radioButton_CCE_VideoMode_CBR").Checked = true;
+                        Harness.Get<RadioButton>(form, last ? "radioButton_CCE_AR16to9" : "radioButton_CCE_AR4to3").Checked = true;
+                        Harness.Get<CheckBox>(form, "checkBox_CCE_seqendcode").Checked = last;
+                        Dictionary<string, string> saved = ControlStates(form, "_CCE_");
+                        EncodingProject.SaveNewProjectPreset(form, watcher, "Cce" + last);
+
+                        Harness.Get<ListBox>(form, "listBox_CCE_Templates").SelectedIndex = last ? 0 : 1;
+                        Harness.Get<NumericUpDown>(form, "numericUpDown_CCE_avgBitrate").Value = 5000;
+                        Harness.Get<RadioButton>(form, "radioButton_CCE_VideoMode_OPV").Checked = true;
+                        Harness.Get<RadioButton>(form, "radioButton_CCE_AR221to1").Checked = true;
+                        Harness.Get<CheckBox>(form, "checkBox_CCE_seqendcode").Checked = !last;
+                        Harness.Click(form, "button_AvisynthLoadProjectPreset");
+                        Assert.Equal(saved, ControlStates(form, "_CCE_"));
+                    }
+                    NoProblems(watcher);
+                }
+                finally { form.Close(); }
+            }
+        }
+
+        [Fact]
+        public void HarmlessMistakesNoCheckedSceneAndNoHCEncoderOrCceGetTheMessages()
         {
             using (ModalWatcher watcher = new ModalWatcher())
             {
                 Form1 form = EncodingProject.Start("Slip", watcher);
                 string hc = Harness.Get<string>(typeof(Form1), "str_LocationHCEncoder");
+                string cce = Harness.Get<string>(typeof(Form1), "str_LocationCCE");
                 try
                 {
                     Harness.Get<CheckBox>(form, "checkBox_Project_Options_SoundOut").Checked = true;
@@ -375,12 +437,17 @@ namespace AVStoMPEG.Tests
                     Harness.Set(typeof(Form1), "str_LocationHCEncoder", hc + ".moved");
                     Harness.Click(form, "toolStripMenuItem_StartHCEncoder_EncodeCheckedScenesAsSingleVideos");
                     Assert.StartsWith("Problem: Location of HC-Encoder not found!", watcher.Messages.Last());
+                    // and cctsp.exe
+                    Harness.Set(typeof(Form1), "str_LocationCCE", cce + ".moved");
+                    Harness.Click(form, "toolStripMenuItem_StartCCE_EncodeCheckedScenesAsSingleVideos");
+                    Assert.StartsWith("Problem: Location of CCE not found!", watcher.Messages.Last());
                     Assert.True(form.Visible);
-                    Assert.False(Directory.Exists(EncodingProject.Output("Slip")) && Directory.GetFiles(EncodingProject.Output("Slip"), "*.m2v").Any());
+                    Assert.False(Directory.Exists(EncodingProject.Output("Slip")) && Directory.GetFiles(EncodingProject.Output("Slip")).Any(f => f.EndsWith(".m2v") || f.EndsWith(".mpv")));
                 }
                 finally
                 {
                     Harness.Set(typeof(Form1), "str_LocationHCEncoder", hc);
+                    Harness.Set(typeof(Form1), "str_LocationCCE", cce);
                     form.Close();
                 }
             }

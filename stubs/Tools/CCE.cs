@@ -2,17 +2,25 @@
 // an encoding control list: cctsp.exe [-batch [-close]] -ecl "<file.ecl>". The .ecl is an ini-like
 // file; every section with video_file (the .avs to encode) and mpv_file (the stream to write) is
 // encoded, with bitrate (kbit/s, the average bitrate) and seq_endcode (1/0) from the same section.
+// cctsp.exe -install does what the encoder's installer does for the program: it writes the current
+// user's registry keys under which the program finds the encoder and its templates.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using Microsoft.Win32;
 
 namespace StandIns
 {
     static class CCEStandIn
     {
+        const string TemplateKey = @"SOFTWARE\Custom Technology\Cinema Craft Encoder SP\template";
+        static readonly string[] Templates = { "PAL DVD", "NTSC DVD", "Standard" };
+
         public static int Run(string[] args)
         {
+            if (args.Length == 1 && args[0] == "-install") return Install();
+
             string ecl = null;
             for (int i = 0; i < args.Length; i++)
                 if (args[i].Equals("-ecl", StringComparison.OrdinalIgnoreCase) && i + 1 < args.Length) ecl = args[++i];
@@ -56,6 +64,19 @@ namespace StandIns
                 Console.Error.WriteLine("CCE: no item with video_file and mpv_file in " + ecl);
                 return 1;
             }
+            return 0;
+        }
+
+        // The templates as the installer leaves them: subkeys 0..n of the template key, each with
+        // one value, the template's name. A home that has them already is left as it is.
+        static int Install()
+        {
+            if (Registry.CurrentUser.OpenSubKey(TemplateKey) != null) return 0;
+            using (RegistryKey templates = Registry.CurrentUser.CreateSubKey(TemplateKey))
+                for (int i = 0; i < Templates.Length; i++)
+                    using (RegistryKey template = templates.CreateSubKey(i.ToString()))
+                        template.SetValue("name", Templates[i]);
+            Console.WriteLine("CCE: installed for the current user, " + Templates.Length + " templates");
             return 0;
         }
     }
