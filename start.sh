@@ -26,9 +26,9 @@ UseDGIndex=true
 UseHCEncoder=true
 INI
 fi
-# the CCE stand-in's install (its registry keys for this user), made once in each home
-MONO_IOMAP=all mono "$tools/cctsp.exe" -install
 # the shutdown.exe stand-in is found through PATH
 export PATH="$tools:$PATH" MONO_IOMAP=all
+# the CCE stand-in's install (its registry keys for this user), made once in each home
+mono "$tools/cctsp.exe" -install
 if [ -n "${DISPLAY:-}" ]; then exec mono "$out/App.exe" "$@"; fi
 exec xvfb-run -a -s "-screen 0 1600x1100x24" mono "$out/App.exe" "$@"
