@@ -16,10 +16,13 @@ runner=$(dirname "$(ls "$packages"/xunit.runner.console/2.9.3/tools/net48*/xunit
 out=tests/bin/Debug/net48
 # the runner runs from the tests' folder, so that the program finds its files beside "its" exe
 cp "$runner"/* "$out"/
-# a fresh home (documents folder, Mono's registry) for each run; the stand-ins' shutdown.exe on PATH
+# a fresh home (documents folder, Mono's registry) for each run; the stand-ins' shutdown.exe on PATH;
+# no X input method (Mono's XIM filter crashed in XFilterEvent under Xvfb)
 home=$(mktemp -d)
-export MONO_IOMAP=all HOME="$home" PATH="$PWD/stubs/bin:$PATH"
+export MONO_IOMAP=all MONO_WINFORMS_XIM_STYLE=disabled HOME="$home" PATH="$PWD/stubs/bin:$PATH"
 # the CCE stand-in's install in that home, as on the program's first start
 mono stubs/bin/cctsp.exe -install
 cd "$out"
-xvfb-run -a -s "-screen 0 1600x1100x24" mono xunit.console.exe Tests.dll -parallel none -noshadow "$@"
+# the tests run in the runner's own domain: unloading a test domain finalizes all its fonts at once,
+# and libgdiplus then freed one twice
+xvfb-run -a -s "-screen 0 1600x1100x24" mono xunit.console.exe Tests.dll -parallel none -noshadow -appdomains denied "$@"

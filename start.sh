@@ -26,8 +26,9 @@ UseDGIndex=true
 UseHCEncoder=true
 INI
 fi
-# the shutdown.exe stand-in is found through PATH
-export PATH="$tools:$PATH" MONO_IOMAP=all
+# the shutdown.exe stand-in is found through PATH; no X input method (Mono's XIM filter crashed in
+# XFilterEvent under Xvfb)
+export PATH="$tools:$PATH" MONO_IOMAP=all MONO_WINFORMS_XIM_STYLE=disabled
 # the CCE stand-in's install (its registry keys for this user), made once in each home
 mono "$tools/cctsp.exe" -install
 if [ -n "${DISPLAY:-}" ]; then exec mono "$out/App.exe" "$@"; fi
