@@ -198,7 +198,8 @@ namespace AVStoMPEG
 
         /// <summary>
         /// Lists, in the Encoder column of the project presets, the encoders whose output of the
-        /// scene str_SceneIndex with that preset is in Output\Scene_&lt;n&gt;_&lt;Preset&gt;\ ("-" if none).
+        /// scene str_SceneIndex with that preset is in Output\Scene_&lt;n&gt;_&lt;Preset&gt;\ ("-" if none);
+        /// the encoded-file preview items follow the cells.
         /// </summary>
         private void CheckIfEncodedProjectFilterChainPresetsAreAvailable(string str_SceneIndex)
         {
@@ -222,6 +223,7 @@ namespace AVStoMPEG
                 // the encoder chosen stays chosen while the scene has its file
                 cell.Value = (o_Chosen != null && cell.Items.Contains(o_Chosen)) ? o_Chosen : cell.Items[0];
             }
+            UpdateEncodedProjectFilterChainPresetsPreviewItems();
         }
 
         /// <summary>

@@ -468,6 +468,8 @@ namespace AVStoMPEG
             toolStripButton_PreviewSelectedScene_CompareFilteredWithOriginalScenes.Enabled = b_Scenes;
             toolStripButton_PreviewSelectedScene_ProjectFilterChainPreset.Enabled = b_Scenes;
             toolStripButton_PreviewSelectedScene_GlobalFilterChainPreset.Enabled = b_Scenes;
+            toolStripSplitButton_Assign_FilterChainOrTransitionEffect.Enabled = b_Scenes;
+            toolStripSplitButton_ShowOverviewOfEncodedProjectFilterChainPresetsDialogWindow.Enabled = b_Scenes;
             UpdateFilterChainPresetsCompare(true);
             UpdateFilterChainPresetsCompare(false);
 

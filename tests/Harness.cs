@@ -149,11 +149,14 @@ namespace AVStoMPEG.Tests
 
         public static void Click(object o, string control) { Raise(Get<object>(o, control), "OnClick"); }
 
-        /// <summary>Clicks a control the user can reach: it has to be enabled.</summary>
+        /// <summary>Clicks a control the user can reach: it has to be enabled, and so has each
+        /// button or menu that a tool strip item drops down from.</summary>
         public static void UserClick(object form, string control)
         {
             object o = Get<object>(form, control);
             Assert.True(o is Control ? ((Control)o).Enabled : ((ToolStripItem)o).Enabled, control + " is not enabled");
+            for (ToolStripItem owner = o is ToolStripItem ? ((ToolStripItem)o).OwnerItem : null; owner != null; owner = owner.OwnerItem)
+                Assert.True(owner.Enabled, control + ": " + owner.Name + " is not enabled");
             Raise(o, "OnClick");
         }
 

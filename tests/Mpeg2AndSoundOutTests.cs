@@ -57,7 +57,7 @@ namespace AVStoMPEG.Tests
                         DataGridView encoded = Harness.Get<DataGridView>(f, "dataGridView_EncodedScenes");
                         foreach (DataGridViewRow row in encoded.Rows) column.Add(Convert.ToString(row.Cells["Column_HCEncoder"].Value));
                     };
-                    Harness.Click(form, "toolStripMenuItem_ShowOverviewOfEncodedScenesAndTransitionsDialogWindow");
+                    Harness.UserClick(form, "toolStripMenuItem_ShowOverviewOfEncodedScenesAndTransitionsDialogWindow");
                     watcher.OnShown = null;
                     Assert.Equal(5, column.Count);
                     Assert.All(new[] { 0, 2, 4 }, i => Assert.NotEqual("-", column[i]));

@@ -208,7 +208,7 @@ namespace AVStoMPEG.Tests
                         Harness.Click(overview, "button_Refresh");
                         refreshed = cells();
                     });
-                    Harness.Click(form, "toolStripMenuItem_ShowOverviewOfEncodedProjectFilterChainPresets");
+                    Harness.UserClick(form, "toolStripMenuItem_ShowOverviewOfEncodedProjectFilterChainPresets");
 
                     Assert.Equal(new[] { "Column_Scene_2=x264", "Column_Scene_4=x264" }, shown);
                     Assert.Equal(new[] { "Column_Scene_0=-", "Column_Scene_1=-", "Column_Scene_2=x264", "Column_Scene_3=-", "Column_Scene_4=x264" }, all);
@@ -257,7 +257,7 @@ namespace AVStoMPEG.Tests
                         afterDelete = x264();
                         statusAfter = Harness.Get<Label>(overview, "label_Status_x264_EncodedScenes").Text;
                     });
-                    Harness.Click(form, "toolStripMenuItem_ShowOverviewOfEncodedScenesAndTransitionsDialogWindow");
+                    Harness.UserClick(form, "toolStripMenuItem_ShowOverviewOfEncodedScenesAndTransitionsDialogWindow");
 
                     Assert.Equal(new[] { "Scene_0=Scene encoded", "Scene_1=-", "Scene_2=Scene encoded", "Scene_3=-", "Scene_4=Scene encoded" }, shown);
                     Assert.Equal(new[] { "Column_Scenes", "Column_Scene_FrameCount", "Column_x264" }, columns);
@@ -297,7 +297,7 @@ namespace AVStoMPEG.Tests
                             .Where(c => c.Enabled && c.Checked).Select(c => c.Name).ToArray();
                         ModalWatcher.Press(types, "OK");
                     });
-                    Harness.Click(form, "toolStripMenuItem_ShowOverviewOfEncodedScenesAndTransitionsDialogWindow");
+                    Harness.UserClick(form, "toolStripMenuItem_ShowOverviewOfEncodedScenesAndTransitionsDialogWindow");
 
                     Assert.Equal(new[] { "checkBox_HCEncoder_Files", "checkBox_x264_Files", "checkBox_WAV_Files", "checkBox_AC3_Files" }, offered);
                     Assert.True(watcher.Saw("Files concatenated!"), string.Join(" | ", watcher.Messages));
@@ -344,7 +344,7 @@ namespace AVStoMPEG.Tests
                         }
                         if (f is SelectFileTypesToConcatenate_Form) ModalWatcher.Press(f, "OK");
                     });
-                    Harness.Click(form, "toolStripMenuItem_ShowOverviewOfEncodedScenesAndTransitionsDialogWindow");
+                    Harness.UserClick(form, "toolStripMenuItem_ShowOverviewOfEncodedScenesAndTransitionsDialogWindow");
 
                     Assert.True(watcher.Saw("Files concatenated!"), string.Join(" | ", watcher.Messages));
                     Assert.Equal(Joined(new[] { x264[0], x264[2] }), File.ReadAllBytes(Path.Combine(EncodedProject.Output("Dash"), "ConcatenatedVideo_x264.264")));
@@ -376,7 +376,7 @@ namespace AVStoMPEG.Tests
                         types.checkBox_x264_Files.Checked = false;
                         ModalWatcher.Press(types, "OK");
                     });
-                    Harness.Click(form, "toolStripMenuItem_ShowOverviewOfEncodedScenesAndTransitionsDialogWindow");
+                    Harness.UserClick(form, "toolStripMenuItem_ShowOverviewOfEncodedScenesAndTransitionsDialogWindow");
 
                     Assert.True(concatenateEnabled);
                     Assert.True(watcher.Saw("Problem: No file type selected!"), string.Join(" | ", watcher.Messages));

@@ -219,7 +219,7 @@ namespace AVStoMPEG.Tests
                     ScenesProject.ToggleCheck(form, 2);
                     ScenesProject.AddFilter(form, "Crop");
                     PreviewSteps.Crop(form, 8, -8);
-                    Harness.Click(form, "toolStripMenuItem_AssignCurrentFilterChainToCheckedScenes");
+                    Harness.UserClick(form, "toolStripMenuItem_AssignCurrentFilterChainToCheckedScenes");
                     ScenesProject.Select(2);
                     PreviewSteps.Toolbar(form, "toolStripButton_PreviewSelectedScene");
                     PreviewVideo_Form p = ScenesProject.OpenPreview();
@@ -247,7 +247,7 @@ namespace AVStoMPEG.Tests
                     ScenesProject.ToggleCheck(form, 0);
                     ScenesProject.AddFilter(form, "Crop");
                     PreviewSteps.Crop(form, 8, -8);
-                    Harness.Click(form, "toolStripMenuItem_AssignCurrentFilterChainToCheckedScenes");
+                    Harness.UserClick(form, "toolStripMenuItem_AssignCurrentFilterChainToCheckedScenes");
                     ScenesProject.Select(0);
                     PreviewSteps.Toolbar(form, "toolStripButton_PreviewSelectedScene_CompareFilteredWithOriginalScenes");
                     PreviewVideo_Form p = ScenesProject.OpenPreview();
@@ -355,9 +355,9 @@ namespace AVStoMPEG.Tests
                     ScenesProject.Select(2);
                     // AVCSource's deblock unticked in the preview options and saved
                     watcher.OnShown = f => { Harness.Get<CheckBox>(f, "checkBox_AVCSource_Options_deblock").Checked = false; ModalWatcher.Press(f, "Save"); };
-                    Harness.Click(form, "toolStripMenuItem_PreviewSelectedScene_EncodedFiles_PreviewOptions");
+                    Harness.UserClick(form, "toolStripMenuItem_PreviewSelectedScene_EncodedFiles_PreviewOptions");
                     watcher.OnShown = null;
-                    Harness.Click(form, "toolStripMenuItem_PreviewSelectedScene_EncodedFiles_PreviewSceneEncodedBySelectedEncoder");
+                    Harness.UserClick(form, "toolStripMenuItem_PreviewSelectedScene_EncodedFiles_PreviewSceneEncodedBySelectedEncoder");
                     string[] player = PreviewSteps.AwaitPlayer(watcher);
                     Assert.NotNull(player);
                     Assert.Contains("encoded by x264", player[0]);
@@ -387,7 +387,7 @@ namespace AVStoMPEG.Tests
                     PreviewSteps.CheckToCompare(form, true, avc);
                     PreviewSteps.CheckToCompare(form, true, mpeg2);
                     ScenesProject.Select(2);
-                    Harness.Click(form, "toolStripMenuItem_PreviewSelectedScene_EncodedFiles_CompareScene_TwoSelectedPresetsEncodedBySelectedEncoders");
+                    Harness.UserClick(form, "toolStripMenuItem_PreviewSelectedScene_EncodedFiles_CompareScene_TwoSelectedPresetsEncodedBySelectedEncoders");
                     string[] player = PreviewSteps.AwaitPlayer(watcher);
                     Assert.NotNull(player);
                     Assert.Contains("Left Side: encoded by x264 | Right Side: encoded by HC-Encoder", player[0]);
@@ -418,10 +418,10 @@ namespace AVStoMPEG.Tests
                         Harness.Get<RadioButton>(f, "radioButton_MPEG2Source_Options_iDCT_SimpleMMX").Checked = true;
                         ModalWatcher.Press(f, "Save");
                     };
-                    Harness.Click(form, "toolStripMenuItem_PreviewSelectedScene_EncodedFiles_PreviewOptions");
+                    Harness.UserClick(form, "toolStripMenuItem_PreviewSelectedScene_EncodedFiles_PreviewOptions");
                     watcher.OnShown = null;
 
-                    Harness.Click(form, "toolStripMenuItem_PreviewSelectedScene_EncodedFiles_PreviewSceneEncodedBySelectedEncoder");
+                    Harness.UserClick(form, "toolStripMenuItem_PreviewSelectedScene_EncodedFiles_PreviewSceneEncodedBySelectedEncoder");
                     string[] player = PreviewSteps.AwaitPlayer(watcher);
                     Assert.NotNull(player);
                     Assert.Contains("encoded by HC-Encoder", player[0]);

@@ -97,7 +97,7 @@ namespace AVStoMPEG.Tests
         {
             foreach (int row in rows) ToggleCheck(form, row);
             foreach (string filter in filters) AddFilter(form, filter);
-            Harness.Click(form, "toolStripMenuItem_AssignCurrentFilterChainToCheckedScenes");
+            Harness.UserClick(form, "toolStripMenuItem_AssignCurrentFilterChainToCheckedScenes");
             foreach (int row in rows) ToggleCheck(form, row);
         }
 
@@ -124,7 +124,7 @@ namespace AVStoMPEG.Tests
         static void Assign(Form1 form, int transitionRow)
         {
             ScenesProject.ToggleCheck(form, transitionRow);
-            Harness.Click(form, "toolStripMenuItem_AssignTransitionToCheckedTransitionScenes");
+            Harness.UserClick(form, "toolStripMenuItem_AssignTransitionToCheckedTransitionScenes");
             ScenesProject.ToggleCheck(form, transitionRow);
         }
 
@@ -253,7 +253,7 @@ namespace AVStoMPEG.Tests
                 try
                 {
                     Choose(form, "TransWipe");
-                    Harness.Click(form, "toolStripMenuItem_AssignTransitionToCheckedTransitionScenes");
+                    Harness.UserClick(form, "toolStripMenuItem_AssignTransitionToCheckedTransitionScenes");
                     Assert.True(watcher.Saw("There are no checked Transitions!"));
                     Assert.False(File.Exists(ScenesProject.RowFile(1, ".avs")));
                     Assert.Equal("Transition not assigned", ScenesProject.Grid.Rows[1].Cells["Assigned"].Value);

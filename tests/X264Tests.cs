@@ -46,7 +46,7 @@ namespace AVStoMPEG.Tests
             TreeView tree = Harness.Get<TreeView>(form, "treeView_FilterChainTree");
             tree.SelectedNode = tree.Nodes.Find("Blur", true).First(n => n.Level > 1);
             Harness.Click(form, "button_AddFilterToFilterChain");
-            Harness.Click(form, "toolStripMenuItem_AssignCurrentFilterChainToCheckedScenes");
+            Harness.UserClick(form, "toolStripMenuItem_AssignCurrentFilterChainToCheckedScenes");
             foreach (int row in new[] { 1, 3 })
             {
                 Select(form, row);
@@ -262,6 +262,9 @@ namespace AVStoMPEG.Tests
                     Assert.Equal(StreamSize(15, 1200), new FileInfo(Path.Combine(folder, "Quiet_x264_output.264")).Length);
                     Assert.Contains("Trim(35, 49)", File.ReadAllText(Path.Combine(folder, "Quiet_x264_output.avs")));
                     Assert.DoesNotContain(watcher.Messages, m => m.StartsWith("Problem") || m.StartsWith("Error"));
+                    // the encoded file's preview is offered at once
+                    Harness.UserClick(form, "toolStripMenuItem_PreviewSelectedScene_EncodedFiles_PreviewSceneEncodedBySelectedEncoder");
+                    Assert.Contains("encoded by x264", PreviewSteps.AwaitPlayer(watcher)[0]);
                 }
                 finally { form.Close(); }
             }
