@@ -136,10 +136,21 @@ namespace AVStoMPEG
 			}
 		}
 
-		// Options -> Options...: LocationsForm keeps its locations in the registry; they are taken
-		// over here and saved to the options file.
+		// Options -> Options...: LocationsForm keeps its locations in the registry; the program's
+		// own go there first, so that the form shows them, and the form's are taken over here and
+		// saved to the options file.
 		private void locationsToolStripMenuItem_OnClick(object sender, EventArgs e)
 		{
+			// as the form stores them: "false" for a tool that is switched off; a folder without a
+			// value is left out, and the form shows its placeholder
+			RegistryKey regkey_Locations = Registry.CurrentUser.CreateSubKey("SOFTWARE\\AVStoMPEG_" + str_AVStoMPEG_RegistryPath_Version);
+			regkey_Locations.SetValue("CCEFront_Location", bUseCCE ? str_LocationCCE : "false");
+			regkey_Locations.SetValue("DGIndex_Location", bUseDGIndex ? str_LocationDGIndex : "false");
+			regkey_Locations.SetValue("HCEncoder_Location", bUseHCEncoder ? str_LocationHCEncoder : "false");
+			if (str_LocationAvisynthScripts.Length != 0) regkey_Locations.SetValue("AvisynthScripts_Location", str_LocationAvisynthScripts);
+			if (str_LocationAvisynthPlugIns.Length != 0) regkey_Locations.SetValue("AvisynthPlugIns_Location", str_LocationAvisynthPlugIns);
+			regkey_Locations.Close();
+
 			LocationsForm form_Locations = new LocationsForm();
 			form_Locations.ShowDialog();
 			form_Locations.Dispose();

@@ -382,7 +382,7 @@ namespace AVStoMPEG.Tests
         }
 
         [Fact]
-        public void LocationsOpenOnAFreshRegistryAndTheSavedLocationsAndSwitchesAreUsed()
+        public void LocationsShowTheProgramsOwnOnAFreshRegistryAndTheSavedLocationsAndSwitchesAreUsed()
         {
             Registry.CurrentUser.DeleteSubKeyTree("SOFTWARE\\AVStoMPEG_1.0", false);
             string hc = Path.Combine(Path.GetDirectoryName(Harness.Data("notmedia.txt")), "HCenc_023.exe");
@@ -394,28 +394,32 @@ namespace AVStoMPEG.Tests
                 Form1 form = Harness.StartWithNewProject("Places", watcher);
                 try
                 {
+                    string shown = null;
                     watcher.OnShown = f =>
                     {
                         if (!(f is LocationsForm)) return;
                         ProjectSteps.Later(f, () =>
                         {
-                            Harness.Get<CheckBox>(f, "checkBox_Locations_HCEncoder").Checked = true;
+                            shown = Harness.Get<Label>(f, "label_Locations_CCEFront_Path").Text + " " + Harness.Get<CheckBox>(f, "checkBox_Locations_CCEFront").Checked;
+                            Harness.Get<CheckBox>(f, "checkBox_Locations_DGIndex").Checked = false;
                             Harness.Get<Label>(f, "label_Locations_HCEncoder_Path").Text = hc;
                             Harness.Get<Label>(f, "label_Locations_Avisynth_Scripts_Path").Text = scripts;
                         }, "Save");
                     };
-                    Harness.Click(form, "toolStripMenuItem_Options");
+                    Harness.UserClick(form, "toolStripMenuItem_Options");
 
                     Assert.True(watcher.Saw("Locations"));
-                    Assert.True(watcher.Saw("Information: The path: C:\\Programme\\Avisynth 2.5\\plugins does not exist!"));
+                    Assert.Equal(Path.Combine(Harness.StandIns, "cctsp.exe") + " True", shown);
+                    Assert.True(watcher.Saw("Information: The path: " + Form1.str_LocationAvisynthPlugIns + " does not exist!"));
                     Assert.Equal(hc, Form1.str_LocationHCEncoder);
                     Assert.Equal(scripts, Form1.str_LocationAvisynthScripts);
                     Assert.True(Form1.bUseHCEncoder);
                     Assert.False(Form1.bUseDGIndex);
-                    Assert.False(Form1.bUseCCE);
+                    Assert.True(Form1.bUseCCE);
                     IniStructure options = IniStructure.ReadIni(ProjectSteps.OptionsFile);
                     Assert.Equal(hc, options.GetValue("Paths", "HCEncoder"));
                     Assert.Equal("false", options.GetValue("Options", "UseDGIndex"));
+                    Assert.Equal("true", options.GetValue("Options", "UseCCE"));
                 }
                 finally { form.Close(); }
 
