@@ -1288,8 +1288,10 @@ namespace AVStoMPEG
                 process_LastStartedIndexer.WaitForExit();
             }
 
-            // Scene removal and clearing are disabled from here on; this method does not enable
-            // them again.
+            // Scene removal and clearing are off while the preview is open; they come back as
+            // they were when it is closed.
+            bool b_RemoveSelectedScenes = Form1.button_Scenes_RemoveSelectedScenes.Enabled;
+            bool b_ClearScenesList = Form1.button_Scenes_ClearScenesList.Enabled;
             Form1.button_Scenes_RemoveSelectedScenes.Enabled = false;
             Form1.button_Scenes_ClearScenesList.Enabled = false;
 
@@ -1446,6 +1448,8 @@ namespace AVStoMPEG
             // ShowDialog blocks until the preview closes, so the calling Exited handler clears its
             // paths only after that.
             PreviewVideoScene.ShowDialog();
+            Form1.button_Scenes_RemoveSelectedScenes.Enabled = b_RemoveSelectedScenes;
+            Form1.button_Scenes_ClearScenesList.Enabled = b_ClearScenesList;
         }
 
 

@@ -367,6 +367,9 @@ namespace AVStoMPEG.Tests
                     Assert.Contains("AVCSource(", File.ReadAllText(script));
                     Assert.Contains(", deblock = false)", File.ReadAllText(script));
                     Assert.Contains("CODED 30", File.ReadAllText(Path.ChangeExtension(stream, null) + "_Preview.dga"));
+                    // the scene list's Remove and Clear come back after the preview
+                    Assert.True(Harness.WaitFor(() => Harness.Get<Button>(typeof(Form1), "button_Scenes_RemoveSelectedScenes").Enabled
+                        && Harness.Get<Button>(typeof(Form1), "button_Scenes_ClearScenesList").Enabled, 10));
                 }
                 finally { ScenesProject.Close(form); }
             }
