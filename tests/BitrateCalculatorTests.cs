@@ -18,7 +18,7 @@ namespace AVStoMPEG.Tests
             Harness.Get<NumericUpDown>(f, "numericUpDown_BitrateCalculator_AudioTrack3Multiplicator").Value = 0;
             Harness.Get<ComboBox>(f, "comboBox_BitrateCalculator_fps").SelectedItem = "25";
             Harness.Get<NumericUpDown>(f, "numericUpDown_BitrateCalculator_AnzahlDerFrames").Value = frames;
-            Harness.Click(f, "button_BitrateCalculator_Calculate");
+            Harness.UserClick(f, "button_BitrateCalculator_Calculate");
         }
 
         // a project with two scenes, opened as the program opens it (the toolbar's encoder buttons follow its scenes)
@@ -50,7 +50,7 @@ namespace AVStoMPEG.Tests
                         shown = Result(f);
                         ModalWatcher.Press(f, "Accept");
                     };
-                    Harness.Click(form, "toolStripButton_ShowBitrateCalculator");
+                    Harness.UserClick(form, "toolStripButton_ShowBitrateCalculator");
 
                     // the two scenes' frames are the calculator's length when it opens
                     Assert.Equal((Convert.ToInt32(ProjectSteps.Scenes(form).Rows[1].Cells["DestOut"].Value) + 1).ToString(), frames);
@@ -80,11 +80,11 @@ namespace AVStoMPEG.Tests
                         zero = Result(f);
                         Fill(f, 45000);
                         Harness.Get<NumericUpDown>(f, "numericUpDown_BitrateCalculator_AudioTrack1Bitrate").Value = 100000;
-                        Harness.Click(f, "button_BitrateCalculator_Calculate");
+                        Harness.UserClick(f, "button_BitrateCalculator_Calculate");
                         tooMuch = Result(f);
                         ModalWatcher.Press(f, "Discard");
                     };
-                    Harness.Click(form, "toolStripButton_ShowBitrateCalculator");
+                    Harness.UserClick(form, "toolStripButton_ShowBitrateCalculator");
 
                     Assert.Equal(">999999", zero);
                     Assert.Equal("<0", tooMuch);
@@ -93,7 +93,7 @@ namespace AVStoMPEG.Tests
 
                     // opened from the MPEG-2 tab with CCE installed: CCE's average bitrate
                     watcher.OnShown = f => { Fill(f, 45000); ModalWatcher.Press(f, "Accept"); };
-                    Harness.Click(form, "toolStripButton_ShowBitrateCalculator");
+                    Harness.UserClick(form, "toolStripButton_ShowBitrateCalculator");
                     Assert.Equal(3275, Harness.Get<NumericUpDown>(form, "numericUpDown_CCE_avgBitrate").Value);
                     Assert.Equal(hc, Harness.Get<NumericUpDown>(form, "numericUpDown_HCEncoder_Bitrate").Value);
                     Assert.Equal(x264, Harness.Get<NumericUpDown>(form, "numericUpDown_MPEG4_x264_bitrate").Value);

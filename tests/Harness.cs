@@ -147,8 +147,6 @@ namespace AVStoMPEG.Tests
             catch (TargetInvocationException ex) { throw ex.InnerException; }
         }
 
-        public static void Click(object o, string control) { Raise(Get<object>(o, control), "OnClick"); }
-
         /// <summary>Clicks a control the user can reach: it has to be enabled, and so has each
         /// button or menu that a tool strip item drops down from.</summary>
         public static void UserClick(object form, string control)

@@ -35,7 +35,7 @@ namespace AVStoMPEG.Tests
                     Harness.Get<NumericUpDown>(form, "numericUpDown_HCEncoder_Bitrate").Value = 2000;
                     Harness.Get<CheckBox>(form, "checkBox_HCEncoder_SequenceEndcode").Checked = true;
                     Assert.True(Harness.Get<ToolStripSplitButton>(form, "toolStripSplitButton_StartEncodingWithHCEncoder").Enabled);
-                    Harness.Click(form, "toolStripMenuItem_StartHCEncoder_EncodeCheckedScenesAsSingleVideos");
+                    Harness.UserClick(form, "toolStripMenuItem_StartHCEncoder_EncodeCheckedScenesAsSingleVideos");
                     Assert.True(Harness.WaitFor(() => EncodingProject.BatchDone(form), 30));
 
                     for (int i = 0; i < 3; i++)
@@ -82,7 +82,7 @@ namespace AVStoMPEG.Tests
                     EncodingProject.SaveNewProjectPreset(form, watcher, "Sharp");
                     bitrate.Value = 1000;
                     EncodingProject.Select(form, 4);
-                    Harness.Click(form, "toolStripMenuItem_EncodeCurrentSceneWithSelectedFilterChainPresetAsSingleVideoWithHCEncoder");
+                    Harness.UserClick(form, "toolStripMenuItem_EncodeCurrentSceneWithSelectedFilterChainPresetAsSingleVideoWithHCEncoder");
                     DataGridViewCell encoder = EncodingProject.Presets(form).Rows[0].Cells["Column_ProjectFilterChainPresetEncoderName"];
                     Assert.True(Harness.WaitFor(() => "HC-Encoder".Equals(encoder.Value) && form.Visible, 20));
 
@@ -137,11 +137,11 @@ namespace AVStoMPEG.Tests
                     Harness.Get<CheckBox>(form, "checkBox_HCEncoder_Interlaced").Checked = false;
                     Harness.Get<ListBox>(form, "listBox_HCEncoder_Matrix").SelectedItem = "HC";
                     list.SelectedIndex = -1;
-                    Harness.Click(form, "button_AvisynthLoadProjectPreset");
+                    Harness.UserClick(form, "button_AvisynthLoadProjectPreset");
                     Assert.Equal(saved, ControlStates(form, "_HCEncoder_"));
 
                     // the scene's encoder ini is the selected ini file with the scene's files
-                    Harness.Click(form, "toolStripMenuItem_StartHCEncoder_EncodeCheckedScenesAsSingleVideos");
+                    Harness.UserClick(form, "toolStripMenuItem_StartHCEncoder_EncodeCheckedScenesAsSingleVideos");
                     Assert.True(Harness.WaitFor(() => EncodingProject.BatchDone(form), 30));
                     string stem = Path.Combine(EncodingProject.Output("HCIni"), "HCIni_HCEncoder_output_SceneIndex_0");
                     Assert.Equal(new[] { "*BITRATE 1500", "*PROFILE fast" }, File.ReadAllLines(stem + ".ini").Skip(3));
@@ -210,7 +210,7 @@ namespace AVStoMPEG.Tests
                         Dictionary<string, string> saved = ControlStates(form, "_SoundOut_");
                         EncodingProject.SaveNewProjectPreset(form, watcher, "Sound" + last);
                         SetSoundOutControls(form, !last);
-                        Harness.Click(form, "button_AvisynthLoadProjectPreset");
+                        Harness.UserClick(form, "button_AvisynthLoadProjectPreset");
                         Dictionary<string, string> loaded = ControlStates(form, "_SoundOut_");
                         Assert.Equal(saved.Where(kv => loaded[kv.Key] != kv.Value).Select(kv => kv.Key + "=" + kv.Value).ToArray(), new string[0]);
                     }
@@ -239,7 +239,7 @@ namespace AVStoMPEG.Tests
                     Assert.True(Harness.Get<ToolStripSplitButton>(form, "toolStripSplitButton_StartEncodingWithSoundOut").Enabled);
                     Harness.Get<RadioButton>(form, "radioButton_SoundOut_GeneralParameters_output_WAV").Checked = true;
                     Harness.Get<RadioButton>(form, "radioButton_SoundOut_WAVAIFCAF_Parameters_format_16BitPerSample").Checked = true;
-                    Harness.Click(form, "toolStripMenuItem_StartSoundOut_EncodeCheckedScenesAsSingleAudios");
+                    Harness.UserClick(form, "toolStripMenuItem_StartSoundOut_EncodeCheckedScenesAsSingleAudios");
 
                     string output = EncodingProject.Output("Sound");
                     Assert.Equal(new[] { "Sound_SoundOut_output_SceneIndex_0.wav", "Sound_SoundOut_output_SceneIndex_2.wav", "Sound_SoundOut_output_SceneIndex_4.wav" },
@@ -268,7 +268,7 @@ namespace AVStoMPEG.Tests
                     // again, with "overwrite: no": the files are kept and the project's SoundOut option goes off
                     DateTime written = File.GetLastWriteTimeUtc(Path.Combine(output, "Sound_SoundOut_output_SceneIndex_4.wav"));
                     Harness.Get<RadioButton>(form, "radioButton_SoundOut_GeneralParameters_overwritefile_no").Checked = true;
-                    Harness.Click(form, "toolStripMenuItem_StartSoundOut_EncodeCheckedScenesAsSingleAudios");
+                    Harness.UserClick(form, "toolStripMenuItem_StartSoundOut_EncodeCheckedScenesAsSingleAudios");
                     Assert.Equal(written, File.GetLastWriteTimeUtc(Path.Combine(output, "Sound_SoundOut_output_SceneIndex_4.wav")));
                     Assert.False(Harness.Get<CheckBox>(form, "checkBox_Project_Options_SoundOut").Checked);
                 }
@@ -326,7 +326,7 @@ namespace AVStoMPEG.Tests
                     Assert.Equal("PAL DVD", templates.SelectedItem);
 
                     EncodingProject.Select(form, 2);
-                    Harness.Click(form, "toolStripMenuItem_ScenesList_CheckUncheckSelectedScene");
+                    Harness.UserClick(form, "toolStripMenuItem_ScenesList_CheckUncheckSelectedScene");
                     Harness.Get<NumericUpDown>(form, "numericUpDown_CCE_avgBitrate").Value = 2500;
                     Harness.Get<CheckBox>(form, "checkBox_CCE_seqendcode").Checked = true;
                     Harness.Get<CheckBox>(form, "checkBox_CCE_EnableECLFiles").Checked = false;
@@ -401,7 +401,7 @@ namespace AVStoMPEG.Tests
                         Harness.Get<RadioButton>(form, "radioButton_CCE_VideoMode_OPV").Checked = true;
                         Harness.Get<RadioButton>(form, "radioButton_CCE_AR221to1").Checked = true;
                         Harness.Get<CheckBox>(form, "checkBox_CCE_seqendcode").Checked = !last;
-                        Harness.Click(form, "button_AvisynthLoadProjectPreset");
+                        Harness.UserClick(form, "button_AvisynthLoadProjectPreset");
                         Assert.Equal(saved, ControlStates(form, "_CCE_"));
                     }
                     NoProblems(watcher);
@@ -421,25 +421,20 @@ namespace AVStoMPEG.Tests
                 try
                 {
                     Harness.Get<CheckBox>(form, "checkBox_Project_Options_SoundOut").Checked = true;
-                    Harness.Click(form, "toolStripMenuItem_ScenesList_CheckUncheckAllScenes");
-                    Harness.Click(form, "toolStripMenuItem_ScenesList_CheckUncheckAllScenes");
-                    // nothing checked: the items are off, a click on them does nothing
-                    int messages = watcher.Messages.Count;
+                    Harness.UserClick(form, "toolStripMenuItem_ScenesList_CheckUncheckAllScenes");
+                    Harness.UserClick(form, "toolStripMenuItem_ScenesList_CheckUncheckAllScenes");
+                    // nothing checked: the items are off
                     foreach (string item in new[] { "toolStripMenuItem_StartHCEncoder_EncodeCheckedScenesAsSingleVideos", "toolStripMenuItem_StartSoundOut_EncodeCheckedScenesAsSingleAudios" })
-                    {
-                        Assert.False(Harness.Get<ToolStripMenuItem>(form, item).Enabled);
-                        Harness.Click(form, item);
-                    }
-                    Assert.Equal(messages, watcher.Messages.Count);
+                        Assert.False(Harness.Get<ToolStripMenuItem>(form, item).Enabled, item);
 
                     // the HC encoder moved away after the start
-                    Harness.Click(form, "toolStripMenuItem_ScenesList_CheckUncheckAllScenes");
+                    Harness.UserClick(form, "toolStripMenuItem_ScenesList_CheckUncheckAllScenes");
                     Harness.Set(typeof(Form1), "str_LocationHCEncoder", hc + ".moved");
-                    Harness.Click(form, "toolStripMenuItem_StartHCEncoder_EncodeCheckedScenesAsSingleVideos");
+                    Harness.UserClick(form, "toolStripMenuItem_StartHCEncoder_EncodeCheckedScenesAsSingleVideos");
                     Assert.StartsWith("Problem: Location of HC-Encoder not found!", watcher.Messages.Last());
                     // and cctsp.exe
                     Harness.Set(typeof(Form1), "str_LocationCCE", cce + ".moved");
-                    Harness.Click(form, "toolStripMenuItem_StartCCE_EncodeCheckedScenesAsSingleVideos");
+                    Harness.UserClick(form, "toolStripMenuItem_StartCCE_EncodeCheckedScenesAsSingleVideos");
                     Assert.StartsWith("Problem: Location of CCE not found!", watcher.Messages.Last());
                     Assert.True(form.Visible);
                     Assert.False(Directory.Exists(EncodingProject.Output("Slip")) && Directory.GetFiles(EncodingProject.Output("Slip")).Any(f => f.EndsWith(".m2v") || f.EndsWith(".mpv")));

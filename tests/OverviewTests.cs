@@ -33,7 +33,7 @@ namespace AVStoMPEG.Tests
             SourceSteps.NewSource(form, watcher, "AVISource", "button_AVISource_Filename", clip);
             if (sound) SourceSteps.NewSource(form, watcher, "WAVSource", "button_WAVSource_Filename", Tone(Path.Combine(Path.GetDirectoryName(clip), "tone2s.wav")));
 
-            Harness.Click(form, "toolStripMenuItem_Add_Scene");
+            Harness.UserClick(form, "toolStripMenuItem_Add_Scene");
             Harness.Pump(200);
             PreviewVideo_Form preview = Application.OpenForms.OfType<PreviewVideo_Form>().FirstOrDefault();
             Assert.True(preview != null, "no preview window: " + string.Join(" | ", watcher.Messages));
@@ -41,16 +41,16 @@ namespace AVStoMPEG.Tests
             foreach (int[] inOut in new[] { new[] { 0, 15 }, new[] { 16, 31 }, new[] { 32, 49 } })
             {
                 position.Value = inOut[0];
-                Harness.Click(preview, "button_PreviewVideo_In");
+                Harness.UserClick(preview, "button_PreviewVideo_In");
                 position.Value = inOut[1];
-                Harness.Click(preview, "button_PreviewVideo_Out");
+                Harness.UserClick(preview, "button_PreviewVideo_Out");
             }
             preview.Close();
             Harness.Pump(200);
 
             // check all rows, then uncheck the transitions: the three scenes stay checked
-            Harness.Click(form, "toolStripMenuItem_ScenesList_CheckUncheckAllScenes");
-            Harness.Click(form, "toolStripMenuItem_ScenesList_CheckUncheckAllTransitions");
+            Harness.UserClick(form, "toolStripMenuItem_ScenesList_CheckUncheckAllScenes");
+            Harness.UserClick(form, "toolStripMenuItem_ScenesList_CheckUncheckAllTransitions");
             return form;
         }
 
@@ -72,7 +72,7 @@ namespace AVStoMPEG.Tests
         {
             TreeView tree = Harness.Get<TreeView>(form, "treeView_FilterChainTree");
             tree.SelectedNode = tree.Nodes.Find("Sharpen", true).First(n => n.Level > 1);
-            Harness.Click(form, "button_AddFilterToFilterChain");
+            Harness.UserClick(form, "button_AddFilterToFilterChain");
             watcher.OnShown = f =>
             {
                 if (f is NewFilterChainPreset_Form)
@@ -81,7 +81,7 @@ namespace AVStoMPEG.Tests
                     ModalWatcher.Press(f, "OK");
                 }
             };
-            Harness.Click(form, "button_AvisynthSaveNewProjectPreset");
+            Harness.UserClick(form, "button_AvisynthSaveNewProjectPreset");
             watcher.OnShown = null;
         }
 
@@ -92,7 +92,7 @@ namespace AVStoMPEG.Tests
             SelectScene(form, row);
             DataGridViewCell cell = Harness.Get<DataGridView>(form, "dataGridView_AvisynthProjectFilterChainPresets").Rows[0].Cells["Column_ProjectFilterChainPresetEncoderName"];
             cell.Value = "-";
-            Harness.Click(form, encoder == "x264" ? "toolStripMenuItem_EncodeCurrentSceneWithSelectedFilterChainPresetAsSingleVideoWithx264_WithOut_x264_EncodingStatus_Form"
+            Harness.UserClick(form, encoder == "x264" ? "toolStripMenuItem_EncodeCurrentSceneWithSelectedFilterChainPresetAsSingleVideoWithx264_WithOut_x264_EncodingStatus_Form"
                 : "toolStripMenuItem_EncodeCurrentSceneWithSelectedFilterChainPresetAsSingleVideoWithHCEncoder");
             string file = Path.Combine(Output(project), "Scene_" + row + "_" + preset, project + (encoder == "x264" ? "_x264_output.264" : "_HCEncoder_output.m2v"));
             // the encoder's end lists the preset's encoded file in its Encoder column
@@ -122,7 +122,7 @@ namespace AVStoMPEG.Tests
         /// <summary>Runs a batch menu item on the checked scenes and waits for the batch's end; returns the files.</summary>
         public static string[] Encode(Form1 form, string menuItem, string pattern, string project)
         {
-            Harness.Click(form, menuItem);
+            Harness.UserClick(form, menuItem);
             // the batch has ended when its queue is empty again (SoundOut writes while the item runs)
             System.Collections.ArrayList queue = Harness.Get<System.Collections.ArrayList>(form, "al_ScenesIndizesToProcess");
             Harness.WaitFor(() => Files(project, pattern).Length == Scenes.Length && queue.Count == 0, 30);
@@ -199,13 +199,13 @@ namespace AVStoMPEG.Tests
                         grid.CurrentCell = grid.Rows[0].Cells["Column_Scene_2"];
                         Harness.Raise(Harness.Get<ContextMenuStrip>(overview, "contextMenuStrip_EncodedProjectFilterChainPreset"), "OnOpening", new System.ComponentModel.CancelEventArgs());
                         playEnabled = Harness.Get<ToolStripMenuItem>(overview, "toolStripMenuItem_EncodedProjectFilterChainPreset_PlaySelectedSceneWithMediaPlayer").Enabled;
-                        Harness.Click(overview, "toolStripMenuItem_EncodedProjectFilterChainPreset_PlaySelectedSceneWithMediaPlayer");
+                        Harness.UserClick(overview, "toolStripMenuItem_EncodedProjectFilterChainPreset_PlaySelectedSceneWithMediaPlayer");
                         Harness.WaitFor(() => EncodedProject.PlayedSince(played).Length > 0, 10);
-                        Harness.Click(overview, "toolStripMenuItem_EncodedProjectFilterChainPreset_DeleteEncodedFileOfSelectedScene");
+                        Harness.UserClick(overview, "toolStripMenuItem_EncodedProjectFilterChainPreset_DeleteEncodedFileOfSelectedScene");
                         afterDelete = cells();
 
                         File.Delete(encoded4);      // gone from the disk meanwhile
-                        Harness.Click(overview, "button_Refresh");
+                        Harness.UserClick(overview, "button_Refresh");
                         refreshed = cells();
                     });
                     Harness.UserClick(form, "toolStripMenuItem_ShowOverviewOfEncodedProjectFilterChainPresets");
@@ -250,10 +250,10 @@ namespace AVStoMPEG.Tests
                         status = Harness.Get<Label>(overview, "label_Status_x264_EncodedScenes").Text;
 
                         grid.CurrentCell = grid.Rows[2].Cells["Column_x264"];
-                        Harness.Click(overview, "toolStripMenuItem_EncodedScenes_PlaySelectedSceneWithMediaPlayer");
+                        Harness.UserClick(overview, "toolStripMenuItem_EncodedScenes_PlaySelectedSceneWithMediaPlayer");
                         Harness.WaitFor(() => EncodedProject.PlayedSince(played).Length > 0, 10);
                         grid.CurrentCell = grid.Rows[4].Cells["Column_x264"];
-                        Harness.Click(overview, "toolStripMenuItem_EncodedScenes_DeleteEncodedFileOfSelectedScene");
+                        Harness.UserClick(overview, "toolStripMenuItem_EncodedScenes_DeleteEncodedFileOfSelectedScene");
                         afterDelete = x264();
                         statusAfter = Harness.Get<Label>(overview, "label_Status_x264_EncodedScenes").Text;
                     });
@@ -284,13 +284,14 @@ namespace AVStoMPEG.Tests
                 {
                     string[] x264 = EncodedProject.Encode(form, "toolStripMenuItem_Startx264_EncodeCheckedScenesAsSingleVideos", "*.264", "Cat");
                     string[] m2v = EncodedProject.Encode(form, "toolStripMenuItem_StartHCEncoder_EncodeCheckedScenesAsSingleVideos", "*.m2v", "Cat");
+                    Harness.Get<CheckBox>(form, "checkBox_Project_Options_SoundOut").Checked = true;
                     string[] wav = EncodedProject.Encode(form, "toolStripMenuItem_StartSoundOut_EncodeCheckedScenesAsSingleAudios", "*.wav", "Cat");
                     Harness.Get<RadioButton>(form, "radioButton_SoundOut_GeneralParameters_output_AC3").Checked = true;
                     string[] ac3 = EncodedProject.Encode(form, "toolStripMenuItem_StartSoundOut_EncodeCheckedScenesAsSingleAudios", "*.ac3", "Cat");
                     string[] offered = null;
                     watcher.OnShown = Nested.Handler(watcher, f =>
                     {
-                        if (f is SelectEncodedFilesToConcatenate_Form) Harness.Click(f, "button_Concatenate");
+                        if (f is SelectEncodedFilesToConcatenate_Form) Harness.UserClick(f, "button_Concatenate");
                         SelectFileTypesToConcatenate_Form types = f as SelectFileTypesToConcatenate_Form;
                         if (types == null) return;
                         offered = new[] { types.checkBox_CCE_Files, types.checkBox_HCEncoder_Files, types.checkBox_x264_Files, types.checkBox_WAV_Files, types.checkBox_AC3_Files }
@@ -338,8 +339,8 @@ namespace AVStoMPEG.Tests
                         if (overview != null)
                         {
                             overview.dataGridView_EncodedScenes.Rows[2].Cells["Column_x264"].Value = "-";
-                            Harness.Click(overview, "button_Concatenate");
-                            Harness.Click(overview, "button_Refresh");
+                            Harness.UserClick(overview, "button_Concatenate");
+                            Harness.UserClick(overview, "button_Refresh");
                             status = Harness.Get<Label>(overview, "label_Status_x264_EncodedScenes").Text;
                         }
                         if (f is SelectFileTypesToConcatenate_Form) ModalWatcher.Press(f, "OK");
@@ -369,7 +370,7 @@ namespace AVStoMPEG.Tests
                         if (f is SelectEncodedFilesToConcatenate_Form)
                         {
                             concatenateEnabled = Harness.Get<Button>(f, "button_Concatenate").Enabled;
-                            Harness.Click(f, "button_Concatenate");
+                            Harness.UserClick(f, "button_Concatenate");
                         }
                         SelectFileTypesToConcatenate_Form types = f as SelectFileTypesToConcatenate_Form;
                         if (types == null) return;
@@ -405,7 +406,7 @@ namespace AVStoMPEG.Tests
                     EncodedProject.SelectScene(form, 2);
                     presets.CurrentCell = presets.Rows[0].Cells["Column_ProjectFilterChainPresetName"];
 
-                    Harness.Click(form, "toolStripMenuItem_AssignSelectedProjectFilterChainPresetTogetherWithEncodedFileToCurrentScene");
+                    Harness.UserClick(form, "toolStripMenuItem_AssignSelectedProjectFilterChainPresetTogetherWithEncodedFileToCurrentScene");
 
                     Assert.DoesNotContain(watcher.Messages, m => m.StartsWith("Problem") || m.StartsWith("Error"));
                     DataGridViewRow scene = Harness.Get<DataGridView>(form, "dataGridView_ScenesList").Rows[2];

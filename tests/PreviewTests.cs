@@ -15,9 +15,8 @@ namespace AVStoMPEG.Tests
         /// then the tool strip's ItemClicked.</summary>
         public static void Toolbar(Form1 form, string item)
         {
-            ToolStripItem button = Harness.Get<ToolStripItem>(form, item);
-            Harness.Raise(button, "OnClick");
-            Harness.Raise(Harness.Get<ToolStrip>(form, "toolStrip_HauptToolbar"), "OnItemClicked", new ToolStripItemClickedEventArgs(button));
+            Harness.UserClick(form, item);
+            Harness.Raise(Harness.Get<ToolStrip>(form, "toolStrip_HauptToolbar"), "OnItemClicked", new ToolStripItemClickedEventArgs(Harness.Get<ToolStripItem>(form, item)));
         }
 
         public static string Kind(bool project) { return project ? "Project" : "Global"; }
@@ -38,7 +37,7 @@ namespace AVStoMPEG.Tests
                 ModalWatcher.Press(d, "OK");
             };
             watcher.Answer = f => f.DialogResult;
-            Harness.Click(form, "button_AvisynthSaveNew" + Kind(project) + "Preset");
+            Harness.UserClick(form, "button_AvisynthSaveNew" + Kind(project) + "Preset");
             watcher.OnShown = null;
             watcher.Answer = f => DialogResult.Cancel;
             watcher.Messages.Clear();
@@ -126,24 +125,24 @@ namespace AVStoMPEG.Tests
                 try
                 {
                     ScenesProject.OpenSource(form, watcher);
-                    Harness.Click(form, "toolStripMenuItem_Add_Scene");
+                    Harness.UserClick(form, "toolStripMenuItem_Add_Scene");
                     PreviewVideo_Form p = ScenesProject.OpenPreview();
                     Assert.Equal(50, p.iFrames);
                     Assert.Equal("160x120", p.iWidth + "x" + p.iHeight);
                     Assert.Equal(50, Position(p).Maximum);
 
-                    Harness.Click(p, "button_PreviewVideo_Play");
+                    Harness.UserClick(p, "button_PreviewVideo_Play");
                     Assert.True(Harness.WaitFor(() => Position(p).Value >= 5, 5));
                     // a step pauses the playing clip
-                    Harness.Click(p, "button_PreviewVideo_Forward");
+                    Harness.UserClick(p, "button_PreviewVideo_Forward");
                     int paused = Position(p).Value;
                     Harness.Pump(300);
                     Assert.Equal(paused, Position(p).Value);
-                    Harness.Click(p, "button_PreviewVideo_Stop");
+                    Harness.UserClick(p, "button_PreviewVideo_Stop");
                     Assert.Equal(0, Position(p).Value);
-                    Harness.Click(p, "button_PreviewVideo_Forward");
-                    Harness.Click(p, "button_PreviewVideo_Forward");
-                    Harness.Click(p, "button_PreviewVideo_Backward");
+                    Harness.UserClick(p, "button_PreviewVideo_Forward");
+                    Harness.UserClick(p, "button_PreviewVideo_Forward");
+                    Harness.UserClick(p, "button_PreviewVideo_Backward");
                     Assert.Equal(1, Position(p).Value);
                     Assert.Equal(1.0 / 25, p.m_objMediaPosition0.CurrentPosition, 3);
 
@@ -155,13 +154,13 @@ namespace AVStoMPEG.Tests
                     Assert.Equal(15, Position(p).Value);
                     Assert.Equal(15 / 25.0, p.m_objMediaPosition0.CurrentPosition, 3);
 
-                    Harness.Click(p, "button_PreviewVideo_In");
+                    Harness.UserClick(p, "button_PreviewVideo_In");
                     ScenesProject.GoTo(p, "20");
-                    Harness.Click(p, "button_PreviewVideo_Out");
+                    Harness.UserClick(p, "button_PreviewVideo_Out");
                     ListView marks = Harness.Get<ListView>(typeof(Form1), "listView_PreviewVideo_InOut");
                     Assert.Equal(new[] { "15", "20", "-", "Scene1", "not assigned" }, marks.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text));
 
-                    Harness.Click(p, "button_PreviewVideo_SaveFrame");
+                    Harness.UserClick(p, "button_PreviewVideo_SaveFrame");
                     string bmp = Path.Combine(Harness.ProjectsRoot, "clip.avi_Frame_20.bmp");
                     Assert.True(watcher.Saw("Bitmap saved as"));
                     using (FileStream fs = File.OpenRead(bmp))
@@ -189,7 +188,7 @@ namespace AVStoMPEG.Tests
                 try
                 {
                     ScenesProject.OpenSource(form, watcher);
-                    Harness.Click(form, "toolStripMenuItem_Add_Scene");
+                    Harness.UserClick(form, "toolStripMenuItem_Add_Scene");
                     PreviewVideo_Form p = ScenesProject.OpenPreview();
                     watcher.Messages.Clear();
                     ScenesProject.GoTo(p, "10");
@@ -262,16 +261,15 @@ namespace AVStoMPEG.Tests
         }
 
         [Fact]
-        public void PreviewWithoutASelectedSceneTellsTheUser()
+        public void WithoutScenesThePreviewButtonsAreOff()
         {
             using (ModalWatcher watcher = new ModalWatcher())
             {
                 Form1 form = Harness.StartWithNewProject("None", watcher);
                 try
                 {
-                    PreviewSteps.Toolbar(form, "toolStripButton_PreviewSelectedScene");
-                    Assert.True(watcher.Saw("There are no Scenes!"));
-                    Assert.Null(ScenesProject.OpenPreview());
+                    foreach (string button in new[] { "toolStripButton_PreviewSelectedScene", "toolStripButton_PreviewSelectedScene_CompareFilteredWithOriginalScenes" })
+                        Assert.False(Harness.Get<ToolStripItem>(form, button).Enabled, button);
                 }
                 finally { ScenesProject.Close(form); }
             }
@@ -289,7 +287,7 @@ namespace AVStoMPEG.Tests
                 {
                     DataGridViewRow preset = PreviewSteps.SavePreset(form, watcher, project, "Narrow", "Crop");
                     PreviewSteps.Crop(form, 16, -16);
-                    Harness.Click(form, project ? "button_AvisynthSaveProjectPreset" : "button_AvisynthSaveGlobalPreset");
+                    Harness.UserClick(form, project ? "button_AvisynthSaveProjectPreset" : "button_AvisynthSaveGlobalPreset");
                     PreviewSteps.SavePreset(form, watcher, project, "Plain", "Levels");
                     ScenesProject.Select(2);
                     PreviewSteps.SelectPreset(form, project, preset);
@@ -319,10 +317,10 @@ namespace AVStoMPEG.Tests
                 {
                     DataGridViewRow left = PreviewSteps.SavePreset(form, watcher, project, "Narrow", "Crop");
                     PreviewSteps.Crop(form, 16, -16);
-                    Harness.Click(form, project ? "button_AvisynthSaveProjectPreset" : "button_AvisynthSaveGlobalPreset");
+                    Harness.UserClick(form, project ? "button_AvisynthSaveProjectPreset" : "button_AvisynthSaveGlobalPreset");
                     DataGridViewRow right = PreviewSteps.SavePreset(form, watcher, project, "Tall", "AddBorders");
                     Harness.Get<NumericUpDown>(form, "numericUpDown_AddBorders_top").Value = 8;
-                    Harness.Click(form, project ? "button_AvisynthSaveProjectPreset" : "button_AvisynthSaveGlobalPreset");
+                    Harness.UserClick(form, project ? "button_AvisynthSaveProjectPreset" : "button_AvisynthSaveGlobalPreset");
                     PreviewSteps.CheckToCompare(form, project, left);
                     PreviewSteps.CheckToCompare(form, project, right);
                     Assert.Equal("Left", right.DataGridView.Rows[left.Index].Cells["Column_" + PreviewSteps.Kind(project) + "FilterChainPresetPreviewWindowSide"].Value);

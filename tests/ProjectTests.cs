@@ -15,6 +15,7 @@ namespace AVStoMPEG.Tests
         /// <summary>A click on an item of the main toolbar, as the ToolStrip raises it.</summary>
         public static void Toolbar(Form1 form, string item)
         {
+            Assert.True(Harness.Get<ToolStripItem>(form, item).Enabled, item + " is not enabled");
             Harness.Raise(Harness.Get<ToolStrip>(form, "toolStrip_HauptToolbar"), "OnItemClicked",
                 new ToolStripItemClickedEventArgs(Harness.Get<ToolStripItem>(form, item)));
         }
@@ -22,9 +23,8 @@ namespace AVStoMPEG.Tests
         /// <summary>Picks still.png on the Image Source tab and adds it count times as a scene.</summary>
         public static void AddImageScenes(Form1 form, ModalWatcher watcher, int count)
         {
-            Harness.Get<OpenFileDialog>(form, "openFileDialog_All").FileName = Harness.Data("still.png");
-            watcher.PressIn("Open", () => Harness.Click(form, "button_ImageSource_Filename"));
-            for (int i = 0; i < count; i++) Harness.Click(form, "button_ImageSource_AddScene");
+            SourceSteps.NewSource(form, watcher, "ImageSource", "button_ImageSource_Filename", Harness.Data("still.png"));
+            for (int i = 0; i < count; i++) Harness.UserClick(form, "button_ImageSource_AddScene");
         }
 
         /// <summary>Types a path into the name box of a shown file dialog.</summary>
@@ -296,13 +296,13 @@ namespace AVStoMPEG.Tests
                 {
                     watcher.Answer = f => DialogResult.Yes;
                     watcher.OnShown = f => { Assert.Equal("Project Notice", f.Text); ((NewFilterChainPreset_Form)f).richTextBox_NewFilterChainPresetDescription.Text = "two\nlines"; ModalWatcher.Press(f, "OK"); };
-                    Harness.Click(form, "toolStripButton_Notice");
+                    Harness.UserClick(form, "toolStripButton_Notice");
                     Assert.Equal("two", IniStructure.ReadIni(ProjectSteps.ProjectFile("Noted")).GetValue("Project", "Notice_0"));
                     Assert.Equal("lines", IniStructure.ReadIni(ProjectSteps.ProjectFile("Noted")).GetValue("Project", "Notice_1"));
 
                     watcher.Answer = f => DialogResult.Cancel;
                     watcher.OnShown = f => ((NewFilterChainPreset_Form)f).richTextBox_NewFilterChainPresetDescription.Text = "other";
-                    Harness.Click(form, "toolStripButton_Notice");
+                    Harness.UserClick(form, "toolStripButton_Notice");
                     Assert.Equal("two\nlines", Harness.Get<string>(form, "str_ProjectNotice"));
                 }
                 finally { form.Close(); }
@@ -319,7 +319,7 @@ namespace AVStoMPEG.Tests
                 {
                     ProjectSteps.AddImageScenes(form, watcher, 2);
                     File.Delete(ProjectSteps.OptionsFile);
-                    Harness.Click(form, "toolStripButton_ExitAVStoMPEG");
+                    Harness.UserClick(form, "toolStripButton_ExitAVStoMPEG");
                     Harness.Pump(100);
                     Assert.True(form.IsDisposed);
                     Assert.Equal("2", IniStructure.ReadIni(ProjectSteps.ProjectFile("Exit")).GetValue("ScenesList", "Count"));
@@ -365,15 +365,15 @@ namespace AVStoMPEG.Tests
                 Form1 form = Harness.StartWithNewProject("Help", watcher);
                 try
                 {
-                    Harness.Click(form, "helpToolStripMenuItem_Help");
+                    Harness.UserClick(form, "helpToolStripMenuItem_Help");
                     Assert.True(watcher.Saw("Filter Colorspace Reference: Filters and the Colorspace they need"));
-                    Harness.Click(form, "aboutToolStripMenuItem");
+                    Harness.UserClick(form, "aboutToolStripMenuItem");
                     Assert.True(watcher.Saw("About: "));
                     Assert.True(watcher.Saw("Version: 1.0.0"));
 
                     int before = watcher.Messages.Count;
-                    Harness.Click(form, "helpToolStripMenuItem_Readme");
-                    Harness.Click(form, "toolStripButton_ShowProjectDirectory");
+                    Harness.UserClick(form, "helpToolStripMenuItem_Readme");
+                    Harness.UserClick(form, "toolStripButton_ShowProjectDirectory");
                     Assert.Equal(2, watcher.Messages.Count - before);
                     Assert.All(watcher.Messages.GetRange(before, 2), m => Assert.StartsWith("Error: System.ComponentModel.Win32Exception", m));
                 }

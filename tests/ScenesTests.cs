@@ -472,18 +472,18 @@ namespace AVStoMPEG.Tests
                         DataGridViewColumn column = SceneSteps.Grid.Columns[columns[i, 1]];
                         ToolStripMenuItem hide = Harness.Get<ToolStripMenuItem>(form, "toolStripMenuItem_ScenesList_HideColumns_" + columns[i, 0]);
                         ToolStripMenuItem show = Harness.Get<ToolStripMenuItem>(form, "toolStripMenuItem_ScenesList_ShowColumns_" + columns[i, 0]);
-                        Harness.Raise(hide, "OnClick");
+                        Harness.UserClick(form, hide.Name);
                         Assert.False(column.Visible);
                         Assert.False(hide.Available);
                         Assert.True(show.Available);
-                        Harness.Raise(show, "OnClick");
+                        Harness.UserClick(form, show.Name);
                         Assert.True(column.Visible);
                         Assert.True(hide.Available);
                         Assert.False(show.Available);
                     }
-                    Harness.Raise(Harness.Get<ToolStripMenuItem>(form, "toolStripMenuItem_ScenesList_HideColumns_Info"), "OnClick");
+                    Harness.UserClick(form, "toolStripMenuItem_ScenesList_HideColumns_Info");
                     Assert.False(SceneSteps.Grid.Columns["Assigned"].Visible);
-                    Harness.Raise(Harness.Get<ToolStripMenuItem>(form, "toolStripMenuItem_ScenesList_ShowColumns_Info"), "OnClick");
+                    Harness.UserClick(form, "toolStripMenuItem_ScenesList_ShowColumns_Info");
                     Assert.True(SceneSteps.Grid.Columns["Assigned"].Visible);
                 }
                 finally { form.Close(); }

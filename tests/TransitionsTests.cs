@@ -20,15 +20,15 @@ namespace AVStoMPEG.Tests
         {
             Form1 form = Harness.StartWithNewProject(name, watcher);
             OpenSource(form, watcher);
-            Harness.Click(form, "toolStripMenuItem_Add_Scene");
+            Harness.UserClick(form, "toolStripMenuItem_Add_Scene");
             PreviewVideo_Form preview = OpenPreview();
             if (preview == null) throw new InvalidOperationException("no preview: " + string.Join(" | ", watcher.Messages));
             for (int i = 0; i + 1 < marks.Length; i += 2)
             {
                 GoTo(preview, marks[i].ToString());
-                Harness.Click(preview, "button_PreviewVideo_In");
+                Harness.UserClick(preview, "button_PreviewVideo_In");
                 GoTo(preview, marks[i + 1].ToString());
-                Harness.Click(preview, "button_PreviewVideo_Out");
+                Harness.UserClick(preview, "button_PreviewVideo_Out");
             }
             preview.Close();
             Harness.Pump(200);
@@ -58,7 +58,7 @@ namespace AVStoMPEG.Tests
         public static void GoTo(PreviewVideo_Form preview, string frame)
         {
             Harness.Get<TextBox>(preview, "textBox_PreviewVideo_FrameNumber").Text = frame;
-            Harness.Click(preview, "button_PreviewVideo_GoToFrameNo");
+            Harness.UserClick(preview, "button_PreviewVideo_GoToFrameNo");
         }
 
         public static int Position(PreviewVideo_Form preview) { return Harness.Get<TrackBar>(preview, "trackBar_PreviewVideo_Position").Value; }
@@ -74,7 +74,7 @@ namespace AVStoMPEG.Tests
         public static void ToggleCheck(Form1 form, int row)
         {
             Select(row);
-            Harness.Click(form, "toolStripMenuItem_ScenesList_CheckUncheckSelectedScene");
+            Harness.UserClick(form, "toolStripMenuItem_ScenesList_CheckUncheckSelectedScene");
         }
 
         /// <summary>Adds a filter of the tree to the active filter chain, as Add does.</summary>
@@ -82,7 +82,7 @@ namespace AVStoMPEG.Tests
         {
             TreeView tree = Harness.Get<TreeView>(typeof(Form1), "treeView_FilterChainTree");
             tree.SelectedNode = tree.Nodes.Find(filter, true).First(n => n.Level > 1);
-            Harness.Click(form, "button_AddFilterToFilterChain");
+            Harness.UserClick(form, "button_AddFilterToFilterChain");
         }
 
         public static void RemoveFilter(Form1 form, string filter)
@@ -228,7 +228,7 @@ namespace AVStoMPEG.Tests
                     SetOverlap(form, 8);
                     Assign(form, 1);
                     ScenesProject.Select(1);
-                    Harness.Click(form, "button_TransAll_PreviewSelectedTransitionEffect");
+                    Harness.UserClick(form, "button_TransAll_PreviewSelectedTransitionEffect");
                     PreviewVideo_Form preview = ScenesProject.OpenPreview();
                     Assert.NotNull(preview);
                     Assert.Contains("Preview Transition: [Index: 1]", preview.Text);

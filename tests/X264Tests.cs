@@ -28,29 +28,29 @@ namespace AVStoMPEG.Tests
 
             // the transitions that the In clicks put between the scenes overlap them by 2 frames
             Harness.Get<NumericUpDown>(form, "numericUpDown_TransAll_OverlapFrames").Value = 2;
-            Harness.Click(form, "toolStripMenuItem_Add_Scene");
+            Harness.UserClick(form, "toolStripMenuItem_Add_Scene");
             Form preview = Application.OpenForms.OfType<PreviewVideo_Form>().First();
             TrackBar position = Harness.Get<TrackBar>(preview, "trackBar_PreviewVideo_Position");
             foreach (int[] inOut in new[] { new[] { 0, 9 }, new[] { 15, 29 }, new[] { 35, 49 } })
             {
                 position.Value = inOut[0];
-                Harness.Click(preview, "button_PreviewVideo_In");
+                Harness.UserClick(preview, "button_PreviewVideo_In");
                 position.Value = inOut[1];
-                Harness.Click(preview, "button_PreviewVideo_Out");
+                Harness.UserClick(preview, "button_PreviewVideo_Out");
             }
             preview.Close();
             Harness.Pump(200);
             Assert.Equal(5, Grid(form).RowCount);
 
-            Harness.Click(form, "toolStripMenuItem_ScenesList_CheckUncheckAllScenes");
+            Harness.UserClick(form, "toolStripMenuItem_ScenesList_CheckUncheckAllScenes");
             TreeView tree = Harness.Get<TreeView>(form, "treeView_FilterChainTree");
             tree.SelectedNode = tree.Nodes.Find("Blur", true).First(n => n.Level > 1);
-            Harness.Click(form, "button_AddFilterToFilterChain");
+            Harness.UserClick(form, "button_AddFilterToFilterChain");
             Harness.UserClick(form, "toolStripMenuItem_AssignCurrentFilterChainToCheckedScenes");
             foreach (int row in new[] { 1, 3 })
             {
                 Select(form, row);
-                Harness.Click(form, "toolStripMenuItem_ScenesList_CheckUncheckSelectedScene");
+                Harness.UserClick(form, "toolStripMenuItem_ScenesList_CheckUncheckSelectedScene");
             }
             Select(form, 2);
             Assert.Equal(new[] { "Apply", "NotApply", "Apply", "NotApply", "Apply" }, Grid(form).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Apply"].Value.ToString()));
@@ -80,7 +80,7 @@ namespace AVStoMPEG.Tests
                 ModalWatcher.Press(d, "OK");
             };
             watcher.Answer = f => f.DialogResult;
-            Harness.Click(form, "button_AvisynthSaveNewProjectPreset");
+            Harness.UserClick(form, "button_AvisynthSaveNewProjectPreset");
             watcher.OnShown = null;
             watcher.Answer = f => DialogResult.Cancel;
             Assert.Contains(Presets(form).Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["Column_ProjectFilterChainPresetName"].Value == name);
@@ -119,7 +119,7 @@ namespace AVStoMPEG.Tests
                     List<bool> visibility = new List<bool>();
                     form.VisibleChanged += (s, e) => visibility.Add(form.Visible);
 
-                    Harness.Click(form, "toolStripMenuItem_Startx264_EncodeCheckedScenesAsSingleVideos");
+                    Harness.UserClick(form, "toolStripMenuItem_Startx264_EncodeCheckedScenesAsSingleVideos");
                     Assert.True(Harness.WaitFor(() => EncodingProject.BatchDone(form), 30));
 
                     string output = EncodingProject.Output("Batch");
@@ -147,7 +147,7 @@ namespace AVStoMPEG.Tests
                 try
                 {
                     SetBitrate(form, 800, 2);
-                    Harness.Click(form, "toolStripMenuItem_Startx264_EncodeCheckedScenesAsSingleVideos");
+                    Harness.UserClick(form, "toolStripMenuItem_Startx264_EncodeCheckedScenesAsSingleVideos");
                     Assert.True(Harness.WaitFor(() => EncodingProject.BatchDone(form), 40));
 
                     for (int i = 0; i < 3; i++)
@@ -198,7 +198,7 @@ namespace AVStoMPEG.Tests
                         using (ModalWatcher inner = new ModalWatcher())
                         {
                             Harness.Get<SaveFileDialog>(status, "saveFileDialog_All").FileName = points;
-                            inner.PressIn("Save", () => Harness.Click(status, "button_x264_EncodingStatus_SaveDataPointsToTextFile"));
+                            inner.PressIn("Save", () => Harness.UserClick(status, "button_x264_EncodingStatus_SaveDataPointsToTextFile"));
                         }
                     }
                     close.PerformClick();
@@ -220,7 +220,7 @@ namespace AVStoMPEG.Tests
                     StatusWindow status = new StatusWindow();
                     status.Watch(watcher, points);
 
-                    Harness.Click(form, "toolStripMenuItem_EncodeCurrentSceneWithSelectedFilterChainPresetAsSingleVideoWithx264_With_x264_EncodingStatus_Form");
+                    Harness.UserClick(form, "toolStripMenuItem_EncodeCurrentSceneWithSelectedFilterChainPresetAsSingleVideoWithx264_With_x264_EncodingStatus_Form");
 
                     // scene row 2 (frames 15-29) with the preset, in Output\Scene_2_Soft\
                     string stream = Path.Combine(EncodingProject.Output("Status"), "Scene_2_Soft", "Status_x264_output.264");
@@ -254,7 +254,7 @@ namespace AVStoMPEG.Tests
                     SetBitrate(form, 1200, 1);
                     EncodingProject.SaveNewProjectPreset(form, watcher, "Soft");
                     EncodingProject.Select(form, 4);
-                    Harness.Click(form, "toolStripMenuItem_EncodeCurrentSceneWithSelectedFilterChainPresetAsSingleVideoWithx264_WithOut_x264_EncodingStatus_Form");
+                    Harness.UserClick(form, "toolStripMenuItem_EncodeCurrentSceneWithSelectedFilterChainPresetAsSingleVideoWithx264_WithOut_x264_EncodingStatus_Form");
                     DataGridViewCell encoder = EncodingProject.Presets(form).Rows[0].Cells["Column_ProjectFilterChainPresetEncoderName"];
                     Assert.True(Harness.WaitFor(() => "x264".Equals(encoder.Value) && form.Visible, 20));
 
@@ -299,7 +299,7 @@ namespace AVStoMPEG.Tests
                     EncodingProject.SaveNewProjectPreset(form, watcher, "Rules");
                     StatusWindow status = new StatusWindow();
                     status.Watch(watcher, null);
-                    Harness.Click(form, "toolStripMenuItem_EncodeCurrentSceneWithSelectedFilterChainPresetAsSingleVideoWithx264_With_x264_EncodingStatus_Form");
+                    Harness.UserClick(form, "toolStripMenuItem_EncodeCurrentSceneWithSelectedFilterChainPresetAsSingleVideoWithx264_With_x264_EncodingStatus_Form");
 
                     string stem = Path.Combine(EncodingProject.Output("Rules"), "Scene_2_Rules", "Rules_x264_output");
                     Assert.Equal(2, status.AllArguments.Count);
@@ -323,9 +323,9 @@ namespace AVStoMPEG.Tests
                     Harness.Get<CheckBox>(form, "checkBox_MPEG4_x264_cqmfile").Checked = false;
                     Harness.Get<ListBox>(form, "listBox_MPEG4_x264_cqm").SelectedItem = "jvt";
                     Harness.Get<NumericUpDown>(form, "numericUpDown_MPEG4_x264_pass").Value = 1;
-                    Harness.Click(form, "button_AvisynthSaveProjectPreset");
+                    Harness.UserClick(form, "button_AvisynthSaveProjectPreset");
                     status.AllArguments.Clear();
-                    Harness.Click(form, "toolStripMenuItem_EncodeCurrentSceneWithSelectedFilterChainPresetAsSingleVideoWithx264_With_x264_EncodingStatus_Form");
+                    Harness.UserClick(form, "toolStripMenuItem_EncodeCurrentSceneWithSelectedFilterChainPresetAsSingleVideoWithx264_With_x264_EncodingStatus_Form");
                     Assert.Single(status.AllArguments);
                     Assert.Contains(" --cqm jvt ", status.Arguments);
                     Assert.DoesNotContain("--cqmfile", status.Arguments);
@@ -347,7 +347,7 @@ namespace AVStoMPEG.Tests
                 {
                     SetBitrate(form, 500, 1);
                     Harness.Get<CheckBox>(form, "checkBox_MPEG4_x264_ShutdownAfterEncoding").Checked = true;
-                    Harness.Click(form, "toolStripMenuItem_Startx264_EncodeCheckedScenesAsSingleVideos");
+                    Harness.UserClick(form, "toolStripMenuItem_Startx264_EncodeCheckedScenesAsSingleVideos");
                     Assert.True(Harness.WaitFor(() => EncodingProject.BatchDone(form), 30));
                     Assert.True(Harness.WaitFor(() => File.Exists(log) && File.ReadAllLines(log).Length > before, 10));
                     string[] lines = File.ReadAllLines(log);
@@ -370,19 +370,15 @@ namespace AVStoMPEG.Tests
                 try
                 {
                     ToolStripMenuItem item = Harness.Get<ToolStripMenuItem>(form, "toolStripMenuItem_Startx264_EncodeCheckedScenesAsSingleVideos");
-                    // all unchecked: the item is off, a click on it does nothing
-                    Harness.Click(form, "toolStripMenuItem_ScenesList_CheckUncheckAllScenes");
-                    Harness.Click(form, "toolStripMenuItem_ScenesList_CheckUncheckAllScenes");
+                    // all unchecked: the item is off
+                    Harness.UserClick(form, "toolStripMenuItem_ScenesList_CheckUncheckAllScenes");
+                    Harness.UserClick(form, "toolStripMenuItem_ScenesList_CheckUncheckAllScenes");
                     Assert.False(item.Enabled);
-                    int messages = watcher.Messages.Count;
-                    Harness.Click(form, "toolStripMenuItem_Startx264_EncodeCheckedScenesAsSingleVideos");
-                    Assert.Equal(messages, watcher.Messages.Count);
-                    Assert.True(form.Visible);
 
                     // x264 moved away after the start
-                    Harness.Click(form, "toolStripMenuItem_ScenesList_CheckUncheckAllScenes");
+                    Harness.UserClick(form, "toolStripMenuItem_ScenesList_CheckUncheckAllScenes");
                     Harness.Set(typeof(Form1), "str_Locationx264", x264 + ".moved");
-                    Harness.Click(form, "toolStripMenuItem_Startx264_EncodeCheckedScenesAsSingleVideos");
+                    Harness.UserClick(form, "toolStripMenuItem_Startx264_EncodeCheckedScenesAsSingleVideos");
                     Assert.StartsWith("Problem: Location of x264 not found!", watcher.Messages.Last());
                     Assert.True(form.Visible);
                     Assert.False(Directory.Exists(EncodingProject.Output("Oops")) && Directory.GetFiles(EncodingProject.Output("Oops"), "*.264").Length > 0);
