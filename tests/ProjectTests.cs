@@ -9,17 +9,9 @@ using Xunit;
 
 namespace AVStoMPEG.Tests
 {
-    /// <summary>Steps of the project tests: the main toolbar, two image scenes, a modal form driven after it shows.</summary>
+    /// <summary>Steps of the project tests: two image scenes, a modal form driven after it shows.</summary>
     static class ProjectSteps
     {
-        /// <summary>A click on an item of the main toolbar, as the ToolStrip raises it.</summary>
-        public static void Toolbar(Form1 form, string item)
-        {
-            Assert.True(Harness.Get<ToolStripItem>(form, item).Enabled, item + " is not enabled");
-            Harness.Raise(Harness.Get<ToolStrip>(form, "toolStrip_HauptToolbar"), "OnItemClicked",
-                new ToolStripItemClickedEventArgs(Harness.Get<ToolStripItem>(form, item)));
-        }
-
         /// <summary>Picks still.png on the Image Source tab and adds it count times as a scene.</summary>
         public static void AddImageScenes(Form1 form, ModalWatcher watcher, int count)
         {
@@ -101,7 +93,7 @@ namespace AVStoMPEG.Tests
                             }));
                         };
                     };
-                    ProjectSteps.Toolbar(form, "toolStripButton_NewProject");
+                    PreviewSteps.Toolbar(form, "toolStripButton_NewProject");
 
                     Assert.True(watcher.Saw("A Project with the same name already exists!"));
                     Assert.True(watcher.Saw("There is no Name!"));
@@ -147,7 +139,7 @@ namespace AVStoMPEG.Tests
                     Assert.True(Harness.Get<TabPage>(form, "tabPage_SoundOut").Enabled);
                     Assert.True(Harness.Get<NumericUpDown>(form, "numericUpDown_Project_Options_useSetMemoryMaxForTransitions").Enabled);
 
-                    ProjectSteps.Toolbar(form, "toolStripButton_SaveProject");
+                    PreviewSteps.Toolbar(form, "toolStripButton_SaveProject");
                     IniStructure saved = IniStructure.ReadIni(ProjectSteps.ProjectFile("Saved"));
                     Assert.Equal("2", saved.GetValue("ScenesList", "Count"));
                     Assert.Equal("2", saved.GetValue("ScenesList", "FilenameIndizes"));
@@ -186,7 +178,7 @@ namespace AVStoMPEG.Tests
                     ProjectSteps.AddImageScenes(form, watcher, 2);
                     watcher.Answer = f => f is NewFilterChainPreset_Form ? DialogResult.Yes : DialogResult.Cancel;
                     watcher.OnShown = f => { if (f is NewFilterChainPreset_Form) { ((NewFilterChainPreset_Form)f).textBox_NewFilterChainPresetName.Text = "B"; ModalWatcher.Press(f, "OK"); } };
-                    ProjectSteps.Toolbar(form, "toolStripButton_NewProject");
+                    PreviewSteps.Toolbar(form, "toolStripButton_NewProject");
                     Assert.Equal("B", ProjectSteps.Current);
                     Assert.Equal(0, ProjectSteps.Scenes(form).RowCount);
 
@@ -194,12 +186,12 @@ namespace AVStoMPEG.Tests
                     string notProject = Path.ChangeExtension(Harness.Data("notmedia.txt"), ".ini");
                     File.WriteAllText(notProject, "[AVStoMPEG]\nFile_Version=1.0\n");
                     watcher.OnShown = f => ProjectSteps.Later(f, () => ProjectSteps.TypeFileName(dialog, notProject), "Open");
-                    ProjectSteps.Toolbar(form, "toolStripButton_LoadProject");
+                    PreviewSteps.Toolbar(form, "toolStripButton_LoadProject");
                     Assert.True(watcher.Saw("is not a Project file!"));
                     Assert.Equal("B", ProjectSteps.Current);
 
                     watcher.OnShown = f => ProjectSteps.Later(f, () => ProjectSteps.TypeFileName(dialog, ProjectSteps.ProjectFile("A")), "Open");
-                    ProjectSteps.Toolbar(form, "toolStripButton_LoadProject");
+                    PreviewSteps.Toolbar(form, "toolStripButton_LoadProject");
                     Assert.Equal("A", ProjectSteps.Current);
                     Assert.Equal(2, ProjectSteps.Scenes(form).RowCount);
                     Assert.Equal("Name: A", Harness.Get<RichTextBox>(form, "richTextBox_Project_Information_Name").Text);
@@ -218,7 +210,7 @@ namespace AVStoMPEG.Tests
                 try
                 {
                     ProjectSteps.AddImageScenes(form, watcher, 2);
-                    ProjectSteps.Toolbar(form, "toolStripButton_CloseProject");
+                    PreviewSteps.Toolbar(form, "toolStripButton_CloseProject");
 
                     Assert.Equal("", ProjectSteps.Current);
                     Assert.Equal(0, ProjectSteps.Scenes(form).RowCount);
@@ -241,13 +233,13 @@ namespace AVStoMPEG.Tests
                 try
                 {
                     watcher.Answer = f => DialogResult.No;
-                    ProjectSteps.Toolbar(form, "toolStripButton_DeleteProject");
+                    PreviewSteps.Toolbar(form, "toolStripButton_DeleteProject");
                     Assert.True(watcher.Saw("Delete the Project 'Gone'"));
                     Assert.Equal("Gone", ProjectSteps.Current);
                     Assert.True(Directory.Exists(Harness.ProjectDir("Gone")));
 
                     watcher.Answer = f => DialogResult.Yes;
-                    ProjectSteps.Toolbar(form, "toolStripButton_DeleteProject");
+                    PreviewSteps.Toolbar(form, "toolStripButton_DeleteProject");
                     Assert.Equal("", ProjectSteps.Current);
                     Assert.False(Directory.Exists(Harness.ProjectDir("Gone")));
                     Assert.Equal("", IniStructure.ReadIni(ProjectSteps.OptionsFile).GetValue("Paths", "LastProject"));
