@@ -19,7 +19,7 @@ namespace AVStoMPEG
         YV12 = unchecked((int)0xA0000008),
         RGB24 = unchecked((int)0x50000001),
         RGB32 = unchecked((int)0x50000002),
-        YUY2 = unchecked((int)0x9FFFFFFC),
+        YUY2 = unchecked((int)0x60000004),
         I420 = unchecked((int)0xA0000010),
         /// <summary>
         /// IYUV shares I420's value, so parsing or printing that value may yield either name.
