@@ -500,34 +500,42 @@ namespace AVStoMPEG
 				catch (ArgumentNullException ane)
 				{
 					MessageBox.Show(ane.ToString(), "Problem", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
 				}
 				catch (ArgumentException ae)
 				{
 					MessageBox.Show(ae.ToString(), "Problem", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
 				}
 				catch (DirectoryNotFoundException dnfe)
 				{
 					MessageBox.Show(dnfe.ToString(), "Problem", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
 				}
 				catch (PathTooLongException ptle)
 				{
 					MessageBox.Show(ptle.ToString(), "Problem", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
 				}
 				catch (IOException ioe)
 				{
 					MessageBox.Show(ioe.ToString(), "Problem", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
 				}
             	catch (NotSupportedException nse)
 				{
 					MessageBox.Show(nse.ToString(), "Problem", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
 				}
             	catch (UnauthorizedAccessException uae)
 				{
 					MessageBox.Show(uae.ToString(), "Problem", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
 				}
             	catch (Exception ex)
 				{
 					MessageBox.Show(ex.ToString(), "Problem", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
 				}
 
 				//Set the cell Value to "-":
@@ -611,7 +619,7 @@ namespace AVStoMPEG
 				
 				{
 					// b_DeleteColumn becomes true when some row still lists an encoder. The column
-					// is removed only when no row does. It is removed, not hidden, whatever the
+					// is hidden only when no row does. It is hidden, not removed, whatever the
 					// checkbox state, and Refresh rebuilds it.
 					bool b_DeleteColumn = false;
 					foreach (DataGridViewRow row in dataGridView_EncodedProjectFilterChainPresets.Rows)
@@ -627,7 +635,7 @@ namespace AVStoMPEG
 					
 					if (b_DeleteColumn == false)
 					{
-						dataGridView_EncodedProjectFilterChainPresets.Columns.RemoveAt(iColumnIndex);
+						dataGridView_EncodedProjectFilterChainPresets.Columns[iColumnIndex].Visible = false;
 					}
 				}
 			}
