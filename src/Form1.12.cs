@@ -472,8 +472,8 @@ namespace AVStoMPEG
  
         /// <summary>
         /// Shows the text cell in the rich text box after it has been edited directly, turning each
-        /// '|' into a new line. For example, "a|b|" splits into "a", "b" and "", which gives
-        /// "a\nb\n\n".
+        /// '|' into a new line. For example, "a|b|" gives "a\nb", because the trailing '|' only
+        /// ends the last line.
         /// </summary>
         private void dataGridView_SubtitleEx_OnCellEndEdit(object sender, DataGridViewCellEventArgs e) 
         { 
@@ -488,12 +488,13 @@ namespace AVStoMPEG
                     richTextBox_SubtitleEx_text.Text = ""; 
  
                     string stringTextToSave = dataGridView_SubtitleEx.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString(); 
+                    if (stringTextToSave.EndsWith("|")) stringTextToSave = stringTextToSave.Substring(0, stringTextToSave.Length - 1); 
                     string[] stringTextToSaveArray = stringTextToSave.Split(new string[] { "|" }, System.StringSplitOptions.None); 
  
                     foreach (string stringTextToSaveStringLoop in stringTextToSaveArray) 
                     { 
                         if (stringTextToSaveStringLoop != null) 
-                            richTextBox_SubtitleEx_text.Text += stringTextToSaveStringLoop + "\n"; 
+                            richTextBox_SubtitleEx_text.Text += (cnt > 0 ? "\n" : "") + stringTextToSaveStringLoop; 
  
                         cnt++; 
                     } 
@@ -780,7 +781,7 @@ namespace AVStoMPEG
                 return; 
             } 
  
-            e.SortResult = StringLogicalComparer.Compare(e.CellValue1.ToString(), e.CellValue2.ToString()); 
+            e.SortResult = StringLogicalComparer.Compare(Convert.ToString(e.CellValue1), Convert.ToString(e.CellValue2)); 
             e.Handled = true; 
         } 
     } 
