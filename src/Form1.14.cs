@@ -441,6 +441,8 @@ namespace AVStoMPEG
                     str_Reform_backgroundclipFilename = openFileDialog_All.FileName;
                     label_Reform_backgroundclip_Filename.Text = "Filename: " + str_Reform_backgroundclipFilename;
 
+                    try
+                    {
                     // The project file is opened with the system default encoding.
                     StreamReader arsrc = new StreamReader(str_Reform_backgroundclipFilename, Encoding.Default);
                     String arline = "";
@@ -616,7 +618,7 @@ namespace AVStoMPEG
                         // Each pass drops one three-character group ("xx ") and counts it. The
                         // loop stops once no space is left, so the last group on a line is only
                         // counted if a space follows it.
-                        while (fnb.Contains(" "))
+                        while (fnb.Contains(" ") && fnb.Length > 2)
                         {
                             if (fnb.Length > 2)
                             {
@@ -636,6 +638,11 @@ namespace AVStoMPEG
                     numericUpDown_HistogramAdjust_mf.Value = 0;
                     label_Reform_backgroundclip_Bitrate.Text = "Bitrate: -";
                     label_Reform_backgroundclip_Codec.Text = "Codec: -";
+                    }
+                    catch (Exception e1)
+                    {
+                        MessageBox.Show(e1.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
             }
         }
