@@ -570,10 +570,10 @@ namespace AVStoMPEG {
 				return;
 			}
 			// The save handler does not check OwningRow for null, unlike delete and load. A null
-			// description or name cell would throw on ToString.
+			// name cell would throw on ToString.
 			DataGridViewRow singleRow = dataGridView_MPEG4_x264_project_settings.SelectedCells[0].OwningRow;
 			IniStructure f_iniStructure = new IniStructure();
-			SaveFilterChainPreset_Description(f_iniStructure, dataGridView_MPEG4_x264_project_settings.Rows[singleRow.Index].Cells["Column_MPEG4_x264_project_settings_description"].Value.ToString());
+			SaveFilterChainPreset_Description(f_iniStructure, Convert.ToString(dataGridView_MPEG4_x264_project_settings.Rows[singleRow.Index].Cells["Column_MPEG4_x264_project_settings_description"].Value));
 			// The presets directory is created before the path is built and written.
 			Create_x264_Settings_Directory(true);
 			string f_filename = str_LocationAVStoMPEG_Projects + @"\Projects\" + str_AVStoMPEG_CurrentProjectFilename + @"\Presets\x264\" + dataGridView_MPEG4_x264_project_settings.Rows[singleRow.Index].Cells["Column_MPEG4_x264_project_settings_name"].Value.ToString();
