@@ -567,7 +567,7 @@ namespace AVStoMPEG
 					else
 						if (this.radioButton_SoundOut_GeneralParameters_overwritefile_ask.Checked)
 							{
-								// Answering No returns 1 without deleting, so the caller proceeds
+								// Answering No returns 0 without deleting, so the caller stops
 								// and the existing file stays as it is.
 								if (MessageBox.Show("File already exists.\nOverwrite audio file '" + str_SoundOutFile + "'?",
 								 "Question",
@@ -634,7 +634,7 @@ namespace AVStoMPEG
 						else
 						{
 								// Reached when the dialog is declined.
-								return 1;
+								return 0; //overwrite: no
 						}
 							}
 
