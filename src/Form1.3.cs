@@ -39,11 +39,10 @@ namespace AVStoMPEG
             foreach (ManagementObject aMo in theCollection)
             {
                 // get the first one ...
-                if (string.IsNullOrEmpty(str_MbRam))
+                if (string.IsNullOrEmpty(str_MbRam) && aMo.Properties["MaxCapacity"].Value != null)
                 {
-                    // Value can be null if WMI does not report MaxCapacity, and then ToString
-                    // throws here. The method has no try/catch, so the exception reaches the
-                    // caller.
+                    // Value can be null if WMI does not report MaxCapacity; such an instance is
+                    // skipped, so the fallback below is used when no instance reports it.
                     str_MbRam = aMo.Properties["MaxCapacity"].Value.ToString(); // MaxCapacity in kB
                     flag_WMI = true;
                 }
@@ -60,7 +59,7 @@ namespace AVStoMPEG
             {
                 System.Windows.Forms.MessageBox.Show("Could not determine installed system memory! Maximum value for SetMemoryMax will be set to 10*1024 MB.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // This fallback is in megabytes, the same unit as the WMI path. It is only
-                // returned when the collection is empty, so the caller always gets a positive cap
+                // returned when no instance reports MaxCapacity, so the caller always gets a positive cap
                 // in MB.
                 return 10*1024;
             }
