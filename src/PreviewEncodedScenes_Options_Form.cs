@@ -473,8 +473,8 @@ namespace AVStoMPEG
         private static string str_DGIndex_DownSampleAudio = "";
         /// <summary>
         /// Save stores bare values in these fields, such as "5" or "true".
-        /// SaveAvisynthScriptOriginal_ForEncodedFilePreview later overwrites the same fields with
-        /// script fragments, such as "idct = 5, ".
+        /// SaveAvisynthScriptOriginal_ForEncodedFilePreview overwrites the same fields with script
+        /// fragments, such as "idct = 5, ", while it writes a script, then stores bare values again.
         /// </summary>
         private static string str_MPEG2Source_Options_iDCT = "";
         private static string str_MPEG2Source_Options_Miscellaneous_iPP = "";
@@ -1017,10 +1017,10 @@ namespace AVStoMPEG
 			// at the end of this method. The first exit starts DGAVCIndex on the right clip.
 			if (str_CompareEncoders == "AVC" && str_PreviewFunction != PreviewFunction_CompareTwoPresets)
             {
-                str_CompareEncoders = ""; // Don't start a loop.
-                StartDGAVCIndex_ForEncodedFilePreview(str_Right_EncodedFile_Filename);
                 AVC_ForEncodedFilePreview_Left_FullPath = Path.GetDirectoryName(str_DGAVCIndex_OutputFilename) + "\\" + Path.GetFileNameWithoutExtension(str_DGAVCIndex_OutputFilename) + "_Preview_Left" + ".avs";
                 SaveAvisynthScriptOriginal_ForEncodedFilePreview(str_DGAVCIndex_OutputFilename, AVC_ForEncodedFilePreview_Left_FullPath);
+                str_CompareEncoders = ""; // Don't start a loop.
+                StartDGAVCIndex_ForEncodedFilePreview(str_Right_EncodedFile_Filename);
                 AVC_ForEncodedFilePreview_Right_FullPath = Path.GetDirectoryName(str_DGAVCIndex_OutputFilename) + "\\" + Path.GetFileNameWithoutExtension(str_DGAVCIndex_OutputFilename) + "_Preview_Right" + ".avs";
                 SaveAvisynthScriptOriginal_ForEncodedFilePreview(str_DGAVCIndex_OutputFilename, AVC_ForEncodedFilePreview_Right_FullPath);
 
@@ -1246,6 +1246,12 @@ namespace AVStoMPEG
                         "info = 0, " +
                         str_MPEG2Source_Options_Miscellaneous_showQ +
                         "fastMC = false)\n");
+                    str_MPEG2Source_Options_iDCT = MPEG2Source_FragmentToValue(str_MPEG2Source_Options_iDCT);
+                    str_MPEG2Source_Options_Miscellaneous_iPP = MPEG2Source_FragmentToValue(str_MPEG2Source_Options_Miscellaneous_iPP);
+                    str_MPEG2Source_Options_upConv = MPEG2Source_FragmentToValue(str_MPEG2Source_Options_upConv);
+                    str_MPEG2Source_Options_Miscellaneous_iCC = MPEG2Source_FragmentToValue(str_MPEG2Source_Options_Miscellaneous_iCC);
+                    str_MPEG2Source_Options_Miscellaneous_i420 = MPEG2Source_FragmentToValue(str_MPEG2Source_Options_Miscellaneous_i420);
+                    str_MPEG2Source_Options_Miscellaneous_showQ = MPEG2Source_FragmentToValue(str_MPEG2Source_Options_Miscellaneous_showQ);
                     break;
 
                 case ".dga":
@@ -1265,6 +1271,21 @@ namespace AVStoMPEG
                     break;
             }
             AvisynthScript_File.Close();
+        }
+
+
+        /// <summary>
+        /// Turns a fragment such as "idct = 5, " back into its bare value "5". An empty fragment
+        /// stays empty.
+        /// </summary>
+        private static string MPEG2Source_FragmentToValue(string str_Fragment)
+        {
+            int i_Index = str_Fragment.IndexOf("= ");
+            if (i_Index < 0)
+            {
+                return str_Fragment;
+            }
+            return str_Fragment.Substring(i_Index + 2).TrimEnd(',', ' ');
         }
 
 
