@@ -528,6 +528,7 @@ namespace AVStoMPEG
                         Shutdown.ShutDown();
                     }
                 }
+                form_x264_EncodingStatus.Dispose();
             }
             else // EncodingBatchJob & EncodingBatchJob_ProjectFilterChainPreset
             {

@@ -84,7 +84,7 @@ namespace AVStoMPEG
 
         private void writeStreamInfo (Object sender, DataReceivedEventArgs e)
         {
-            if (((e.Text.Contains(" frames, ") == false) && (e.Text.Contains("%] ") == false) && (e.Text.Contains("/") == false) && (e.Text.Contains(" kb/s, eta ") == false) && (e.Text.Contains(" fps, ") == false)) || ((e.Text.Contains("[info]") == true) || (System.String.IsNullOrEmpty(e.Text) == true) || (e.Text.Contains("encoded") == true)))
+            if (((e.Text.Contains(" frames, ") == false) || (e.Text.Contains("%] ") == false) || (e.Text.Contains("/") == false) || (e.Text.Contains(" kb/s, eta ") == false) || (e.Text.Contains(" fps, ") == false)) || ((e.Text.Contains("[info]") == true) || (System.String.IsNullOrEmpty(e.Text) == true) || (e.Text.Contains("encoded") == true)))
             {
                 richTextBox_x264_EncodingStatus_StatusMessages.AppendText(e.Text + System.Environment.NewLine);
                 return;
@@ -294,6 +294,10 @@ namespace AVStoMPEG
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (processCaller != null))
+            {
+                processCaller.CancelAndWait();
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
