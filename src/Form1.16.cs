@@ -324,7 +324,7 @@ namespace AVStoMPEG
 
             IniStructure iniStructure = new IniStructure();
 
-            SaveFilterChainPreset_Description(iniStructure, dataGridView_MPEG4_x264_global_settings.Rows[row_x264_global_settings.Index].Cells["Column_MPEG4_x264_global_settings_description"].Value.ToString());
+            SaveFilterChainPreset_Description(iniStructure, Convert.ToString(dataGridView_MPEG4_x264_global_settings.Rows[row_x264_global_settings.Index].Cells["Column_MPEG4_x264_global_settings_description"].Value));
             // false selects the global preset folder.
             Create_x264_Settings_Directory(false);
 

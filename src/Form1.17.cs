@@ -101,7 +101,7 @@ namespace AVStoMPEG
                     dataGridView_MPEG4_x264_project_settings.Rows[dataGridView_MPEG4_x264_project_settings.RowCount - 1].Cells["Column_MPEG4_x264_project_settings_name"].Value
                         = dataGridView_MPEG4_x264_global_settings.SelectedCells[0].OwningRow.Cells["Column_MPEG4_x264_global_settings_name"].Value.ToString();
                     dataGridView_MPEG4_x264_project_settings.Rows[dataGridView_MPEG4_x264_project_settings.RowCount - 1].Cells["Column_MPEG4_x264_project_settings_description"].Value
-                        = dataGridView_MPEG4_x264_global_settings.SelectedCells[0].OwningRow.Cells["Column_MPEG4_x264_global_settings_description"].Value.ToString();
+                        = Convert.ToString(dataGridView_MPEG4_x264_global_settings.SelectedCells[0].OwningRow.Cells["Column_MPEG4_x264_global_settings_description"].Value);
 
                     // The project's preset folder is created only when it is first needed.
                     if (Directory.Exists(str_LocationAVStoMPEG_Projects + "\\Projects\\" + str_AVStoMPEG_CurrentProjectFilename + "\\Presets\\x264") == false)
@@ -348,7 +348,7 @@ namespace AVStoMPEG
                     dataGridView_MPEG4_x264_global_settings.Rows[dataGridView_MPEG4_x264_global_settings.RowCount - 1].Cells["Column_MPEG4_x264_global_settings_name"].Value
                         = dataGridView_MPEG4_x264_project_settings.SelectedCells[0].OwningRow.Cells["Column_MPEG4_x264_project_settings_name"].Value.ToString();
                     dataGridView_MPEG4_x264_global_settings.Rows[dataGridView_MPEG4_x264_global_settings.RowCount - 1].Cells["Column_MPEG4_x264_global_settings_description"].Value
-                        = dataGridView_MPEG4_x264_project_settings.SelectedCells[0].OwningRow.Cells["Column_MPEG4_x264_project_settings_description"].Value.ToString();
+                        = Convert.ToString(dataGridView_MPEG4_x264_project_settings.SelectedCells[0].OwningRow.Cells["Column_MPEG4_x264_project_settings_description"].Value);
 
                     // The global preset folder is created only when it is first needed.
                     if (Directory.Exists(str_LocationAVStoMPEG_Projects + "\\Presets\\x264") == false)

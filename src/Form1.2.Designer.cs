@@ -35,7 +35,7 @@ namespace AVStoMPEG
                         frm.Text = "Edit x264 Project Setting Name and Description";
                         frm.textBox_NewFilterChainPresetName.Text = dataGridView_MPEG4_x264_project_settings.Rows[dataGridView_MPEG4_x264_project_settings.SelectedCells[0].OwningRow.Index].Cells["Column_MPEG4_x264_project_settings_name"].Value.ToString();
                         frm.textBox_NewFilterChainPresetName.SelectAll();
-                        frm.richTextBox_NewFilterChainPresetDescription.Text = dataGridView_MPEG4_x264_project_settings.Rows[dataGridView_MPEG4_x264_project_settings.SelectedCells[0].OwningRow.Index].Cells["Column_MPEG4_x264_project_settings_description"].Value.ToString();
+                        frm.richTextBox_NewFilterChainPresetDescription.Text = Convert.ToString(dataGridView_MPEG4_x264_project_settings.Rows[dataGridView_MPEG4_x264_project_settings.SelectedCells[0].OwningRow.Index].Cells["Column_MPEG4_x264_project_settings_description"].Value);
                         frm.richTextBox_NewFilterChainPresetDescription.SelectAll();
                         if (frm.ShowDialog() == DialogResult.Yes)
                             {
@@ -112,7 +112,7 @@ namespace AVStoMPEG
                         frm.Text = "Edit x264 Global Setting Name and Description";
                         frm.textBox_NewFilterChainPresetName.Text = dataGridView_MPEG4_x264_global_settings.Rows[dataGridView_MPEG4_x264_global_settings.SelectedCells[0].OwningRow.Index].Cells["Column_MPEG4_x264_global_settings_name"].Value.ToString();
                         frm.textBox_NewFilterChainPresetName.SelectAll();
-                        frm.richTextBox_NewFilterChainPresetDescription.Text = dataGridView_MPEG4_x264_global_settings.Rows[dataGridView_MPEG4_x264_global_settings.SelectedCells[0].OwningRow.Index].Cells["Column_MPEG4_x264_global_settings_description"].Value.ToString();
+                        frm.richTextBox_NewFilterChainPresetDescription.Text = Convert.ToString(dataGridView_MPEG4_x264_global_settings.Rows[dataGridView_MPEG4_x264_global_settings.SelectedCells[0].OwningRow.Index].Cells["Column_MPEG4_x264_global_settings_description"].Value);
                         frm.richTextBox_NewFilterChainPresetDescription.SelectAll();
                         if (frm.ShowDialog() == DialogResult.Yes)
                             {
