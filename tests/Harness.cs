@@ -212,7 +212,9 @@ namespace AVStoMPEG.Tests
                 Form window = f;
                 f.BeginInvoke((MethodInvoker)delegate
                 {
-                    if (shown != null) shown(window);
+                    // a handler that throws is told as an error, and its window is still answered
+                    try { if (shown != null) shown(window); }
+                    catch (Exception ex) { Messages.Add("Error: " + ex); }
                     if (window.Visible && !window.IsDisposed) { window.DialogResult = answer(window); window.Close(); }
                 });
             }

@@ -265,7 +265,14 @@ namespace AVStoMPEG.Tests
                     Assert.Contains("format = 0", script);
                     NoProblems(watcher);
 
-                    // again, with "overwrite: no": the files are kept and the project's SoundOut option goes off
+                    // again, with "overwrite: ask" answered No: the scene's script gets no SoundOut call
+                    Harness.Get<RadioButton>(form, "radioButton_SoundOut_GeneralParameters_overwritefile_ask").Checked = true;
+                    watcher.Answer = f => DialogResult.No;
+                    Harness.UserClick(form, "toolStripMenuItem_StartSoundOut_EncodeCheckedScenesAsSingleAudios");
+                    Assert.True(watcher.Saw("Overwrite audio file"));
+                    Assert.DoesNotContain("SoundOut(", File.ReadAllText(Path.Combine(Harness.ProjectDir("Sound"), "Sound_2_temp.avs")));
+
+                    // and with "overwrite: no": the files are kept and the project's SoundOut option goes off
                     DateTime written = File.GetLastWriteTimeUtc(Path.Combine(output, "Sound_SoundOut_output_SceneIndex_4.wav"));
                     Harness.Get<RadioButton>(form, "radioButton_SoundOut_GeneralParameters_overwritefile_no").Checked = true;
                     Harness.UserClick(form, "toolStripMenuItem_StartSoundOut_EncodeCheckedScenesAsSingleAudios");

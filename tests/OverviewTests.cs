@@ -194,14 +194,15 @@ namespace AVStoMPEG.Tests
                         CheckBox onlyEncoded = Harness.Get<CheckBox>(overview, "checkBox_ShowOnlyScenesColumnsWithEncodedProjectFilterChainPresets");
                         onlyEncoded.Checked = false;
                         all = cells();
-                        onlyEncoded.Checked = true;
 
                         grid.CurrentCell = grid.Rows[0].Cells["Column_Scene_2"];
                         Harness.Raise(Harness.Get<ContextMenuStrip>(overview, "contextMenuStrip_EncodedProjectFilterChainPreset"), "OnOpening", new System.ComponentModel.CancelEventArgs());
                         playEnabled = Harness.Get<ToolStripMenuItem>(overview, "toolStripMenuItem_EncodedProjectFilterChainPreset_PlaySelectedSceneWithMediaPlayer").Enabled;
                         Harness.UserClick(overview, "toolStripMenuItem_EncodedProjectFilterChainPreset_PlaySelectedSceneWithMediaPlayer");
                         Harness.WaitFor(() => EncodedProject.PlayedSince(played).Length > 0, 10);
+                        // deleted while every scene column shows, then only the encoded ones again
                         Harness.UserClick(overview, "toolStripMenuItem_EncodedProjectFilterChainPreset_DeleteEncodedFileOfSelectedScene");
+                        onlyEncoded.Checked = true;
                         afterDelete = cells();
 
                         File.Delete(encoded4);      // gone from the disk meanwhile

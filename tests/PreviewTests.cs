@@ -430,6 +430,17 @@ namespace AVStoMPEG.Tests
                     string stem = Path.ChangeExtension(m2v, null);
                     Assert.Contains("iDCT_Algorithm=6", File.ReadAllText(stem + "_Preview.d2v"));
                     Assert.Contains("idct = 7", File.ReadAllText(stem + "_Preview_Preview.avs"));
+
+                    // opened again after the preview, the options show the saved choice
+                    bool kept = false;
+                    watcher.OnShown = f =>
+                    {
+                        if (!(f is PreviewEncodedScenes_Options_Form)) return;
+                        kept = Harness.Get<RadioButton>(f, "radioButton_MPEG2Source_Options_iDCT_SimpleMMX").Checked;
+                        ModalWatcher.Press(f, "Save");
+                    };
+                    Harness.UserClick(form, "toolStripMenuItem_PreviewSelectedScene_EncodedFiles_PreviewOptions");
+                    Assert.True(kept);
                 }
                 finally { ScenesProject.Close(form); }
             }
