@@ -71,7 +71,7 @@ namespace AVStoMPEG
 
 		/// <summary>
 		/// Drops the source that was being chosen and returns to the state with no new source, as
-		/// removing the last scene does (Form1.9.cs).
+		/// removing the last scene does (Form1.RemoveSelectedTransition.cs).
 		/// </summary>
 		private void button_Avisynth_CancelNewSource_OnClick(object sender, EventArgs e)
 		{
@@ -400,7 +400,7 @@ namespace AVStoMPEG
 
 		/// <summary>
 		/// Reads a DGIndex project file with the keys and frame lines that the Reform clip reader
-		/// (Form1.14.cs) reads: each line after the one following "Location" holds seven fields
+		/// (Form1.ReformBackgroundClip.cs) reads: each line after the one following "Location" holds seven fields
 		/// and one flag per frame, and the last one ends with "ff".
 		/// </summary>
 		private bool UpdateSourceFileInfo_d2v(string str_Filename)
@@ -934,7 +934,7 @@ namespace AVStoMPEG
 
 		/// <summary>
 		/// The label of a numeric/trackbar pair shows integer + trackbar/100 with a dot, as the
-		/// pairs in Form1.18.cs do: 25 and 97 give "25.97".
+		/// pairs in Form1.DfttestResizeSoundOutHandlers.cs do: 25 and 97 give "25.97".
 		/// </summary>
 		private static string Sources_IntegerPlusHundredths(NumericUpDown numericUpDown, TrackBar trackBar)
 		{
