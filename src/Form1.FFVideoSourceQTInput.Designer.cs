@@ -181,19 +181,19 @@ namespace AVStoMPEG
             // 
             // tabPage_Avisynth_Sources_FFVideoSource
             // 
-            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add((Control)this.listBox_FFVideoSource_seekmode);
-            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add((Control)this.label453);
-            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add((Control)this.label452);
-            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add((Control)this.textBox_FFVideoSource_fpsden);
-            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add((Control)this.label451);
-            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add((Control)this.textBox_FFVideoSource_fpsnum);
-            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add((Control)this.checkBox_FFVideoSource_cache);
-            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add((Control)this.label25);
-            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add((Control)this.numericUpDown_FFVideoSource_track);
-            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add((Control)this.button_FFVideoSource_Filename);
-            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add((Control)this.groupBox_FFVideoSource_GeneralInformation);
-            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add((Control)this.groupBox_FFVideoSource_AudioInformation);
-            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add((Control)this.groupBox_FFVideoSource_VideoInformation);
+            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add(this.listBox_FFVideoSource_seekmode);
+            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add(this.label453);
+            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add(this.label452);
+            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add(this.textBox_FFVideoSource_fpsden);
+            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add(this.label451);
+            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add(this.textBox_FFVideoSource_fpsnum);
+            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add(this.checkBox_FFVideoSource_cache);
+            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add(this.label25);
+            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add(this.numericUpDown_FFVideoSource_track);
+            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add(this.button_FFVideoSource_Filename);
+            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add(this.groupBox_FFVideoSource_GeneralInformation);
+            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add(this.groupBox_FFVideoSource_AudioInformation);
+            this.tabPage_Avisynth_Sources_FFVideoSource.Controls.Add(this.groupBox_FFVideoSource_VideoInformation);
             this.tabPage_Avisynth_Sources_FFVideoSource.Location = new System.Drawing.Point(4, 22);
             this.tabPage_Avisynth_Sources_FFVideoSource.Name = "tabPage_Avisynth_Sources_FFVideoSource";
             this.tabPage_Avisynth_Sources_FFVideoSource.Size = new System.Drawing.Size(696, 486);
@@ -314,7 +314,7 @@ namespace AVStoMPEG
             // 
             // groupBox_FFVideoSource_GeneralInformation
             // 
-            this.groupBox_FFVideoSource_GeneralInformation.Controls.Add((Control)this.label_FFVideoSource_Filename);
+            this.groupBox_FFVideoSource_GeneralInformation.Controls.Add(this.label_FFVideoSource_Filename);
             this.groupBox_FFVideoSource_GeneralInformation.Location = new System.Drawing.Point(312, 8);
             this.groupBox_FFVideoSource_GeneralInformation.Name = "groupBox_FFVideoSource_GeneralInformation";
             this.groupBox_FFVideoSource_GeneralInformation.Size = new System.Drawing.Size(368, 64);
@@ -335,12 +335,12 @@ namespace AVStoMPEG
             // 
             // groupBox_FFVideoSource_AudioInformation
             // 
-            this.groupBox_FFVideoSource_AudioInformation.Controls.Add((Control)this.label_FFVideoSource_Audio_Channels);
-            this.groupBox_FFVideoSource_AudioInformation.Controls.Add((Control)this.label_FFVideoSource_Audio_StreamCount);
-            this.groupBox_FFVideoSource_AudioInformation.Controls.Add((Control)this.label_FFVideoSource_Audio_Samples);
-            this.groupBox_FFVideoSource_AudioInformation.Controls.Add((Control)this.label_FFVideoSource_Audio_SampleRate);
-            this.groupBox_FFVideoSource_AudioInformation.Controls.Add((Control)this.label_FFVideoSource_Audio_BitRate);
-            this.groupBox_FFVideoSource_AudioInformation.Controls.Add((Control)this.label_FFVideoSource_Audio_Codec);
+            this.groupBox_FFVideoSource_AudioInformation.Controls.Add(this.label_FFVideoSource_Audio_Channels);
+            this.groupBox_FFVideoSource_AudioInformation.Controls.Add(this.label_FFVideoSource_Audio_StreamCount);
+            this.groupBox_FFVideoSource_AudioInformation.Controls.Add(this.label_FFVideoSource_Audio_Samples);
+            this.groupBox_FFVideoSource_AudioInformation.Controls.Add(this.label_FFVideoSource_Audio_SampleRate);
+            this.groupBox_FFVideoSource_AudioInformation.Controls.Add(this.label_FFVideoSource_Audio_BitRate);
+            this.groupBox_FFVideoSource_AudioInformation.Controls.Add(this.label_FFVideoSource_Audio_Codec);
             this.groupBox_FFVideoSource_AudioInformation.Location = new System.Drawing.Point(312, 288);
             this.groupBox_FFVideoSource_AudioInformation.Name = "groupBox_FFVideoSource_AudioInformation";
             this.groupBox_FFVideoSource_AudioInformation.Size = new System.Drawing.Size(368, 176);
@@ -404,13 +404,13 @@ namespace AVStoMPEG
             // 
             // groupBox_FFVideoSource_VideoInformation
             // 
-            this.groupBox_FFVideoSource_VideoInformation.Controls.Add((Control)this.label_FFVideoSource_AspectRatio);
-            this.groupBox_FFVideoSource_VideoInformation.Controls.Add((Control)this.label_FFVideoSource_Duration);
-            this.groupBox_FFVideoSource_VideoInformation.Controls.Add((Control)this.label_FFVideoSource_Codec);
-            this.groupBox_FFVideoSource_VideoInformation.Controls.Add((Control)this.label_FFVideoSource_Width);
-            this.groupBox_FFVideoSource_VideoInformation.Controls.Add((Control)this.label_FFVideoSource_BitRate);
-            this.groupBox_FFVideoSource_VideoInformation.Controls.Add((Control)this.label_FFVideoSource_Height);
-            this.groupBox_FFVideoSource_VideoInformation.Controls.Add((Control)this.label_FFVideoSource_fps);
+            this.groupBox_FFVideoSource_VideoInformation.Controls.Add(this.label_FFVideoSource_AspectRatio);
+            this.groupBox_FFVideoSource_VideoInformation.Controls.Add(this.label_FFVideoSource_Duration);
+            this.groupBox_FFVideoSource_VideoInformation.Controls.Add(this.label_FFVideoSource_Codec);
+            this.groupBox_FFVideoSource_VideoInformation.Controls.Add(this.label_FFVideoSource_Width);
+            this.groupBox_FFVideoSource_VideoInformation.Controls.Add(this.label_FFVideoSource_BitRate);
+            this.groupBox_FFVideoSource_VideoInformation.Controls.Add(this.label_FFVideoSource_Height);
+            this.groupBox_FFVideoSource_VideoInformation.Controls.Add(this.label_FFVideoSource_fps);
             this.groupBox_FFVideoSource_VideoInformation.Location = new System.Drawing.Point(312, 80);
             this.groupBox_FFVideoSource_VideoInformation.Name = "groupBox_FFVideoSource_VideoInformation";
             this.groupBox_FFVideoSource_VideoInformation.Size = new System.Drawing.Size(368, 200);
@@ -483,12 +483,12 @@ namespace AVStoMPEG
             // 
             // tabPage_Avisynth_Sources_QuickTime
             // 
-            this.tabPage_Avisynth_Sources_QuickTime.Controls.Add((Control)this.groupBox_QTInput_miscellaneous);
-            this.tabPage_Avisynth_Sources_QuickTime.Controls.Add((Control)this.groupBox63);
-            this.tabPage_Avisynth_Sources_QuickTime.Controls.Add((Control)this.groupBox58);
-            this.tabPage_Avisynth_Sources_QuickTime.Controls.Add((Control)this.groupBox_QTInput_raw);
-            this.tabPage_Avisynth_Sources_QuickTime.Controls.Add((Control)this.groupBox_QTInput_VideoInformation);
-            this.tabPage_Avisynth_Sources_QuickTime.Controls.Add((Control)this.button_QTInput_Filename);
+            this.tabPage_Avisynth_Sources_QuickTime.Controls.Add(this.groupBox_QTInput_miscellaneous);
+            this.tabPage_Avisynth_Sources_QuickTime.Controls.Add(this.groupBox63);
+            this.tabPage_Avisynth_Sources_QuickTime.Controls.Add(this.groupBox58);
+            this.tabPage_Avisynth_Sources_QuickTime.Controls.Add(this.groupBox_QTInput_raw);
+            this.tabPage_Avisynth_Sources_QuickTime.Controls.Add(this.groupBox_QTInput_VideoInformation);
+            this.tabPage_Avisynth_Sources_QuickTime.Controls.Add(this.button_QTInput_Filename);
             this.tabPage_Avisynth_Sources_QuickTime.Location = new System.Drawing.Point(4, 22);
             this.tabPage_Avisynth_Sources_QuickTime.Name = "tabPage_Avisynth_Sources_QuickTime";
             this.tabPage_Avisynth_Sources_QuickTime.Size = new System.Drawing.Size(696, 486);
@@ -498,14 +498,14 @@ namespace AVStoMPEG
             // 
             // groupBox_QTInput_miscellaneous
             // 
-            this.groupBox_QTInput_miscellaneous.Controls.Add((Control)this.checkBox_QTInput_quality);
-            this.groupBox_QTInput_miscellaneous.Controls.Add((Control)this.checkBox_QTInput_audio);
-            this.groupBox_QTInput_miscellaneous.Controls.Add((Control)this.checkBox_QTInput_info);
-            this.groupBox_QTInput_miscellaneous.Controls.Add((Control)this.checkBox_QTInput_dither);
-            this.groupBox_QTInput_miscellaneous.Controls.Add((Control)this.listBox_QTInput_color);
-            this.groupBox_QTInput_miscellaneous.Controls.Add((Control)this.listBox_QTInput_mode);
-            this.groupBox_QTInput_miscellaneous.Controls.Add((Control)this.label1);
-            this.groupBox_QTInput_miscellaneous.Controls.Add((Control)this.label9);
+            this.groupBox_QTInput_miscellaneous.Controls.Add(this.checkBox_QTInput_quality);
+            this.groupBox_QTInput_miscellaneous.Controls.Add(this.checkBox_QTInput_audio);
+            this.groupBox_QTInput_miscellaneous.Controls.Add(this.checkBox_QTInput_info);
+            this.groupBox_QTInput_miscellaneous.Controls.Add(this.checkBox_QTInput_dither);
+            this.groupBox_QTInput_miscellaneous.Controls.Add(this.listBox_QTInput_color);
+            this.groupBox_QTInput_miscellaneous.Controls.Add(this.listBox_QTInput_mode);
+            this.groupBox_QTInput_miscellaneous.Controls.Add(this.label1);
+            this.groupBox_QTInput_miscellaneous.Controls.Add(this.label9);
             this.groupBox_QTInput_miscellaneous.Location = new System.Drawing.Point(16, 144);
             this.groupBox_QTInput_miscellaneous.Name = "groupBox_QTInput_miscellaneous";
             this.groupBox_QTInput_miscellaneous.Size = new System.Drawing.Size(280, 128);
@@ -599,12 +599,12 @@ namespace AVStoMPEG
             // 
             // groupBox63
             // 
-            this.groupBox63.Controls.Add((Control)this.label_QTInput_Audio_Channels);
-            this.groupBox63.Controls.Add((Control)this.label_QTInput_Audio_StreamCount);
-            this.groupBox63.Controls.Add((Control)this.label_QTInput_Audio_Samples);
-            this.groupBox63.Controls.Add((Control)this.label_QTInput_Audio_SampleRate);
-            this.groupBox63.Controls.Add((Control)this.label_QTInput_Audio_BitRate);
-            this.groupBox63.Controls.Add((Control)this.label_QTInput_Audio_Codec);
+            this.groupBox63.Controls.Add(this.label_QTInput_Audio_Channels);
+            this.groupBox63.Controls.Add(this.label_QTInput_Audio_StreamCount);
+            this.groupBox63.Controls.Add(this.label_QTInput_Audio_Samples);
+            this.groupBox63.Controls.Add(this.label_QTInput_Audio_SampleRate);
+            this.groupBox63.Controls.Add(this.label_QTInput_Audio_BitRate);
+            this.groupBox63.Controls.Add(this.label_QTInput_Audio_Codec);
             this.groupBox63.Location = new System.Drawing.Point(312, 288);
             this.groupBox63.Name = "groupBox63";
             this.groupBox63.Size = new System.Drawing.Size(368, 176);
@@ -668,7 +668,7 @@ namespace AVStoMPEG
             // 
             // groupBox58
             // 
-            this.groupBox58.Controls.Add((Control)this.label_QTInput_Filename);
+            this.groupBox58.Controls.Add(this.label_QTInput_Filename);
             this.groupBox58.Location = new System.Drawing.Point(312, 8);
             this.groupBox58.Name = "groupBox58";
             this.groupBox58.Size = new System.Drawing.Size(368, 64);
@@ -689,13 +689,13 @@ namespace AVStoMPEG
             // 
             // groupBox_QTInput_raw
             // 
-            this.groupBox_QTInput_raw.Controls.Add((Control)this.radioButton_QTInput_raw_argb);
-            this.groupBox_QTInput_raw.Controls.Add((Control)this.radioButton_QTInput_raw_rgb);
-            this.groupBox_QTInput_raw.Controls.Add((Control)this.radioButton_QTInput_raw_yuv2);
-            this.groupBox_QTInput_raw.Controls.Add((Control)this.radioButton_QTInput_raw_vyuy);
-            this.groupBox_QTInput_raw.Controls.Add((Control)this.radioButton_QTInput_raw_yvyu);
-            this.groupBox_QTInput_raw.Controls.Add((Control)this.radioButton_QTInput_raw_yuyv);
-            this.groupBox_QTInput_raw.Controls.Add((Control)this.radioButton_QTInput_raw_uyvy);
+            this.groupBox_QTInput_raw.Controls.Add(this.radioButton_QTInput_raw_argb);
+            this.groupBox_QTInput_raw.Controls.Add(this.radioButton_QTInput_raw_rgb);
+            this.groupBox_QTInput_raw.Controls.Add(this.radioButton_QTInput_raw_yuv2);
+            this.groupBox_QTInput_raw.Controls.Add(this.radioButton_QTInput_raw_vyuy);
+            this.groupBox_QTInput_raw.Controls.Add(this.radioButton_QTInput_raw_yvyu);
+            this.groupBox_QTInput_raw.Controls.Add(this.radioButton_QTInput_raw_yuyv);
+            this.groupBox_QTInput_raw.Controls.Add(this.radioButton_QTInput_raw_uyvy);
             this.groupBox_QTInput_raw.Location = new System.Drawing.Point(16, 56);
             this.groupBox_QTInput_raw.Name = "groupBox_QTInput_raw";
             this.groupBox_QTInput_raw.Size = new System.Drawing.Size(280, 80);
@@ -777,13 +777,13 @@ namespace AVStoMPEG
             // 
             // groupBox_QTInput_VideoInformation
             // 
-            this.groupBox_QTInput_VideoInformation.Controls.Add((Control)this.label_QTInput_BitRate);
-            this.groupBox_QTInput_VideoInformation.Controls.Add((Control)this.label_QTInput_Duration);
-            this.groupBox_QTInput_VideoInformation.Controls.Add((Control)this.label_QTInput_AspectRatio);
-            this.groupBox_QTInput_VideoInformation.Controls.Add((Control)this.label_QTInput_Width);
-            this.groupBox_QTInput_VideoInformation.Controls.Add((Control)this.label_QTInput_Codec);
-            this.groupBox_QTInput_VideoInformation.Controls.Add((Control)this.label_QTInput_Height);
-            this.groupBox_QTInput_VideoInformation.Controls.Add((Control)this.label_QTInput_fpsInfo);
+            this.groupBox_QTInput_VideoInformation.Controls.Add(this.label_QTInput_BitRate);
+            this.groupBox_QTInput_VideoInformation.Controls.Add(this.label_QTInput_Duration);
+            this.groupBox_QTInput_VideoInformation.Controls.Add(this.label_QTInput_AspectRatio);
+            this.groupBox_QTInput_VideoInformation.Controls.Add(this.label_QTInput_Width);
+            this.groupBox_QTInput_VideoInformation.Controls.Add(this.label_QTInput_Codec);
+            this.groupBox_QTInput_VideoInformation.Controls.Add(this.label_QTInput_Height);
+            this.groupBox_QTInput_VideoInformation.Controls.Add(this.label_QTInput_fpsInfo);
             this.groupBox_QTInput_VideoInformation.Location = new System.Drawing.Point(312, 80);
             this.groupBox_QTInput_VideoInformation.Name = "groupBox_QTInput_VideoInformation";
             this.groupBox_QTInput_VideoInformation.Size = new System.Drawing.Size(368, 200);
@@ -866,14 +866,14 @@ namespace AVStoMPEG
             // 
             // tabPage_Avisynth_Sources_bassAudioSource
             // 
-            this.tabPage_Avisynth_Sources_bassAudioSource.Controls.Add((Control)this.groupBox_bassAudioSource_GeneralInformation);
-            this.tabPage_Avisynth_Sources_bassAudioSource.Controls.Add((Control)this.groupBox_bassAudioSource_Information);
-            this.tabPage_Avisynth_Sources_bassAudioSource.Controls.Add((Control)this.label_bassAudioSource_DelayAudio);
-            this.tabPage_Avisynth_Sources_bassAudioSource.Controls.Add((Control)this.button_bassAudioSource_Filename);
-            this.tabPage_Avisynth_Sources_bassAudioSource.Controls.Add((Control)this.trackBar_bassAudioSource_DelayAudio);
-            this.tabPage_Avisynth_Sources_bassAudioSource.Controls.Add((Control)this.checkBox_bassAudioSource_AudioDub);
-            this.tabPage_Avisynth_Sources_bassAudioSource.Controls.Add((Control)this.numericUpDown_bassAudioSource_DelayAudio);
-            this.tabPage_Avisynth_Sources_bassAudioSource.Controls.Add((Control)this.label503);
+            this.tabPage_Avisynth_Sources_bassAudioSource.Controls.Add(this.groupBox_bassAudioSource_GeneralInformation);
+            this.tabPage_Avisynth_Sources_bassAudioSource.Controls.Add(this.groupBox_bassAudioSource_Information);
+            this.tabPage_Avisynth_Sources_bassAudioSource.Controls.Add(this.label_bassAudioSource_DelayAudio);
+            this.tabPage_Avisynth_Sources_bassAudioSource.Controls.Add(this.button_bassAudioSource_Filename);
+            this.tabPage_Avisynth_Sources_bassAudioSource.Controls.Add(this.trackBar_bassAudioSource_DelayAudio);
+            this.tabPage_Avisynth_Sources_bassAudioSource.Controls.Add(this.checkBox_bassAudioSource_AudioDub);
+            this.tabPage_Avisynth_Sources_bassAudioSource.Controls.Add(this.numericUpDown_bassAudioSource_DelayAudio);
+            this.tabPage_Avisynth_Sources_bassAudioSource.Controls.Add(this.label503);
             this.tabPage_Avisynth_Sources_bassAudioSource.Location = new System.Drawing.Point(4, 22);
             this.tabPage_Avisynth_Sources_bassAudioSource.Name = "tabPage_Avisynth_Sources_bassAudioSource";
             this.tabPage_Avisynth_Sources_bassAudioSource.Size = new System.Drawing.Size(696, 486);
@@ -883,7 +883,7 @@ namespace AVStoMPEG
             // 
             // groupBox_bassAudioSource_GeneralInformation
             // 
-            this.groupBox_bassAudioSource_GeneralInformation.Controls.Add((Control)this.label_bassAudioSource_Filename);
+            this.groupBox_bassAudioSource_GeneralInformation.Controls.Add(this.label_bassAudioSource_Filename);
             this.groupBox_bassAudioSource_GeneralInformation.Location = new System.Drawing.Point(320, 8);
             this.groupBox_bassAudioSource_GeneralInformation.Name = "groupBox_bassAudioSource_GeneralInformation";
             this.groupBox_bassAudioSource_GeneralInformation.Size = new System.Drawing.Size(360, 64);
@@ -904,11 +904,11 @@ namespace AVStoMPEG
             // 
             // groupBox_bassAudioSource_Information
             // 
-            this.groupBox_bassAudioSource_Information.Controls.Add((Control)this.label_bassAudioSource_SamplingCount);
-            this.groupBox_bassAudioSource_Information.Controls.Add((Control)this.label_bassAudioSource_SamplingRate);
-            this.groupBox_bassAudioSource_Information.Controls.Add((Control)this.label_bassAudioSource_Channels);
-            this.groupBox_bassAudioSource_Information.Controls.Add((Control)this.label_bassAudioSource_BitRate);
-            this.groupBox_bassAudioSource_Information.Controls.Add((Control)this.label_bassAudioSource_Codec);
+            this.groupBox_bassAudioSource_Information.Controls.Add(this.label_bassAudioSource_SamplingCount);
+            this.groupBox_bassAudioSource_Information.Controls.Add(this.label_bassAudioSource_SamplingRate);
+            this.groupBox_bassAudioSource_Information.Controls.Add(this.label_bassAudioSource_Channels);
+            this.groupBox_bassAudioSource_Information.Controls.Add(this.label_bassAudioSource_BitRate);
+            this.groupBox_bassAudioSource_Information.Controls.Add(this.label_bassAudioSource_Codec);
             this.groupBox_bassAudioSource_Information.Location = new System.Drawing.Point(320, 80);
             this.groupBox_bassAudioSource_Information.Name = "groupBox_bassAudioSource_Information";
             this.groupBox_bassAudioSource_Information.Size = new System.Drawing.Size(360, 152);
@@ -1034,16 +1034,16 @@ namespace AVStoMPEG
             // 
             // tabPage_Avisynth_Sources_NicAudio
             // 
-            this.tabPage_Avisynth_Sources_NicAudio.Controls.Add((Control)this.groupBox_NicAudio_GeneralInformation);
-            this.tabPage_Avisynth_Sources_NicAudio.Controls.Add((Control)this.groupBox_NicAudio_Miscellaneous);
-            this.tabPage_Avisynth_Sources_NicAudio.Controls.Add((Control)this.groupBox_NicAudio_Information);
-            this.tabPage_Avisynth_Sources_NicAudio.Controls.Add((Control)this.groupBox_NicAudio_SourceType);
-            this.tabPage_Avisynth_Sources_NicAudio.Controls.Add((Control)this.button_NicAudio_Filename);
-            this.tabPage_Avisynth_Sources_NicAudio.Controls.Add((Control)this.trackBar_NicAudio_DelayAudio);
-            this.tabPage_Avisynth_Sources_NicAudio.Controls.Add((Control)this.numericUpDown_NicAudio_DelayAudio);
-            this.tabPage_Avisynth_Sources_NicAudio.Controls.Add((Control)this.checkBox_NicAudio_AudioDub);
-            this.tabPage_Avisynth_Sources_NicAudio.Controls.Add((Control)this.label386);
-            this.tabPage_Avisynth_Sources_NicAudio.Controls.Add((Control)this.label_NicAudio_DelayAudio);
+            this.tabPage_Avisynth_Sources_NicAudio.Controls.Add(this.groupBox_NicAudio_GeneralInformation);
+            this.tabPage_Avisynth_Sources_NicAudio.Controls.Add(this.groupBox_NicAudio_Miscellaneous);
+            this.tabPage_Avisynth_Sources_NicAudio.Controls.Add(this.groupBox_NicAudio_Information);
+            this.tabPage_Avisynth_Sources_NicAudio.Controls.Add(this.groupBox_NicAudio_SourceType);
+            this.tabPage_Avisynth_Sources_NicAudio.Controls.Add(this.button_NicAudio_Filename);
+            this.tabPage_Avisynth_Sources_NicAudio.Controls.Add(this.trackBar_NicAudio_DelayAudio);
+            this.tabPage_Avisynth_Sources_NicAudio.Controls.Add(this.numericUpDown_NicAudio_DelayAudio);
+            this.tabPage_Avisynth_Sources_NicAudio.Controls.Add(this.checkBox_NicAudio_AudioDub);
+            this.tabPage_Avisynth_Sources_NicAudio.Controls.Add(this.label386);
+            this.tabPage_Avisynth_Sources_NicAudio.Controls.Add(this.label_NicAudio_DelayAudio);
             this.tabPage_Avisynth_Sources_NicAudio.Location = new System.Drawing.Point(4, 22);
             this.tabPage_Avisynth_Sources_NicAudio.Name = "tabPage_Avisynth_Sources_NicAudio";
             this.tabPage_Avisynth_Sources_NicAudio.Size = new System.Drawing.Size(696, 486);
@@ -1053,7 +1053,7 @@ namespace AVStoMPEG
             // 
             // groupBox_NicAudio_GeneralInformation
             // 
-            this.groupBox_NicAudio_GeneralInformation.Controls.Add((Control)this.label_NicAudio_Filename);
+            this.groupBox_NicAudio_GeneralInformation.Controls.Add(this.label_NicAudio_Filename);
             this.groupBox_NicAudio_GeneralInformation.Location = new System.Drawing.Point(320, 8);
             this.groupBox_NicAudio_GeneralInformation.Name = "groupBox_NicAudio_GeneralInformation";
             this.groupBox_NicAudio_GeneralInformation.Size = new System.Drawing.Size(360, 64);
@@ -1074,14 +1074,14 @@ namespace AVStoMPEG
             // 
             // groupBox_NicAudio_Miscellaneous
             // 
-            this.groupBox_NicAudio_Miscellaneous.Controls.Add((Control)this.checkBox_NicAudio_Normalize);
-            this.groupBox_NicAudio_Miscellaneous.Controls.Add((Control)this.listBox_NicAudio_Channels);
-            this.groupBox_NicAudio_Miscellaneous.Controls.Add((Control)this.label302);
-            this.groupBox_NicAudio_Miscellaneous.Controls.Add((Control)this.checkBox_NicAudio_DRC);
-            this.groupBox_NicAudio_Miscellaneous.Controls.Add((Control)this.listBox_NicAudio_SampleRate);
-            this.groupBox_NicAudio_Miscellaneous.Controls.Add((Control)this.label296);
-            this.groupBox_NicAudio_Miscellaneous.Controls.Add((Control)this.listBox_NicAudio_SampleBits);
-            this.groupBox_NicAudio_Miscellaneous.Controls.Add((Control)this.label295);
+            this.groupBox_NicAudio_Miscellaneous.Controls.Add(this.checkBox_NicAudio_Normalize);
+            this.groupBox_NicAudio_Miscellaneous.Controls.Add(this.listBox_NicAudio_Channels);
+            this.groupBox_NicAudio_Miscellaneous.Controls.Add(this.label302);
+            this.groupBox_NicAudio_Miscellaneous.Controls.Add(this.checkBox_NicAudio_DRC);
+            this.groupBox_NicAudio_Miscellaneous.Controls.Add(this.listBox_NicAudio_SampleRate);
+            this.groupBox_NicAudio_Miscellaneous.Controls.Add(this.label296);
+            this.groupBox_NicAudio_Miscellaneous.Controls.Add(this.listBox_NicAudio_SampleBits);
+            this.groupBox_NicAudio_Miscellaneous.Controls.Add(this.label295);
             this.groupBox_NicAudio_Miscellaneous.Location = new System.Drawing.Point(16, 56);
             this.groupBox_NicAudio_Miscellaneous.Name = "groupBox_NicAudio_Miscellaneous";
             this.groupBox_NicAudio_Miscellaneous.Size = new System.Drawing.Size(144, 216);
