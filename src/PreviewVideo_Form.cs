@@ -302,7 +302,7 @@ namespace AVStoMPEG
 				// Ratio of filtered to original frame counts, used to map positions between the
 				// two graphs. For example, 500 filtered frames over 1000 original frames gives
 				// 0.5. It stays 1 when iFramesOriginal is 0, which avoids a division by zero.
-				double_ValueScaleFactor = (double)((double)iFrames / (double)iFramesOriginal);
+				double_ValueScaleFactor = (double)iFrames / iFramesOriginal;
 			}
 
 			if(Form1.iFrameOut==0)
@@ -1067,7 +1067,7 @@ namespace AVStoMPEG
 					// Here the source frame is derived back from the destination frame. For
 					// example, destination frame 50 with factor 0.5 and iFrameIn 100 gives
 					// 50/0.5+100 = 200.
-					iCurrentSourceFrame = System.Convert.ToInt32((double)((double)iCurrentDestinationFrame / double_ValueScaleFactor))+Form1.iFrameIn;
+					iCurrentSourceFrame = System.Convert.ToInt32(iCurrentDestinationFrame / double_ValueScaleFactor)+Form1.iFrameIn;
 
 					statusBarPanel1.Text = "Source Frame: " + System.Convert.ToString(iCurrentSourceFrame);
 					statusBarPanel5.Text = "Dest. Frame: " + System.Convert.ToString(iCurrentDestinationFrame);
