@@ -443,201 +443,201 @@ namespace AVStoMPEG
 
                     try
                     {
-                    // The project file is opened with the system default encoding.
-                    StreamReader arsrc = new StreamReader(str_Reform_backgroundclipFilename, Encoding.Default);
-                    String arline = "";
+                        // The project file is opened with the system default encoding.
+                        StreamReader arsrc = new StreamReader(str_Reform_backgroundclipFilename, Encoding.Default);
+                        String arline = "";
 
-                    //Read line to "Aspect_Ratio="
-                    while (arline.Contains("Aspect_Ratio") == false)
-                    {
-                        arline = arsrc.ReadLine();
-
-                        //Process Aspect Ratio
-                        if (arline.Contains("Aspect_Ratio"))
+                        //Read line to "Aspect_Ratio="
+                        while (arline.Contains("Aspect_Ratio") == false)
                         {
-                            // 13 is the length of "Aspect_Ratio=". The value is shown as written
-                            // in the file, with no change to its separator.
-                            String darr = arline.Remove(0, 13);
-                            label_Reform_backgroundclip_AspectRatio.Text = "Aspect Ratio: " + darr;
-                        }
-                    }
-                    arsrc.Close();
+                            arline = arsrc.ReadLine();
 
-                    // Each key gets its own reader so that every search starts again at the top of
-                    // the file. The keys can then appear in any order, and the loops do not depend
-                    // on one another.
-                    StreamReader ssrc = new StreamReader(str_Reform_backgroundclipFilename, Encoding.Default);
-                    String sline = "";
-
-                    //Read line to "Stream_Type="
-                    while (sline.Contains("Stream_Type") == false)
-                    {
-                        sline = ssrc.ReadLine();
-
-                        //Process Stream Type
-                        if (sline.Contains("Stream_Type"))
-                        {
-                            // 12 is the length of "Stream_Type=". Codes 0 to 3 are shown by name
-                            // and any other value is shown as it stands.
-                            String stype = sline.Remove(0, 12);
-
-                            switch (stype)
+                            //Process Aspect Ratio
+                            if (arline.Contains("Aspect_Ratio"))
                             {
-                                case "0":
-                                    stype = "Elementry Stream";
-                                    break;
-                                case "1":
-                                    stype = "Program Stream";
-                                    break;
-                                case "2":
-                                    stype = "Transport Stream";
-                                    break;
-                                case "3":
-                                    stype = "PVA Stream";
-                                    break;
-                                default:
-                                    break;
+                                // 13 is the length of "Aspect_Ratio=". The value is shown as written
+                                // in the file, with no change to its separator.
+                                String darr = arline.Remove(0, 13);
+                                label_Reform_backgroundclip_AspectRatio.Text = "Aspect Ratio: " + darr;
                             }
-                            label_Reform_backgroundclip_Stream_Type.Text = "Stream Type: " + stype;
                         }
-                    }
-                    ssrc.Close();
+                        arsrc.Close();
 
-                    StreamReader msrc = new StreamReader(str_Reform_backgroundclipFilename, Encoding.Default);
-                    String mline = "";
+                        // Each key gets its own reader so that every search starts again at the top of
+                        // the file. The keys can then appear in any order, and the loops do not depend
+                        // on one another.
+                        StreamReader ssrc = new StreamReader(str_Reform_backgroundclipFilename, Encoding.Default);
+                        String sline = "";
 
-                    //Read line to "MPEG_Type="
-                    while (mline.Contains("MPEG_Type") == false)
-                    {
-                        mline = msrc.ReadLine();
-
-                        //Process MPEG Type
-                        if (mline.Contains("MPEG_Type"))
+                        //Read line to "Stream_Type="
+                        while (sline.Contains("Stream_Type") == false)
                         {
-                            // 10 is the length of "MPEG_Type=". Only 1 and 2 are given names, and
-                            // any other value is shown as it stands.
-                            String mtype = mline.Remove(0, 10);
-                            switch (mtype)
+                            sline = ssrc.ReadLine();
+
+                            //Process Stream Type
+                            if (sline.Contains("Stream_Type"))
                             {
-                                case "1":
-                                    mtype = "MPEG-1";
-                                    break;
-                                case "2":
-                                    mtype = "MPEG-2";
-                                    break;
-                                default:
-                                    break;
+                                // 12 is the length of "Stream_Type=". Codes 0 to 3 are shown by name
+                                // and any other value is shown as it stands.
+                                String stype = sline.Remove(0, 12);
+
+                                switch (stype)
+                                {
+                                    case "0":
+                                        stype = "Elementry Stream";
+                                        break;
+                                    case "1":
+                                        stype = "Program Stream";
+                                        break;
+                                    case "2":
+                                        stype = "Transport Stream";
+                                        break;
+                                    case "3":
+                                        stype = "PVA Stream";
+                                        break;
+                                    default:
+                                        break;
+                                }
+                                label_Reform_backgroundclip_Stream_Type.Text = "Stream Type: " + stype;
                             }
-                            label_Reform_backgroundclip_MPEG_Type.Text = "MPEG Type: " + mtype;
                         }
-                    }
-                    msrc.Close();
+                        ssrc.Close();
 
-                    StreamReader fsrc = new StreamReader(str_Reform_backgroundclipFilename, Encoding.Default);
-                    String fline = "";
+                        StreamReader msrc = new StreamReader(str_Reform_backgroundclipFilename, Encoding.Default);
+                        String mline = "";
 
-                    //Read line to "Frame_Rate="
-                    while (fline.Contains("Frame_Rate") == false)
-                    {
-                        fline = fsrc.ReadLine();
-
-                        //Process Frame Rate
-                        if (fline.Contains("Frame_Rate"))
+                        //Read line to "MPEG_Type="
+                        while (mline.Contains("MPEG_Type") == false)
                         {
-                            String fcode = fline.Remove(0, 11);
+                            mline = msrc.ReadLine();
 
-                            fcode = fcode.Remove(5);
-                            double fint = Convert.ToDouble(fcode);
-                            fint = fint / 1000.0;
-                            label_Reform_backgroundclip_FrameRate.Text = "Frame Rate: " + fint.ToString();
+                            //Process MPEG Type
+                            if (mline.Contains("MPEG_Type"))
+                            {
+                                // 10 is the length of "MPEG_Type=". Only 1 and 2 are given names, and
+                                // any other value is shown as it stands.
+                                String mtype = mline.Remove(0, 10);
+                                switch (mtype)
+                                {
+                                    case "1":
+                                        mtype = "MPEG-1";
+                                        break;
+                                    case "2":
+                                        mtype = "MPEG-2";
+                                        break;
+                                    default:
+                                        break;
+                                }
+                                label_Reform_backgroundclip_MPEG_Type.Text = "MPEG Type: " + mtype;
+                            }
                         }
-                    }
-                    fsrc.Close();
+                        msrc.Close();
 
-                    StreamReader fssrc = new StreamReader(str_Reform_backgroundclipFilename, Encoding.Default);
-                    String fsline = "";
+                        StreamReader fsrc = new StreamReader(str_Reform_backgroundclipFilename, Encoding.Default);
+                        String fline = "";
 
-                    //Read line to "Picture_Size="
-                    while (fsline.Contains("Picture_Size") == false)
-                    {
-                        fsline = fssrc.ReadLine();
-
-                        //Process Width/Height
-                        if (fsline.Contains("Picture_Size"))
+                        //Read line to "Frame_Rate="
+                        while (fline.Contains("Frame_Rate") == false)
                         {
-                            // 13 is the length of "Picture_Size=". The rest is split at the first
-                            // "x" with no spaces around it, so "720x480" gives a width of 720 and
-                            // a height of 480.
-                            String fsres2 = fsline.Remove(0, 13);
-                            int rloc = fsres2.IndexOf("x");
-                            String fsres1 = fsres2;
-                            fsres2 = fsres2.Remove(rloc);
-                            fsres1 = fsres1.Remove(0, rloc + 1);
+                            fline = fsrc.ReadLine();
 
-                            int reswidth = Convert.ToInt32(fsres2);
-                            int resheight = Convert.ToInt32(fsres1);
+                            //Process Frame Rate
+                            if (fline.Contains("Frame_Rate"))
+                            {
+                                String fcode = fline.Remove(0, 11);
 
-                            label_Reform_backgroundclip_Width.Text = "Width: " + reswidth.ToString();
-                            label_Reform_backgroundclip_Height.Text = "Height: " + resheight.ToString();
+                                fcode = fcode.Remove(5);
+                                double fint = Convert.ToDouble(fcode);
+                                fint = fint / 1000.0;
+                                label_Reform_backgroundclip_FrameRate.Text = "Frame Rate: " + fint.ToString();
+                            }
                         }
-                    }
+                        fsrc.Close();
 
-                    //Calculate Number of Frames
-                    String fnum = "";
-                    // Reads on from the same reader as the picture size search, so "Location" must
-                    // come after "Picture_Size=" in the file or it will not be found.
-                    while (fnum.Contains("Location") == false)
-                    {
+                        StreamReader fssrc = new StreamReader(str_Reform_backgroundclipFilename, Encoding.Default);
+                        String fsline = "";
+
+                        //Read line to "Picture_Size="
+                        while (fsline.Contains("Picture_Size") == false)
+                        {
+                            fsline = fssrc.ReadLine();
+
+                            //Process Width/Height
+                            if (fsline.Contains("Picture_Size"))
+                            {
+                                // 13 is the length of "Picture_Size=". The rest is split at the first
+                                // "x" with no spaces around it, so "720x480" gives a width of 720 and
+                                // a height of 480.
+                                String fsres2 = fsline.Remove(0, 13);
+                                int rloc = fsres2.IndexOf("x");
+                                String fsres1 = fsres2;
+                                fsres2 = fsres2.Remove(rloc);
+                                fsres1 = fsres1.Remove(0, rloc + 1);
+
+                                int reswidth = Convert.ToInt32(fsres2);
+                                int resheight = Convert.ToInt32(fsres1);
+
+                                label_Reform_backgroundclip_Width.Text = "Width: " + reswidth.ToString();
+                                label_Reform_backgroundclip_Height.Text = "Height: " + resheight.ToString();
+                            }
+                        }
+
+                        //Calculate Number of Frames
+                        String fnum = "";
+                        // Reads on from the same reader as the picture size search, so "Location" must
+                        // come after "Picture_Size=" in the file or it will not be found.
+                        while (fnum.Contains("Location") == false)
+                        {
+                            fnum = fssrc.ReadLine();
+                        }
+                        // The line straight after "Location" is read here and then replaced by the
+                        // first read inside the loop below, so that line is never counted.
                         fnum = fssrc.ReadLine();
-                    }
-                    // The line straight after "Location" is read here and then replaced by the
-                    // first read inside the loop below, so that line is never counted.
-                    fnum = fssrc.ReadLine();
-                    int fl = 0;
-                    int fm = 0;
-                    int fn = 0;
-                    int fc = 0;
-                    String fnb = "";
+                        int fl = 0;
+                        int fm = 0;
+                        int fn = 0;
+                        int fc = 0;
+                        String fnb = "";
 
-                    // Counts frames from the index lines after the "Location" line, up to and
-                    // including the first line that contains "ff". Each line is cut past its sixth
-                    // space, and every three-character group left is counted as one frame.
-                    while (fnum.Contains("ff") == false)
-                    {
-                        fnum = fssrc.ReadLine();
-                        fnb = fnum;
-                        fl = fnb.IndexOf(' ');
-                        fl = fnb.IndexOf(' ', fl + 1);
-                        fl = fnb.IndexOf(' ', fl + 1);
-                        fl = fnb.IndexOf(' ', fl + 1);
-                        fl = fnb.IndexOf(' ', fl + 1);
-                        fl = fnb.IndexOf(' ', fl + 1);
-                        fm = fl;
-                        fnb = fnb.Remove(0, fm);
-
-                        // Each pass drops one three-character group ("xx ") and counts it. The
-                        // loop stops once no space is left, so the last group on a line is only
-                        // counted if a space follows it.
-                        while (fnb.Contains(" ") && fnb.Length > 2)
+                        // Counts frames from the index lines after the "Location" line, up to and
+                        // including the first line that contains "ff". Each line is cut past its sixth
+                        // space, and every three-character group left is counted as one frame.
+                        while (fnum.Contains("ff") == false)
                         {
-                            if (fnb.Length > 2)
+                            fnum = fssrc.ReadLine();
+                            fnb = fnum;
+                            fl = fnb.IndexOf(' ');
+                            fl = fnb.IndexOf(' ', fl + 1);
+                            fl = fnb.IndexOf(' ', fl + 1);
+                            fl = fnb.IndexOf(' ', fl + 1);
+                            fl = fnb.IndexOf(' ', fl + 1);
+                            fl = fnb.IndexOf(' ', fl + 1);
+                            fm = fl;
+                            fnb = fnb.Remove(0, fm);
+
+                            // Each pass drops one three-character group ("xx ") and counts it. The
+                            // loop stops once no space is left, so the last group on a line is only
+                            // counted if a space follows it.
+                            while (fnb.Contains(" ") && fnb.Length > 2)
                             {
-                                fnb = fnb.Remove(0, 3);
-                                fn = fn + 1;
+                                if (fnb.Length > 2)
+                                {
+                                    fnb = fnb.Remove(0, 3);
+                                    fn = fn + 1;
+                                }
                             }
+                            fc = fc + fn;
+                            fn = 0;
                         }
-                        fc = fc + fn;
-                        fn = 0;
-                    }
-                    fssrc.Close();
-                    // One is taken off the summed group count before it is shown.
-                    fc = fc - 1;
-                    label_Reform_backgroundclip_Frames.Text = "Frames: " + fc.ToString();
-                    // As in the other branches, bitrate and codec are not in the index file and
-                    // are shown as dashes.
-                    numericUpDown_HistogramAdjust_mf.Value = 0;
-                    label_Reform_backgroundclip_Bitrate.Text = "Bitrate: -";
-                    label_Reform_backgroundclip_Codec.Text = "Codec: -";
+                        fssrc.Close();
+                        // One is taken off the summed group count before it is shown.
+                        fc = fc - 1;
+                        label_Reform_backgroundclip_Frames.Text = "Frames: " + fc.ToString();
+                        // As in the other branches, bitrate and codec are not in the index file and
+                        // are shown as dashes.
+                        numericUpDown_HistogramAdjust_mf.Value = 0;
+                        label_Reform_backgroundclip_Bitrate.Text = "Bitrate: -";
+                        label_Reform_backgroundclip_Codec.Text = "Codec: -";
                     }
                     catch (Exception e1)
                     {
