@@ -616,15 +616,12 @@ namespace AVStoMPEG
                             fnb = fnb.Remove(0, fm);
 
                             // Each pass drops one three-character group ("xx ") and counts it. The
-                            // loop stops once no space is left, so the last group on a line is only
-                            // counted if a space follows it.
+                            // loop stops once no space or fewer than three characters are left, so the
+                            // last group on a line is only counted if a space follows it.
                             while (fnb.Contains(" ") && fnb.Length > 2)
                             {
-                                if (fnb.Length > 2)
-                                {
-                                    fnb = fnb.Remove(0, 3);
-                                    fn = fn + 1;
-                                }
+                                fnb = fnb.Remove(0, 3);
+                                fn = fn + 1;
                             }
                             fc = fc + fn;
                             fn = 0;
