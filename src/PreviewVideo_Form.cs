@@ -979,19 +979,23 @@ namespace AVStoMPEG
 					while (true)
 					{
 						// Both graphs report to the same window message, so each pass reads from
-						// both queues. With a timeout of 0, GetEvent throws once a queue is empty,
-						// and that exception is what ends the while (true) loop.
-						m_objMediaEventEx0.GetEvent(out evCode, out evParam1, out evParam2, 0);
-						// This overwrites evCode from the destination graph, so the EC_COMPLETE
-						// test below sees the original graph's event code.
-						m_objMediaEventEx_Original.GetEvent( out evCode, out evParam1, out evParam2, 0);
-
-						m_objMediaEventEx_Original.FreeEventParams(evCode, evParam1, evParam2);
-						m_objMediaEventEx0.FreeEventParams(evCode, evParam1, evParam2);			
+						// both queues. With a timeout of 0, GetEvent throws when a queue is empty;
+						// each event is freed on its own graph, and the loop ends once both
+						// queues are empty.
+						bool bEvent = false, bComplete = false;
+						foreach (IMediaEventEx objMediaEventEx in new IMediaEventEx[] { m_objMediaEventEx0, m_objMediaEventEx_Original })
+						{
+							try { objMediaEventEx.GetEvent(out evCode, out evParam1, out evParam2, 0); }
+							catch (Exception) { continue; }
+							objMediaEventEx.FreeEventParams(evCode, evParam1, evParam2);
+							bEvent = true;
+							bComplete |= evCode == EC_COMPLETE;
+						}
+						if (!bEvent) break;
 
 						// If the clip is finished playing, reset the file to the
 						// beginning, clear the Filter Graph event, and re-start the graph to play the movie again.
-						if (evCode == EC_COMPLETE)
+						if (bComplete)
 						{
 							m_objMediaControl0.Stop();
 							m_objMediaPosition0.CurrentPosition=0.0;
@@ -1006,7 +1010,7 @@ namespace AVStoMPEG
 				}
 				catch(Exception)
 				{
-					// GetEvent throws when no more events are pending
+					// An event's handling threw; the queues' own empty state is caught above.
 				}
 			}
 			base.WndProc(ref m);

@@ -166,6 +166,12 @@ namespace AVStoMPEG.Tests
                     using (FileStream fs = File.OpenRead(bmp))
                     using (Bitmap b = new Bitmap(fs)) Assert.Equal(new Size(160, 120), b.Size);
 
+                    // played to its end, the clip stops and goes back to its start
+                    ScenesProject.GoTo(p, "45");
+                    Harness.UserClick(p, "button_PreviewVideo_Play");
+                    Assert.True(Harness.WaitFor(() => Harness.Get<object>(p, "m_CurrentStatus").ToString() == "Stopped", 5));
+                    Assert.Equal(0, p.m_objMediaPosition0.CurrentPosition, 3);
+
                     p.Close();
                     Harness.Pump(200);
                     DataGridView grid = ScenesProject.Grid;
