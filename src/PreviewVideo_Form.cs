@@ -1219,11 +1219,11 @@ namespace AVStoMPEG
 
 		private void button_PreviewVideo_GoToFrameNo_OnClick(object sender, System.EventArgs e)
 		{
-			if(textBox_PreviewVideo_FrameNumber.Text.Length > 0)
+			if(textBox_PreviewVideo_FrameNumber.Text.TrimStart('+', '-').Length > 0)
 			{
 				// This drops the leading sign for relative input such as "+30". For an absolute
-				// number the result is unused. The length check above keeps Remove from throwing
-				// on empty text.
+				// number the result is unused. The check above keeps Remove from throwing on empty
+				// text, and skips a lone sign, which leaves no number to convert.
 				string str_TextBoxValue = textBox_PreviewVideo_FrameNumber.Text.Remove(0, 1);
 
 				// is new position higher or lower than current position?
@@ -1643,8 +1643,9 @@ namespace AVStoMPEG
 							MessageBoxButtons.OK, MessageBoxIcon.Error);
 				
 						// Setting Text raises TextChanged again, which re-checks the shortened
-						// string. The foreach keeps walking the old string.
+						// string, so this walk over the old string ends here.
 						textBox_PreviewVideo_FrameNumber.Text = textBox_PreviewVideo_FrameNumber.Text.Remove(index, 1);
+						break;
 					}
 				}
 			}

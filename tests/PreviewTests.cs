@@ -207,6 +207,16 @@ namespace AVStoMPEG.Tests
                     Harness.Get<TextBox>(p, "textBox_PreviewVideo_FrameNumber").Text = "1x2";
                     Assert.True(watcher.Saw("\"x\" is not a Number"));
                     Assert.Equal("12", Harness.Get<TextBox>(p, "textBox_PreviewVideo_FrameNumber").Text);
+                    // a pasted text with two letters: both are refused, the digits stay
+                    Harness.Get<TextBox>(p, "textBox_PreviewVideo_FrameNumber").Text = "ab12";
+                    Assert.True(watcher.Saw("\"b\" is not a Number"));
+                    Assert.Equal("12", Harness.Get<TextBox>(p, "textBox_PreviewVideo_FrameNumber").Text);
+                    // a sign alone is no frame number
+                    foreach (string input in new[] { "+", "-" })
+                    {
+                        ScenesProject.GoTo(p, input);
+                        Assert.Equal(10, Position(p).Value);
+                    }
                     p.Close();
                 }
                 finally { ScenesProject.Close(form); }
