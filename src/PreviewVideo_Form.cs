@@ -1157,8 +1157,9 @@ namespace AVStoMPEG
 				if(sSender=="PreviewAndSceneSelection_CompareScenes" || sSender=="PreviewCheckedScene_CompareScenes")
 				{
 					// In compare mode the destination position is derived from the original
-					// graph's position, which keeps the two panes aligned.
-					m_objMediaPosition0.CurrentPosition = (m_objMediaPosition_Original.CurrentPosition) - (double_ValueScaleFactor * VIDEO_FRAMETIME);
+					// graph's position, which keeps the two panes aligned: as in Go To, the
+					// original frame, scaled by double_ValueScaleFactor, in destination frame times.
+					m_objMediaPosition0.CurrentPosition = double_ValueScaleFactor * ((m_objMediaPosition_Original.CurrentPosition / VIDEO_FRAMETIME_ORIGINAL) - 1) * VIDEO_FRAMETIME;
 					m_objMediaPosition_Original.CurrentPosition -= VIDEO_FRAMETIME_ORIGINAL;
 					m_objMediaControl_Original.Pause();
 
@@ -1180,7 +1181,7 @@ namespace AVStoMPEG
 			{
 				if(sSender=="PreviewAndSceneSelection_CompareScenes" || sSender=="PreviewCheckedScene_CompareScenes")
 				{
-					m_objMediaPosition0.CurrentPosition = (m_objMediaPosition_Original.CurrentPosition) + (double_ValueScaleFactor * VIDEO_FRAMETIME);
+					m_objMediaPosition0.CurrentPosition = double_ValueScaleFactor * ((m_objMediaPosition_Original.CurrentPosition / VIDEO_FRAMETIME_ORIGINAL) + 1) * VIDEO_FRAMETIME;
 					m_objMediaPosition_Original.CurrentPosition +=VIDEO_FRAMETIME_ORIGINAL;
 					m_objMediaControl_Original.Pause();
 
@@ -1496,7 +1497,7 @@ namespace AVStoMPEG
 			{
 				if(sSender=="PreviewAndSceneSelection_CompareScenes" || sSender=="PreviewCheckedScene_CompareScenes")
 				{
-					m_objMediaPosition0.CurrentPosition = (m_objMediaPosition_Original.CurrentPosition) + (double_ValueScaleFactor * (VIDEO_FRAMETIME * 20));
+					m_objMediaPosition0.CurrentPosition = double_ValueScaleFactor * ((m_objMediaPosition_Original.CurrentPosition / VIDEO_FRAMETIME_ORIGINAL) + 20) * VIDEO_FRAMETIME;
 					m_objMediaPosition_Original.CurrentPosition +=(VIDEO_FRAMETIME_ORIGINAL * 20);
 					m_objMediaControl_Original.Pause();
 
@@ -1520,7 +1521,7 @@ namespace AVStoMPEG
 			{
 				if(sSender=="PreviewAndSceneSelection_CompareScenes" || sSender=="PreviewCheckedScene_CompareScenes")
 				{
-					m_objMediaPosition0.CurrentPosition = (m_objMediaPosition_Original.CurrentPosition) - (double_ValueScaleFactor * (VIDEO_FRAMETIME * 20));
+					m_objMediaPosition0.CurrentPosition = double_ValueScaleFactor * ((m_objMediaPosition_Original.CurrentPosition / VIDEO_FRAMETIME_ORIGINAL) - 20) * VIDEO_FRAMETIME;
 					m_objMediaPosition_Original.CurrentPosition -=(VIDEO_FRAMETIME_ORIGINAL * 20);
 
 					m_objMediaControl_Original.Pause();

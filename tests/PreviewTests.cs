@@ -271,6 +271,24 @@ namespace AVStoMPEG.Tests
                     Assert.DoesNotContain("Crop(", File.ReadAllText(ScenesProject.RowFile(0, "_Preview_Original.avs")));
                     Assert.Empty(watcher.Messages);
                     p.Close();
+
+                    // the filtered scene at twice the frame rate: steps and jumps of 20 keep its pane at the original's frame
+                    ScenesProject.ToggleCheck(form, 2);
+                    ScenesProject.AddFilter(form, "AssumeFPS");
+                    Harness.Get<NumericUpDown>(form, "numericUpDown_AssumeFPS_fps").Value = 50;
+                    Harness.UserClick(form, "toolStripMenuItem_AssignCurrentFilterChainToCheckedScenes");
+                    ScenesProject.Select(2);
+                    PreviewSteps.Toolbar(form, "toolStripButton_PreviewSelectedScene_CompareFilteredWithOriginalScenes");
+                    p = ScenesProject.OpenPreview();
+                    Harness.UserClick(p, "button_PreviewVideo_Forward");
+                    Harness.UserClick(p, "button_PreviewVideo_Forward20Frames");
+                    Assert.Equal(41, Position(p).Value);
+                    Assert.Equal(21 / 50.0, p.m_objMediaPosition0.CurrentPosition, 3);
+                    Harness.UserClick(p, "button_PreviewVideo_Backward20Frames");
+                    Assert.Equal(1 / 50.0, p.m_objMediaPosition0.CurrentPosition, 3);
+                    Harness.UserClick(p, "button_PreviewVideo_Backward");
+                    Assert.Equal(0, p.m_objMediaPosition0.CurrentPosition, 3);
+                    p.Close();
                 }
                 finally { ScenesProject.Close(form); }
             }
