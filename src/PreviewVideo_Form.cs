@@ -130,7 +130,9 @@ namespace AVStoMPEG
 				{
 					System.Windows.Forms.ListViewItem.ListViewSubItemCollection subitemc
 						= Form1.listView_PreviewVideo_InOut.Items[Form1.listView_PreviewVideo_InOut.Items.Count-1].SubItems;
-					textBox_PreviewVideo_FrameNumber.Text = subitemc[1].Text;
+					// An open In (a row with one column) has no Out to show.
+					if (subitemc.Count > 1)
+						textBox_PreviewVideo_FrameNumber.Text = subitemc[1].Text;
 				}
 			}			
 			if(Form1.bFullPreview==false)
