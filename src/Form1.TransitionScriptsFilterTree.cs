@@ -448,7 +448,7 @@ namespace AVStoMPEG
                             "\\" + Form1.str_AVStoMPEG_CurrentProjectFilename + "_" + Form1.Project_FilenameIndizes[Convert.ToInt32(dataGridView_ScenesList.Rows[iRowIndex].Cells["Index"].Value)] + ".bmp");
                  // A clone is stored back into the cell because the finally block disposes the
                  // original bitmap.
-                 dataGridView_ScenesList.Rows[Convert.ToInt32(dataGridView_ScenesList.Rows[iRowIndex].Cells["Index"].Value)].Cells["Screenshot"].Value = resizedImage.Clone();
+                 dataGridView_ScenesList.Rows[iRowIndex].Cells["Screenshot"].Value = resizedImage.Clone();
                                 
             }
             catch (ArgumentOutOfRangeException aoore)
@@ -478,9 +478,9 @@ namespace AVStoMPEG
             }
             finally
             {
-                // This runs on every path after the null check, so the cell ends up holding only
-                // the clone, or the disposed original if saving failed.
-                resizedImage.Dispose();
+                // The original is disposed only once the clone has replaced it in the cell. If
+                // saving failed, the cell keeps the original, which stays usable.
+                if (dataGridView_ScenesList.Rows[iRowIndex].Cells["Screenshot"].Value != resizedImage) resizedImage.Dispose();
             }
             return true;
         }
