@@ -73,6 +73,7 @@ namespace AVStoMPEG
 			}
 
 			// delete ini and avs file of the scene and remove it from the list
+			bool b_TransitionRemoved = false;
 			try
 			{
 				// first inifile of scene then AVSfile of scene
@@ -94,6 +95,7 @@ namespace AVStoMPEG
 				// would shift every later scene onto the wrong files.
 				Project_FilenameIndizes.RemoveAt(iSelectedRow_Index);
 				dataGridView_ScenesList.Rows.RemoveAt(iSelectedRow_Index);
+				b_TransitionRemoved = true;
 			}
 			catch (ArgumentNullException f)
 			{
@@ -136,8 +138,14 @@ namespace AVStoMPEG
 				MessageBox.Show(o.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 
-			// This runs even when the try block above failed and only showed a message. It is
-			// passed the removed position.
+			// When the try block above failed, it only showed a message and the row is still in the
+			// list, so the indices, the project and the encoded files are left as they are.
+			if (b_TransitionRemoved == false)
+			{
+				return;
+			}
+
+			// This is passed the removed position.
 			Update_ScenesList_Index_DestInDestOut(iSelectedRow_Index);
 
 			// The current scene and its frame range are cleared because they may refer to the row

@@ -722,6 +722,8 @@ namespace AVStoMPEG
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // Not every row was removed, so the encoded files are left as they are.
+                YesNoCancel_DeleteEncodedFilesToo = DialogResult.No;
             }
 
             Update_ScenesList_Index_DestInDestOut(iFirst);
@@ -780,6 +782,8 @@ namespace AVStoMPEG
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // The list was not cleared, so the encoded files and the project stay as they are.
+                return;
             }
 
             if (YesNoCancel_DeleteEncodedFilesToo == DialogResult.Yes && Directory.Exists(str_LocationAVStoMPEG_Projects + "\\Projects\\" + str_AVStoMPEG_CurrentProjectFilename + "\\Output\\"))

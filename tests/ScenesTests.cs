@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -65,6 +66,22 @@ namespace AVStoMPEG.Tests
         public static string File(string project, string index, string extension) { return Path.Combine(Harness.ProjectDir(project), project + "_" + index + extension); }
 
         public static string Output(string project) { string dir = Path.Combine(Harness.ProjectDir(project), "Output"); Directory.CreateDirectory(dir); return dir; }
+
+        /// <summary>Makes a file undeletable (chattr +i; the tests run as root), as a file that another program
+        /// holds, or deletable again.</summary>
+        public static void Lock(string path, bool locked)
+        {
+            ProcessStartInfo psi = new ProcessStartInfo("chattr", (locked ? "+i \"" : "-i \"") + path + "\"") { UseShellExecute = false };
+            using (Process p = Process.Start(psi)) { p.WaitForExit(); Assert.Equal(0, p.ExitCode); }
+        }
+
+        /// <summary>Remove selected or Clear Scenes List while the file cannot be deleted.</summary>
+        public static void ClickWithLocked(Form1 form, string button, string path)
+        {
+            Lock(path, true);
+            try { Harness.UserClick(form, button); }
+            finally { Lock(path, false); }
+        }
 
         public static IniStructure Saved(string project) { return IniStructure.ReadIni(Path.Combine(Harness.ProjectDir(project), project + ".ini")); }
 
@@ -263,6 +280,17 @@ namespace AVStoMPEG.Tests
 
                     watcher.Answer = f => DialogResult.Yes; // and delete the encoded files
                     SceneSteps.Select(1);
+                    // the transition's script cannot be deleted: the error is shown, the row, its
+                    // neighbours' encodes and the following ones' names stay
+                    string script = SceneSteps.File("Rt", SceneSteps.Indizes[1], ".avs");
+                    System.IO.File.WriteAllText(script, "# transition");
+                    SceneSteps.ClickWithLocked(form, "button_Scenes_RemoveSelectedScenes", script);
+                    Assert.True(watcher.Saw(Path.GetFileName(script)));
+                    Assert.Equal(5, SceneSteps.Grid.RowCount);
+                    Assert.Equal(10, Directory.GetFileSystemEntries(output).Length);
+                    Assert.True(System.IO.File.Exists(Path.Combine(output, "Rt_SceneIndex_4.mpv")));
+
+                    SceneSteps.Select(1);
                     Harness.UserClick(form, "button_Scenes_RemoveSelectedScenes");
 
                     Assert.Equal(new[] { "0", "10", "0", "20" }, SceneSteps.Column("In"));
@@ -297,6 +325,14 @@ namespace AVStoMPEG.Tests
 
                     watcher.Answer = f => DialogResult.Yes;
                     SceneSteps.Select(2);
+                    // its settings cannot be deleted: nothing is removed and the encodes keep their names
+                    string settings = SceneSteps.File("Rs", SceneSteps.Indizes[2], ".ini");
+                    SceneSteps.ClickWithLocked(form, "button_Scenes_RemoveSelectedScenes", settings);
+                    Assert.True(watcher.Saw(Path.GetFileName(settings)));
+                    Assert.Equal(4, SceneSteps.Grid.RowCount);
+                    Assert.True(System.IO.File.Exists(Path.Combine(output, "Rs_SceneIndex_3.mpv")));
+
+                    SceneSteps.Select(2);
                     Harness.UserClick(form, "button_Scenes_RemoveSelectedScenes");
 
                     Assert.Equal(new[] { "0", "20" }, SceneSteps.Column("In"));
@@ -320,6 +356,15 @@ namespace AVStoMPEG.Tests
                 try
                 {
                     SceneSteps.AddScenes(form, 0, 39, 10, 49);
+                    // a scene's settings cannot be deleted: the list, the encodes and the sources stay
+                    string output = SceneSteps.Output("Cl");
+                    System.IO.File.WriteAllText(Path.Combine(output, "Cl_SceneIndex_0.mpv"), "scene 0");
+                    watcher.Answer = f => DialogResult.Yes;
+                    SceneSteps.ClickWithLocked(form, "button_Scenes_ClearScenesList", SceneSteps.File("Cl", SceneSteps.Indizes[0], ".ini"));
+                    Assert.Equal(3, SceneSteps.Grid.RowCount);
+                    Assert.True(System.IO.File.Exists(Path.Combine(output, "Cl_SceneIndex_0.mpv")));
+                    Assert.NotEqual("Current Source: -", SourceSteps.Status(form));
+
                     watcher.Answer = f => DialogResult.No;
                     Harness.UserClick(form, "button_Scenes_ClearScenesList");
 
