@@ -1004,6 +1004,8 @@ namespace AVStoMPEG
 
 							m_objMediaControl_Original.Stop();
 							m_objMediaPosition_Original.CurrentPosition=0.0;
+							// The trackbar goes back with the position, as Stop sets it.
+							trackBar_PreviewVideo_Position.Value = Form1.iFrameIn;
 
 							m_CurrentStatus = MediaStatus.Stopped;
 							UpdateStatusBar();

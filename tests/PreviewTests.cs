@@ -171,6 +171,7 @@ namespace AVStoMPEG.Tests
                     Harness.UserClick(p, "button_PreviewVideo_Play");
                     Assert.True(Harness.WaitFor(() => Harness.Get<object>(p, "m_CurrentStatus").ToString() == "Stopped", 5));
                     Assert.Equal(0, p.m_objMediaPosition0.CurrentPosition, 3);
+                    Assert.Equal(0, Position(p).Value);
 
                     p.Close();
                     Harness.Pump(200);
