@@ -782,7 +782,8 @@ namespace AVStoMPEG
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // The list was not cleared, so the encoded files and the project stay as they are.
+                // The list was not cleared (only the files before the failed one are gone), so the
+                // encoded files, the sources and the saved project stay as they are.
                 return;
             }
 
