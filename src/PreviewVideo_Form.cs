@@ -991,7 +991,9 @@ namespace AVStoMPEG
 							catch (Exception) { continue; }
 							objMediaEventEx.FreeEventParams(evCode, evParam1, evParam2);
 							bEvent = true;
-							bComplete |= evCode == EC_COMPLETE;
+							// The play ends with the graph whose clock the trackbar follows: the
+							// original graph in compare mode, else the destination graph.
+							bComplete |= evCode == EC_COMPLETE && (objMediaEventEx == m_objMediaEventEx_Original) == (sSender=="PreviewAndSceneSelection_CompareScenes" || sSender=="PreviewCheckedScene_CompareScenes");
 						}
 						if (!bEvent) break;
 
