@@ -976,6 +976,9 @@ namespace AVStoMPEG
 				try
 				{
 					int evCode, evParam1, evParam2;
+					// The play ends with the graph whose clock the trackbar follows: the original
+					// graph in compare mode, else the destination graph.
+					IMediaEventEx objMediaEventEx_Clock = (sSender=="PreviewAndSceneSelection_CompareScenes" || sSender=="PreviewCheckedScene_CompareScenes") ? m_objMediaEventEx_Original : m_objMediaEventEx0;
 
 					// 看是否有event
 					while (true)
@@ -991,9 +994,7 @@ namespace AVStoMPEG
 							catch (Exception) { continue; }
 							objMediaEventEx.FreeEventParams(evCode, evParam1, evParam2);
 							bEvent = true;
-							// The play ends with the graph whose clock the trackbar follows: the
-							// original graph in compare mode, else the destination graph.
-							bComplete |= evCode == EC_COMPLETE && (objMediaEventEx == m_objMediaEventEx_Original) == (sSender=="PreviewAndSceneSelection_CompareScenes" || sSender=="PreviewCheckedScene_CompareScenes");
+							bComplete |= evCode == EC_COMPLETE && objMediaEventEx == objMediaEventEx_Clock;
 						}
 						if (!bEvent) break;
 
